@@ -221,15 +221,15 @@ public sealed class RaceDataImporter
                                     seenResults.Add(resultKey);
                                     Race race = game.nmn()[raceId];
                                     Palmares entry = new Palmares();
-                                    entry.Position = position;
-                                    entry.ResultKind = resultKind;
-                                    entry.RaceEntry = race;
-                                    entry.Year = year;
-                                    entry.StageNumber = stage;
+                                    entry.Position(position);
+                                    entry.ResultKind(resultKind);
+                                    entry.RaceEntry(race);
+                                    entry.Year(year);
+                                    entry.StageNumber(stage);
                                     Palmares result = entry;
                                     rider.nrm().Add(result);
                                     race.odk().Add(result);
-                                    result.Rider = rider;
+                                    result.Rider(rider);
                                     if (raceId == 175)
                                     {
                                         if (!rider.ntk().Contains(year))
@@ -247,10 +247,10 @@ public sealed class RaceDataImporter
                                     Results.Add(result);
                                     // Career counters take every kept year. Season counters take
                                     // only years from game.nnp() on.
-                                    if (result.Position == 1)
+                                    if (result.Position() == 1)
                                     {
                                         CountCareerWin(result);
-                                        if (result.Year >= game.nnp())
+                                        if (result.Year() >= game.nnp())
                                         {
                                             CountSeasonWin(result);
                                         }
@@ -258,9 +258,9 @@ public sealed class RaceDataImporter
                                     // After the loop this holds the smallest Year among the added
                                     // results. It stays 3000 when nothing is added or every added
                                     // year is later.
-                                    if (result.Year < LowestResultId)
+                                    if (result.Year() < LowestResultId)
                                     {
-                                        LowestResultId = result.Year;
+                                        LowestResultId = result.Year();
                                     }
                                 }
                             }
@@ -325,15 +325,15 @@ public sealed class RaceDataImporter
                             {
                                 Cyclist rankedRider;
                                 Palmares ranking = new Palmares();
-                                ranking.Position = position;
-                                ranking.ResultKind = resultKind;
-                                ranking.Year = year;
+                                ranking.Position(position);
+                                ranking.ResultKind(resultKind);
+                                ranking.Year(year);
                                 Palmares rankingEntry = ranking;
-                                if (rankingEntry.Year >= game.nnp() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
+                                if (rankingEntry.Year() >= game.nnp() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
                                 {
                                     game.nnb().Add(rankingEntry);
                                     rankedRider = CyclistsById[riderId];
-                                    rankingEntry.Rider = rankedRider;
+                                    rankingEntry.Rider(rankedRider);
                                 }
                             }
                         }
@@ -418,77 +418,77 @@ public sealed class RaceDataImporter
     /// </summary>
     private void CountCareerWin(Palmares result)
     {
-        if (result.RaceEntry.mga() == 1)
+        if (result.RaceEntry().mga() == 1)
         {
-            if (result.ResultKind == 1)
+            if (result.ResultKind() == 1)
             {
-                result.Rider.lrf(result.Rider.lrf() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrf(result.Rider().lrf() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.ResultKind == 5)
+            else if (result.ResultKind() == 5)
             {
-                result.Rider.lrg(result.Rider.lrg() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrg(result.Rider().lrg() + 1);
+                result.Rider().lps(true);
             }
         }
-        else if (result.RaceEntry.mga() == 2)
+        else if (result.RaceEntry().mga() == 2)
         {
-            if (result.ResultKind == 1)
+            if (result.ResultKind() == 1)
             {
-                result.Rider.lrf(result.Rider.lrf() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrf(result.Rider().lrf() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.ResultKind == 5)
+            else if (result.ResultKind() == 5)
             {
-                result.Rider.lrg(result.Rider.lrg() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrg(result.Rider().lrg() + 1);
+                result.Rider().lps(true);
             }
         }
         else
         {
-            if (result.RaceEntry.mga() == 6 && result.ResultKind == 1)
+            if (result.RaceEntry().mga() == 6 && result.ResultKind() == 1)
             {
-                result.Rider.lrh(result.Rider.lrh() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrh(result.Rider().lrh() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.oet() && result.ResultKind == 1)
+            else if (result.RaceEntry().oet() && result.ResultKind() == 1)
             {
-                result.Rider.lri(result.Rider.lri() + 1);
-                result.Rider.lps(true);
+                result.Rider().lri(result.Rider().lri() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 20 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 20 && result.ResultKind() == 1)
             {
-                result.Rider.lrk(result.Rider.lrk() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrk(result.Rider().lrk() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 21 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 21 && result.ResultKind() == 1)
             {
-                result.Rider.lrl(result.Rider.lrl() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrl(result.Rider().lrl() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 33 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 33 && result.ResultKind() == 1)
             {
-                result.Rider.lrm(result.Rider.lrm() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrm(result.Rider().lrm() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 34 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 34 && result.ResultKind() == 1)
             {
-                result.Rider.lrn(result.Rider.lrn() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrn(result.Rider().lrn() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 22 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 22 && result.ResultKind() == 1)
             {
-                result.Rider.lro(result.Rider.lro() + 1);
-                result.Rider.lps(true);
+                result.Rider().lro(result.Rider().lro() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.RaceEntry.mga() == 23 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 23 && result.ResultKind() == 1)
             {
-                result.Rider.lrp(result.Rider.lrp() + 1);
-                result.Rider.lps(true);
+                result.Rider().lrp(result.Rider().lrp() + 1);
+                result.Rider().lps(true);
             }
-            else if (result.ResultKind == 1 || result.ResultKind == 5)
+            else if (result.ResultKind() == 1 || result.ResultKind() == 5)
             {
-                result.Rider.lrj(result.Rider.lrj() + 1);
+                result.Rider().lrj(result.Rider().lrj() + 1);
             }
         }
     }
@@ -500,67 +500,67 @@ public sealed class RaceDataImporter
     /// </summary>
     private void CountSeasonWin(Palmares result)
     {
-        if (result.RaceEntry.mga() == 1)
+        if (result.RaceEntry().mga() == 1)
         {
-            if (result.ResultKind == 1)
+            if (result.ResultKind() == 1)
             {
-                result.Rider.lrq(result.Rider.lrq() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrq(result.Rider().lrq() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.ResultKind == 5)
+            else if (result.ResultKind() == 5)
             {
-                result.Rider.lrr(result.Rider.lrr() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrr(result.Rider().lrr() + 1);
+                result.Rider().lpt(true);
             }
         }
-        else if (result.RaceEntry.mga() == 2)
+        else if (result.RaceEntry().mga() == 2)
         {
-            if (result.ResultKind == 1)
+            if (result.ResultKind() == 1)
             {
-                result.Rider.lrs(result.Rider.lrs() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrs(result.Rider().lrs() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.ResultKind == 5)
+            else if (result.ResultKind() == 5)
             {
-                result.Rider.lrt(result.Rider.lrt() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrt(result.Rider().lrt() + 1);
+                result.Rider().lpt(true);
             }
         }
         else
         {
-            if (result.RaceEntry.mga() == 6 && result.ResultKind == 1)
+            if (result.RaceEntry().mga() == 6 && result.ResultKind() == 1)
             {
-                result.Rider.lru(result.Rider.lru() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lru(result.Rider().lru() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.RaceEntry.mga() == 7 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 7 && result.ResultKind() == 1)
             {
-                result.Rider.lrv(result.Rider.lrv() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrv(result.Rider().lrv() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.RaceEntry.mga() == 20 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 20 && result.ResultKind() == 1)
             {
-                result.Rider.lrx(result.Rider.lrx() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrx(result.Rider().lrx() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.RaceEntry.mga() == 21 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 21 && result.ResultKind() == 1)
             {
-                result.Rider.lry(result.Rider.lry() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lry(result.Rider().lry() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.RaceEntry.mga() == 22 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 22 && result.ResultKind() == 1)
             {
-                result.Rider.lrz(result.Rider.lrz() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lrz(result.Rider().lrz() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.RaceEntry.mga() == 23 && result.ResultKind == 1)
+            else if (result.RaceEntry().mga() == 23 && result.ResultKind() == 1)
             {
-                result.Rider.lsa(result.Rider.lsa() + 1);
-                result.Rider.lpt(true);
+                result.Rider().lsa(result.Rider().lsa() + 1);
+                result.Rider().lpt(true);
             }
-            else if (result.ResultKind == 1 || result.ResultKind == 5)
+            else if (result.ResultKind() == 1 || result.ResultKind() == 5)
             {
-                result.Rider.lrw(result.Rider.lrw() + 1);
+                result.Rider().lrw(result.Rider().lrw() + 1);
             }
         }
     }

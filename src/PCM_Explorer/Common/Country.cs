@@ -1,0 +1,24 @@
+using System;
+
+namespace PCM_Explorer.Common
+{
+    /// <summary>
+    /// A country of the game. lhn(string) sets its name, lhp(string) its file name, lho(string)
+    /// its code.
+    /// </summary>
+    [Serializable]
+    public sealed partial class Country
+    {
+        private int _id;
+        private string _name = string.Empty;
+        private string _fileName = string.Empty;
+        private string _code = string.Empty;
+        public string Continent = string.Empty;
+
+        public int lhn() { return this._id; }
+        public void lhn(int aValue) { this._id = aValue; }
+        public void lhn(string aValue) { this._name = aValue; }
+        public void lhp(string aValue) { this._fileName = aValue; }
+        public void lho(string aValue) { this._code = aValue; }
+    }
+}

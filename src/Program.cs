@@ -1,0 +1,9 @@
+using System;
+
+static class Program
+{
+    [STAThread]
+    static void Main(string[] args)
+    {
+    }
+}
