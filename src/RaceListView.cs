@@ -49,8 +49,8 @@ public sealed class RaceListView : UserControl
     public RaceListView()
     {
         InitializeComponent();
-        exPanelTop.DisplayText(StringTable.Get(-543984655));
-        exPanelBig.DisplayText(StringTable.Get(-543982900));
+        exPanelTop.SetText(StringTable.Get(-543984655));
+        exPanelBig.SetTitle(StringTable.Get(-543982900));
         exNotation.exCombo.SelectedIndexChanged += OnFilterChanged;
         exNotation.exCombo.Items.Add(StringTable.Get(-543982884));
         exNotation.exCombo.Items.Add(StringTable.Get(-543958005));
@@ -115,7 +115,7 @@ public sealed class RaceListView : UserControl
             }
 
             // The 13 values must keep the same order as the 13 columns passed to Columns.AddRange.
-            exViewport.Rows.Add(race.GetCountry().GetId(), race.GetCountry().GetName(), race.GetName(), race.GetPeriod(), race.GetLogo(), race.GetClassName(), race.GetStages().Count, RaceData.GetImage(race),
+            exViewport.Rows.Add(race.GetCountry().GetFlag(), race.GetCountry().GetName(), race.GetName(), race.GetPeriod(), race.GetLogo(), race.GetClassName(), race.GetStages().Count, RaceData.GetImage(race),
                 string.Empty, winnerImage, winnerName, RaceData.GetImage(race.GetLeaderJersey(), true), race.GetId());
             // Cells are looked up by column name. The race and the winner (possibly null) are kept
             // in the cell tags for later use.

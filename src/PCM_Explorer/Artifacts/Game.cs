@@ -24,6 +24,10 @@ namespace PCM_Explorer.Artifacts
         private DateTime _currentDate;
         private int _firstSeason;
         private Team _playerTeam;
+        private Team _watchlistTeam;
+
+        /// <summary>The version of the game that wrote the career.</summary>
+        public int pcmversion;
 
         /// <summary>The race the Tour's own point additions apply to.</summary>
         public Race race_TDF;
@@ -56,9 +60,19 @@ namespace PCM_Explorer.Artifacts
             return this._countries;
         }
 
+        public Dictionary<int, Country> GetCountries()
+        {
+            return nmm();
+        }
+
         public Dictionary<int, Race> nmn()
         {
             return this._races;
+        }
+
+        public Dictionary<int, Race> GetRaces()
+        {
+            return nmn();
         }
 
         /// <summary>Stored retired info by CleanupTasks.gqi of the lowercased full name.</summary>
@@ -95,6 +109,11 @@ namespace PCM_Explorer.Artifacts
             return nng();
         }
 
+        public DateTime GetCurrentDate()
+        {
+            return nng();
+        }
+
         /// <summary>The player's team.</summary>
         public Team nni()
         {
@@ -104,6 +123,22 @@ namespace PCM_Explorer.Artifacts
         public void nni(Team aValue)
         {
             this._playerTeam = aValue;
+        }
+
+        public Team GetPlayerTeam()
+        {
+            return nni();
+        }
+
+        /// <summary>The team the player watches.</summary>
+        public Team GetWatchlistTeam()
+        {
+            return this._watchlistTeam;
+        }
+
+        public void SetWatchlistTeam(Team aValue)
+        {
+            this._watchlistTeam = aValue;
         }
 
         /// <summary>The first season of the career; older seasons are hidden by hideOldPalmares.</summary>

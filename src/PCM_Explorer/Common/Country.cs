@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 
 namespace PCM_Explorer.Common
 {
@@ -16,6 +17,11 @@ namespace PCM_Explorer.Common
         public string Continent = string.Empty;
 
         public int lhn() { return this._id; }
+        public int GetId() { return lhn(); }
+        public string GetName() { return this._name; }
+
+        /// <summary>The flag, by the country's file name.</summary>
+        public Image GetFlag() { return ImageLoader.gth(this._fileName); }
         public void lhn(int aValue) { this._id = aValue; }
         public void lhn(string aValue) { this._name = aValue; }
         public void lhp(string aValue) { this._fileName = aValue; }

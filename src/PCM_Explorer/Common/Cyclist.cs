@@ -1,6 +1,8 @@
 using PCM_Explorer.Artifacts;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using Region = PCM_Explorer.Artifacts.Region;
 using System.Linq;
 
 namespace PCM_Explorer.Common
@@ -68,6 +70,7 @@ namespace PCM_Explorer.Common
         public void lpa(Team aValue) { this._team = aValue; }
 
         public string nsn() { return this._fullName; }
+        public string GetFullName() { return nsn(); }
         public void lpb(string aValue) { this._fullName = aValue; }
 
         public string ntf() { return this._firstName; }
@@ -97,6 +100,24 @@ namespace PCM_Explorer.Common
         public string nxu()
         {
             return CleanupTasks.gqi(nsn().ToLower());
+        }
+
+        /// <summary>The kinds of rider pictures.</summary>
+        public enum CyclistImageKind
+        {
+            Default,
+            Photo,
+            AddPlaceholder,
+            Portrait
+        }
+
+        /// <summary>
+        /// The rider's picture of a kind, in the jersey named by jerseyKey when it is not empty.
+        /// </summary>
+        public Bitmap GetImage(CyclistImageKind kind, string jerseyKey)
+        {
+            string name = kind.ToString().ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty);
+            return (Bitmap)ImageLoader.gth(name);
         }
 
         public List<Palmares> nrm() { return this._results; }

@@ -1,6 +1,8 @@
 using PCM_Explorer.Artifacts;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
 using System.Linq;
 
 namespace PCM_Explorer.Common
@@ -20,10 +22,45 @@ namespace PCM_Explorer.Common
         public int Competition;
         public int Level;
         public Country Country;
+        public string LeaderJersey = string.Empty;
         private readonly List<Stage> _stages = new List<Stage>();
         private readonly List<Palmares> _results = new List<Palmares>();
+        private readonly List<Palmares> _rollOfHonour = new List<Palmares>();
+        private readonly List<Team> _invitedTeams = new List<Team>();
+        private readonly Dictionary<int, List<Rank>> _rankings = new Dictionary<int, List<Rank>>();
 
+        public int GetId() { return this.Id; }
         public string GetName() { return this.Name; }
+        public string GetClassName() { return this.ClassName; }
+        public Image GetLogo() { return ImageLoader.gth("race" + this.Id); }
+
+        /// <summary>The picture name of the leader's jersey.</summary>
+        public string GetLeaderJersey() { return this.LeaderJersey; }
+
+        /// <summary>The teams invited to the race.</summary>
+        public List<Team> GetInvitedTeams() { return this._invitedTeams; }
+
+        /// <summary>The winners of past editions: one entry a year, the rider may be unknown.</summary>
+        public List<Palmares> ohl() { return this._rollOfHonour; }
+
+        /// <summary>The winner of the year's edition, or null.</summary>
+        public Cyclist GetWinner(int year)
+        {
+            Palmares edition = this._rollOfHonour.FirstOrDefault(p => p.Year() == year);
+            return edition == null ? null : edition.Rider();
+        }
+
+        /// <summary>The first and last stage dates, as "dd/MM - dd/MM" (one date for one stage).</summary>
+        public string GetPeriod()
+        {
+            if (this._stages.Count == 0)
+            {
+                return string.Empty;
+            }
+            string first = this._stages[0].ojv(0).obo().ToString("dd/MM", CultureInfo.InvariantCulture);
+            string last = this._stages[this._stages.Count - 1].ojv(0).obo().ToString("dd/MM", CultureInfo.InvariantCulture);
+            return first == last ? first : first + " - " + last;
+        }
         public string get_Name() { return GetName(); }
         public string get_Acronym() { return this.Acronym; }
 
@@ -41,6 +78,20 @@ namespace PCM_Explorer.Common
 
         /// <summary>The stages in race order.</summary>
         public List<Stage> odh() { return this._stages; }
+        public List<Stage> GetStages() { return odh(); }
+
+        /// <summary>
+        /// The classification of a kind, in ranking order: 1 general, 2 to 4 the secondary
+        /// classifications (the result kinds of Palmares), 5 the teams.
+        /// </summary>
+        public List<Rank> Ranking(int kind)
+        {
+            if (!this._rankings.ContainsKey(kind))
+            {
+                this._rankings.Add(kind, new List<Rank>());
+            }
+            return this._rankings[kind];
+        }
 
         /// <summary>Every kept result of this race.</summary>
         public List<Palmares> odk() { return this._results; }
@@ -49,7 +100,18 @@ namespace PCM_Explorer.Common
         public bool oet() { return isMonument(); }
 
         public bool isOneDay() { return this._stages.Count <= 1; }
+        public bool IsOneDay() { return isOneDay(); }
+        public bool IsStageRace() { return !isOneDay(); }
         public bool isGrandTour() { return this.Category == "GrandTour"; }
+        public bool IsGrandTour() { return isGrandTour(); }
+
+        // The UCI class name tells the level: 1.UWT/2.UWT World Tour, 1.Pro/2.Pro ProSeries,
+        // 1.1 to 2.2 continental, NC a national championship, a trailing U an under-23 race.
+        public bool IsWorldTour() { return this.ClassName.EndsWith(".UWT"); }
+        public bool IsProSeries() { return this.ClassName.EndsWith(".Pro"); }
+        public bool IsContinental() { return this.ClassName.EndsWith(".1") || this.ClassName.EndsWith(".2"); }
+        public bool IsNationalChampionship() { return this.ClassName == "NC"; }
+        public bool IsYouthRace() { return this.ClassName.EndsWith("U"); }
         public bool isMonument() { return this.Category == "Monument"; }
         public bool isBigClassic() { return this.Category == "BigClassic"; }
         public bool isSemiBigClassic() { return this.Category == "SemiBigClassic"; }

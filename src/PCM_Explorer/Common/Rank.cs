@@ -11,6 +11,9 @@ namespace PCM_Explorer.Common
         public bool hideTimeString;
         private int _position;
         private Cyclist _rider;
+        public Team Team;
+        public int Time = -1;
+        public int Points;
 
         public int Position() { return this._position; }
         public void Add(int aValue) { this._position = aValue; }

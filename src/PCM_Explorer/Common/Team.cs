@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 
 namespace PCM_Explorer.Common
 {
@@ -10,5 +11,8 @@ namespace PCM_Explorer.Common
     {
         public int Id;
         public string Name = string.Empty;
+
+        /// <summary>The team's colours.</summary>
+        public Image GetColorBright() { return ImageLoader.gth("team" + this.Id); }
     }
 }

@@ -1,0 +1,264 @@
+using PCM_Explorer.Artifacts;
+using PCM_Explorer.Common;
+using System;
+using System.Data.SQLite;
+using System.Globalization;
+using System.IO;
+
+/// <summary>
+/// Reads the game's world from a career database into a new Game and makes it the loaded game:
+/// countries, regions, teams, riders, races with their stages, classifications, invited teams
+/// and past winners, stored retired info and histories, then the game facts.
+/// </summary>
+public static partial class GameLoader
+{
+    public static Game Load(string databasePath)
+    {
+        Game game = new Game();
+        ImageLoader.Folder = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(databasePath)), "images");
+        using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + databasePath + ";Read Only=True"))
+        {
+            connection.Open();
+            ReadCountries(connection, game);
+            ReadRegions(connection, game);
+            ReadTeams(connection, game);
+            ReadRiders(connection, game);
+            ReadRaces(connection, game);
+            ReadStages(connection, game);
+            ReadClassifications(connection, game);
+            ReadInvitedTeams(connection, game);
+            ReadWinners(connection, game);
+            ReadRetiredInfo(connection, game);
+            ReadHistories(connection, game);
+            ReadFacts(connection, game);
+        }
+        RaceData.Current = game;
+        return game;
+    }
+
+    private static SQLiteDataReader Query(SQLiteConnection connection, string sql)
+    {
+        return new SQLiteCommand(sql, connection).ExecuteReader();
+    }
+
+    private static DateTime Date(SQLiteDataReader reader, int column)
+    {
+        return DateTime.ParseExact(reader.GetString(column), "yyyy-MM-dd", CultureInfo.InvariantCulture);
+    }
+
+    private static void ReadCountries(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT id, name, file_name, code, continent FROM country"))
+        {
+            while (reader.Read())
+            {
+                Country country = new Country();
+                country.lhn(reader.GetInt32(0));
+                country.lhn(reader.GetString(1));
+                country.lhp(reader.GetString(2));
+                country.lho(reader.GetString(3));
+                country.Continent = reader.GetString(4);
+                game.nmm().Add(country.lhn(), country);
+            }
+        }
+    }
+
+    private static void ReadRegions(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT id, name, country_id FROM region"))
+        {
+            while (reader.Read())
+            {
+                Region region = new Region();
+                region.mmn(reader.GetInt32(0));
+                region.mmn(reader.GetString(1));
+                region.mmo(reader.GetInt32(2));
+                game.nml().Add(region.oin(), region);
+            }
+        }
+    }
+
+    private static void ReadTeams(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT id, name FROM team"))
+        {
+            while (reader.Read())
+            {
+                Team team = new Team { Id = reader.GetInt32(0), Name = reader.GetString(1) };
+                game.nmi().Add(team.Id, team);
+            }
+        }
+    }
+
+    private static void ReadRiders(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection,
+            "SELECT id, first_name, last_name, team_id, country_id, region_id, birth_date, rider_type, race_days FROM rider"))
+        {
+            while (reader.Read())
+            {
+                Cyclist rider = new Cyclist();
+                rider.lpa(reader.GetInt32(0));
+                rider.lpc(reader.GetString(1));
+                rider.lpd(reader.GetString(2));
+                rider.lpb(reader.GetString(1) + " " + reader.GetString(2));
+                if (!reader.IsDBNull(3))
+                {
+                    rider.lpa(game.nmi()[reader.GetInt32(3)]);
+                }
+                rider.lpa(game.nmm()[reader.GetInt32(4)]);
+                if (!reader.IsDBNull(5))
+                {
+                    rider.lpa(game.nml()[reader.GetInt32(5)]);
+                }
+                rider.lpe(Date(reader, 6));
+                rider.lpa((RiderType)reader.GetInt32(7));
+                rider.lrd(reader.GetInt32(8));
+                game.nmj().Add(rider.lpa(), rider);
+                game.nmk()[rider.nxu()] = rider;
+            }
+        }
+    }
+
+    private static void ReadRaces(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection,
+            "SELECT id, name, acronym, category, class_name, competition, level, country_id, leader_jersey FROM race"))
+        {
+            while (reader.Read())
+            {
+                Race race = new Race
+                {
+                    Id = reader.GetInt32(0),
+                    Name = reader.GetString(1),
+                    Acronym = reader.GetString(2),
+                    Category = reader.GetString(3),
+                    ClassName = reader.GetString(4),
+                    Competition = reader.GetInt32(5),
+                    Level = reader.GetInt32(6),
+                    Country = game.nmm()[reader.GetInt32(7)],
+                    LeaderJersey = reader.GetString(8)
+                };
+                game.nmn().Add(race.Id, race);
+            }
+        }
+    }
+
+    private static void ReadStages(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection,
+            "SELECT race_id, date, name, type, winner_id FROM stage ORDER BY race_id, number"))
+        {
+            while (reader.Read())
+            {
+                Stage stage = new Stage();
+                stage.Files().Add(new PCMCEStageFile { Date = Date(reader, 1), Name = reader.GetString(2), Type = reader.GetString(3) });
+                if (!reader.IsDBNull(4))
+                {
+                    stage.Winner = game.nmj()[reader.GetInt32(4)];
+                }
+                game.nmn()[reader.GetInt32(0)].odh().Add(stage);
+            }
+        }
+    }
+
+    private static void ReadClassifications(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection,
+            "SELECT race_id, kind, position, rider_id, team_id, time, points FROM classification ORDER BY race_id, kind, position"))
+        {
+            while (reader.Read())
+            {
+                Rank rank = new Rank();
+                rank.Add(reader.GetInt32(2));
+                if (!reader.IsDBNull(3))
+                {
+                    rank.Add(game.nmj()[reader.GetInt32(3)]);
+                }
+                if (!reader.IsDBNull(4))
+                {
+                    rank.Team = game.nmi()[reader.GetInt32(4)];
+                }
+                rank.Time = reader.IsDBNull(5) ? -1 : reader.GetInt32(5);
+                rank.Points = reader.IsDBNull(6) ? 0 : reader.GetInt32(6);
+                game.nmn()[reader.GetInt32(0)].Ranking(reader.GetInt32(1)).Add(rank);
+            }
+        }
+    }
+
+    private static void ReadInvitedTeams(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT race_id, team_id FROM race_team"))
+        {
+            while (reader.Read())
+            {
+                game.nmn()[reader.GetInt32(0)].GetInvitedTeams().Add(game.nmi()[reader.GetInt32(1)]);
+            }
+        }
+    }
+
+    private static void ReadWinners(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT race_id, year, rider_id FROM race_winner ORDER BY race_id, year DESC"))
+        {
+            while (reader.Read())
+            {
+                Race race = game.nmn()[reader.GetInt32(0)];
+                Palmares edition = new Palmares();
+                edition.RaceEntry(race);
+                edition.Year(reader.GetInt32(1));
+                edition.Position(1);
+                edition.ResultKind(1);
+                if (!reader.IsDBNull(2))
+                {
+                    edition.Rider(game.nmj()[reader.GetInt32(2)]);
+                }
+                race.ohl().Add(edition);
+            }
+        }
+    }
+
+    private static void ReadRetiredInfo(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT name, code, birth_date, rider_type, race_days FROM retired_info"))
+        {
+            while (reader.Read())
+            {
+                RetiredInfo info = new RetiredInfo();
+                info.ois(reader.GetInt32(1));
+                info.mnq(Date(reader, 2));
+                info.oit((RiderType)reader.GetInt32(3));
+                info.oiu(reader.GetInt32(4));
+                game.nmw().Add(CleanupTasks.gqi(reader.GetString(0).ToLower()), info);
+            }
+        }
+    }
+
+    private static void ReadHistories(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection, "SELECT name, year FROM history"))
+        {
+            while (reader.Read())
+            {
+                CyclistHistory history = new CyclistHistory();
+                history.lye(reader.GetInt32(1));
+                game.nmx().Add(CleanupTasks.gqi(reader.GetString(0).ToLower()) + StringLookup.faq(-544091224) + reader.GetInt32(1), history);
+            }
+        }
+    }
+
+    private static void ReadFacts(SQLiteConnection connection, Game game)
+    {
+        using (SQLiteDataReader reader = Query(connection,
+            "SELECT game_date, first_season, player_team_id, watchlist_team_id, version, tdf_race_id FROM game"))
+        {
+            reader.Read();
+            game.nng(Date(reader, 0));
+            game.nnp(reader.GetInt32(1));
+            game.nni(game.nmi()[reader.GetInt32(2)]);
+            game.SetWatchlistTeam(game.nmi()[reader.GetInt32(3)]);
+            game.pcmversion = reader.GetInt32(4);
+            game.race_TDF = game.nmn()[reader.GetInt32(5)];
+        }
+    }
+}
