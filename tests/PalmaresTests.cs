@@ -3,8 +3,6 @@ using PCM_Explorer.Common;
 using System;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class PalmaresTests
 {
     private static string S(int id)

@@ -3,6 +3,7 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 
 /// <summary>
 /// Builds the sample career database of stubs/sample into a new file and loads it as the
@@ -10,13 +11,9 @@ using System.Linq;
 /// </summary>
 public static class SampleDatabase
 {
-    public static string Build()
+    public static string Build([CallerFilePath] string thisFile = "")
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "stubs", "sample")))
-        {
-            dir = Path.GetDirectoryName(dir);
-        }
+        string dir = Path.GetDirectoryName(Path.GetDirectoryName(thisFile));
         string sql = string.Concat(Directory.GetFiles(Path.Combine(dir, "stubs", "sample"), "*.sql").OrderBy(f => f).Select(File.ReadAllText));
         string path = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N") + ".db");
         using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + path))
