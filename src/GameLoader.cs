@@ -80,11 +80,20 @@ public static partial class GameLoader
 
     private static void ReadTeams(SQLiteConnection connection, Game game)
     {
-        using (SQLiteDataReader reader = Query(connection, "SELECT id, name FROM team"))
+        using (SQLiteDataReader reader = Query(connection, "SELECT id, name, short_name, code, tier, affiliation, country_id FROM team"))
         {
             while (reader.Read())
             {
-                Team team = new Team { Id = reader.GetInt32(0), Name = reader.GetString(1) };
+                Team team = new Team
+                {
+                    Id = reader.GetInt32(0),
+                    Name = reader.GetString(1),
+                    ShortName = reader.GetString(2),
+                    Code = reader.GetString(3),
+                    Tier = reader.GetInt32(4),
+                    Affiliation = reader.GetInt32(5),
+                    Country = game.nmm()[reader.GetInt32(6)]
+                };
                 game.nmi().Add(team.Id, team);
             }
         }

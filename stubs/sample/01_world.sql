@@ -4,7 +4,7 @@
 CREATE TABLE game (game_date TEXT, first_season INTEGER, player_team_id INTEGER, watchlist_team_id INTEGER, version INTEGER, tdf_race_id INTEGER);
 CREATE TABLE country (id INTEGER PRIMARY KEY, name TEXT, file_name TEXT, code TEXT, continent TEXT);
 CREATE TABLE region (id INTEGER PRIMARY KEY, name TEXT, country_id INTEGER);
-CREATE TABLE team (id INTEGER PRIMARY KEY, name TEXT);
+CREATE TABLE team (id INTEGER PRIMARY KEY, name TEXT, short_name TEXT, code TEXT, tier INTEGER, affiliation INTEGER, country_id INTEGER);
 CREATE TABLE rider (id INTEGER PRIMARY KEY, first_name TEXT, last_name TEXT, team_id INTEGER, country_id INTEGER, region_id INTEGER,
     birth_date TEXT, rider_type INTEGER, race_days INTEGER);
 CREATE TABLE race (id INTEGER PRIMARY KEY, name TEXT, acronym TEXT, category TEXT, class_name TEXT, competition INTEGER, level INTEGER,
@@ -35,11 +35,11 @@ INSERT INTO region VALUES
  (41, 'Basque Country', 4);
 
 INSERT INTO team VALUES
- (1, 'Equipe Bleue'),
- (2, 'Rood Wit'),
- (3, 'Squadra Verde'),
- (4, 'Equipo Sol'),
- (119, 'Retired riders');
+ (1, 'Equipe Bleue', 'Bleue', 'EBL', 1, 0, 1),
+ (2, 'Rood Wit', 'Rood Wit', 'RWT', 1, 0, 2),
+ (3, 'Squadra Verde', 'Verde', 'SQV', 2, 0, 3),
+ (4, 'Equipo Sol', 'Sol', 'EQS', 3, 0, 4),
+ (119, 'Retired riders', 'Retired', 'RET', 4, 0, 1);
 
 INSERT INTO rider VALUES
  (1, 'Julien', 'Morel', 1, 1, 11, '1996-04-12', 3, 310),

@@ -22,6 +22,9 @@ namespace PCM_Explorer.Common
 
         /// <summary>The flag, by the country's file name.</summary>
         public Image GetFlag() { return ImageLoader.gth(this._fileName); }
+        public Image nqk() { return GetFlag(); }
+        public Image nqf() { return GetFlag(); }
+        public string nqo() { return GetName(); }
         public void lhn(int aValue) { this._id = aValue; }
         public void lhn(string aValue) { this._name = aValue; }
         public void lhp(string aValue) { this._fileName = aValue; }

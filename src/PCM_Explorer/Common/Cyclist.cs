@@ -83,6 +83,16 @@ namespace PCM_Explorer.Common
         public void lpa(Region aValue) { this._region = aValue; }
 
         public Country GetCountry() { return this._country; }
+        public Country nrf() { return GetCountry(); }
+
+        /// <summary>The id of the rider's team, none without a team.</summary>
+        public int? nre() { return this._team == null ? (int?)null : this._team.Id; }
+
+        /// <summary>The team's name, empty without a team.</summary>
+        public string nxr() { return this._team == null ? string.Empty : this._team.Name; }
+
+        /// <summary>The team's short name, empty without a team.</summary>
+        public string nxs() { return this._team == null ? string.Empty : this._team.ShortName; }
         public void lpa(Country aValue) { this._country = aValue; }
 
         public void lpe(DateTime aValue) { this._birthDate = aValue; }

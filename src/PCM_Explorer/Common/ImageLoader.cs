@@ -21,5 +21,27 @@ namespace PCM_Explorer.Common
             }
             return new Bitmap(16, 16);
         }
+
+        /// <summary>The image scaled to fit the size, keeping its proportions; a blank one for none.</summary>
+        public static Image Fit(Image image, Size size)
+        {
+            Bitmap fitted = new Bitmap(size.Width, size.Height);
+            if (image != null)
+            {
+                float scale = System.Math.Min((float)size.Width / image.Width, (float)size.Height / image.Height);
+                int width = (int)(image.Width * scale), height = (int)(image.Height * scale);
+                using (Graphics graphics = Graphics.FromImage(fitted))
+                {
+                    graphics.DrawImage(image, (size.Width - width) / 2, (size.Height - height) / 2, width, height);
+                }
+            }
+            return fitted;
+        }
+
+        /// <summary>Shows the image fitted to the picture box.</summary>
+        public static void gth(Image image, System.Windows.Forms.PictureBox box)
+        {
+            box.Image = Fit(image, box.Size);
+        }
     }
 }

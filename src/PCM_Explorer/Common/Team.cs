@@ -11,6 +11,11 @@ namespace PCM_Explorer.Common
     {
         public int Id;
         public string Name = string.Empty;
+        public string ShortName = string.Empty;
+        public string Code = string.Empty;
+        public int Tier;
+        public int Affiliation;
+        public Country Country;
 
         /// <summary>The team's colours.</summary>
         public Image GetColorBright() { return ImageLoader.gth("team" + this.Id); }
