@@ -1,12 +1,127 @@
 using PCM_Explorer.Artifacts;
+using PCM_Explorer.Common;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 public class LoaderTests
 {
+    private static int Count(string path, string sql)
+    {
+        using (SQLiteConnection connection = new SQLiteConnection("Data Source=" + path))
+        {
+            connection.Open();
+            return System.Convert.ToInt32(new SQLiteCommand(sql, connection).ExecuteScalar());
+        }
+    }
+
     [Fact]
     public void Loader_fills_the_game_from_the_sample_database()
     {
+        string path = SampleDatabase.Build();
+        Game game = GameLoader.Load(path);
+
+        Assert.Same(game, RaceData.Current);
+        Assert.Same(game, RaceData.gor);
+        Assert.Same(game, CleanupTasks.Current);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM country"), game.nmm().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM region"), game.nml().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM team"), game.nmi().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM rider"), game.nmj().Count);
+        Assert.Equal(game.nmj().Count, game.nmk().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race"), game.nmn().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.nmn().Values.Sum(r => r.odh().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_team"), game.nmn().Values.Sum(r => r.GetInvitedTeams().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.nmn().Values.Sum(r => r.ohl().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM retired_info"), game.nmw().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM history"), game.nmx().Count);
+        Assert.True(game.nmi().ContainsKey(119));
+
+        Cyclist morel = game.nmj()[1];
+        Assert.Equal("Julien Morel", morel.nsn());
+        Assert.Same(game.nmi()[1], morel.GetTeam());
+        Assert.Same(game.nmm()[1], morel.GetCountry());
+        Assert.Same(game.nml()[11], morel.nrd());
+        Assert.Equal(RiderType.Puncher, morel.get_RiderType());
+        Assert.Same(morel, game.nmk()[morel.nxu()]);
+
+        Race tour = game.nmn()[1];
+        Assert.Same(tour, game.race_TDF);
+        Assert.Same(game.nmm()[1], tour.GetCountry());
+        Assert.Same(game.nmj()[3], tour.odh()[0].Winner);
+        Assert.Same(game.nmj()[7], tour.GetWinner(2024));
+        Assert.Null(tour.GetWinner(2022));
+        Assert.Contains(game.nmi()[1], tour.GetInvitedTeams());
+
+        Assert.Equal(new System.DateTime(2024, 10, 1), game.GetCurrentDate());
+        Assert.Equal(2022, game.nnp());
+        Assert.Same(game.nmi()[1], game.GetPlayerTeam());
+        Assert.Same(game.nmi()[2], game.GetWatchlistTeam());
+        Assert.NotEqual(default(int), game.pcmversion);
+    }
+}
+
+public class RaceListTests
+{
+    private static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+    }
+
+    private static List<Race> Rows(RaceListView view)
+    {
+        ResultsGrid grid = Field<ResultsGrid>(view, "exViewport");
+        return grid.Rows.Cast<DataGridViewRow>().Select(r => (Race)r.Cells[StringTable.Get(-543985558)].Tag).ToList();
+    }
+
+    [Fact]
+    public void Lists_every_race_by_country_id_descending_then_name_with_its_winner()
+    {
         Game game = SampleDatabase.Load();
-        Assert.Equal(12, game.nmj().Count);
+        RaceListView view = new RaceListView();
+
+        List<Race> expected = game.GetRaces().Values.OrderByDescending(r => r.GetCountry().GetId()).ThenBy(r => r.GetName()).ToList();
+        Assert.Equal(expected, Rows(view));
+
+        DataGridViewRow tourRow = Field<ResultsGrid>(view, "exViewport").Rows[expected.IndexOf(game.race_TDF)];
+        Assert.Equal(game.race_TDF.GetPeriod(), tourRow.Cells[3].Value);
+        Assert.Same(game.nmj()[7], tourRow.Cells[StringTable.Get(-543982927)].Tag);
+        Assert.Equal("Marco Bianchi", tourRow.Cells[StringTable.Get(-543982927)].Value);
+        Assert.IsAssignableFrom<System.Drawing.Image>(tourRow.Cells[0].Value);
+    }
+
+    [Fact]
+    public void Filters_by_name_from_three_letters_type_country_and_invitation()
+    {
+        Game game = SampleDatabase.Load();
+        RaceListView view = new RaceListView();
+        TextBox search = Field<TextBox>(view, "exResultsLetters");
+        ComboBox type = Field<FilterComboBox>(view, "exNotation").Combo;
+        ComboBox country = Field<FilterComboBox>(view, "exOutputAuto").Combo;
+        int all = game.GetRaces().Count;
+
+        search.Text = "to";
+        Assert.Equal(all, Rows(view).Count);
+        search.Text = "tOu";
+        Assert.Equal(game.GetRaces().Values.Where(r => r.GetName().ToLower().Contains("tou")).OrderBy(r => r.GetName()), Rows(view).OrderBy(r => r.GetName()));
+        search.Text = string.Empty;
+        Assert.Equal(all, Rows(view).Count);
+
+        type.SelectedIndex = 1;
+        Assert.All(Rows(view), r => Assert.True(r.IsGrandTour()));
+        Assert.Equal(game.GetRaces().Values.Count(r => r.IsGrandTour()), Rows(view).Count);
+        type.SelectedIndex = 3;
+        Assert.Equal(game.GetRaces().Values.Count(r => r.IsOneDay()), Rows(view).Count);
+        type.SelectedIndex = 9;
+        Assert.Equal(game.GetRaces().Values.Where(r => r.GetInvitedTeams().Contains(game.GetPlayerTeam())).OrderBy(r => r.Id), Rows(view).OrderBy(r => r.Id));
+        type.SelectedIndex = 0;
+
+        country.SelectedIndex = country.Items.IndexOf("Belgium");
+        Assert.NotEmpty(Rows(view));
+        Assert.All(Rows(view), r => Assert.Equal("Belgium", r.GetCountry().GetName()));
+        Assert.Equal(game.GetRaces().Values.Count(r => r.GetCountry().GetName() == "Belgium"), Rows(view).Count);
     }
 }
