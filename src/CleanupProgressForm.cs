@@ -16,27 +16,27 @@ public sealed class CleanupProgressForm : Form
     private IContainer components;
     private FlatButton ButtonDive;
     private FlatButton ButtonCloseMainWindow;
-    private CardPanel PanelOption1;
+    private StatPanel PanelOption1;
     private CheckBox CheckBoxVeloTrainerFitness;
-    private CardPanel PanelDescription;
+    private StatPanel PanelDescription;
     private Label LabelDescription;
     public PictureBox firstHelpIcon;
-    private CardPanel PanelOption2;
+    private StatPanel PanelOption2;
     public PictureBox secondHelpIcon;
     private CheckBox CheckBoxGarminSensorLocation;
-    private CardPanel PanelOption3;
+    private StatPanel PanelOption3;
     public PictureBox thirdHelpIcon;
     private CheckBox CheckBoxGarminTired;
-    private CardPanel PanelOption4;
+    private StatPanel PanelOption4;
     public PictureBox fourthHelpIcon;
     private CheckBox CheckBoxTemperatureCorrection;
-    private CardPanel PanelOption5;
+    private StatPanel PanelOption5;
     public PictureBox fifthHelpIcon;
     private CheckBox CheckBoxFixCadenceOffset;
-    private CardPanel PanelOption6;
+    private StatPanel PanelOption6;
     public PictureBox sixthHelpIcon;
     private CheckBox CheckboxRemoveFitnessTracksPeaks;
-    private CardPanel PanelOption7;
+    private StatPanel PanelOption7;
     public PictureBox seventhHelpIcon;
     private CheckBox CheckBoxDynamicTrackMaps;
     private Label LabelTitle;
@@ -50,7 +50,7 @@ public sealed class CleanupProgressForm : Form
     public PictureBox fifthDoneIcon;
     public PictureBox sixthDoneIcon;
     public PictureBox seventhDoneIcon;
-    private CardPanel PanelOption8;
+    private StatPanel PanelOption8;
     public PictureBox eighthDoneIcon;
     public PictureBox eighthHelpIcon;
     private CheckBox CheckBoxRunAutoSensors;
@@ -186,7 +186,7 @@ public sealed class CleanupProgressForm : Form
         // icon.
         if (this.CheckBoxRunAutoSensors.Checked == true)
         {
-            ViewHost.Add(new HomeView(), true);
+            ViewHost.Add(new CyclistDashboard(), true);
         }
     }
 
@@ -238,35 +238,35 @@ public sealed class CleanupProgressForm : Form
     {
         this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CleanupProgressForm));
-        this.PanelOption1 = new CardPanel();
+        this.PanelOption1 = new StatPanel();
         this.firstDoneIcon = new System.Windows.Forms.PictureBox();
         this.firstHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxVeloTrainerFitness = new System.Windows.Forms.CheckBox();
         this.ButtonCloseMainWindow = new FlatButton();
         this.ButtonDive = new FlatButton();
-        this.PanelDescription = new CardPanel();
+        this.PanelDescription = new StatPanel();
         this.LabelDescription = new System.Windows.Forms.Label();
-        this.PanelOption2 = new CardPanel();
+        this.PanelOption2 = new StatPanel();
         this.secondDoneIcon = new System.Windows.Forms.PictureBox();
         this.secondHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxGarminSensorLocation = new System.Windows.Forms.CheckBox();
-        this.PanelOption3 = new CardPanel();
+        this.PanelOption3 = new StatPanel();
         this.thirdDoneIcon = new System.Windows.Forms.PictureBox();
         this.thirdHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxGarminTired = new System.Windows.Forms.CheckBox();
-        this.PanelOption4 = new CardPanel();
+        this.PanelOption4 = new StatPanel();
         this.fourthDoneIcon = new System.Windows.Forms.PictureBox();
         this.fourthHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxTemperatureCorrection = new System.Windows.Forms.CheckBox();
-        this.PanelOption5 = new CardPanel();
+        this.PanelOption5 = new StatPanel();
         this.fifthDoneIcon = new System.Windows.Forms.PictureBox();
         this.fifthHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxFixCadenceOffset = new System.Windows.Forms.CheckBox();
-        this.PanelOption6 = new CardPanel();
+        this.PanelOption6 = new StatPanel();
         this.sixthDoneIcon = new System.Windows.Forms.PictureBox();
         this.sixthHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckboxRemoveFitnessTracksPeaks = new System.Windows.Forms.CheckBox();
-        this.PanelOption7 = new CardPanel();
+        this.PanelOption7 = new StatPanel();
         this.seventhDoneIcon = new System.Windows.Forms.PictureBox();
         this.seventhHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxDynamicTrackMaps = new System.Windows.Forms.CheckBox();
@@ -274,7 +274,7 @@ public sealed class CleanupProgressForm : Form
         this.ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
         this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
         this.OpacityProgressBar1 = new CircularProgressBar.CircularProgressBar();
-        this.PanelOption8 = new CardPanel();
+        this.PanelOption8 = new StatPanel();
         this.eighthDoneIcon = new System.Windows.Forms.PictureBox();
         this.eighthHelpIcon = new System.Windows.Forms.PictureBox();
         this.CheckBoxRunAutoSensors = new System.Windows.Forms.CheckBox();

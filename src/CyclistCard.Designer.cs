@@ -5,7 +5,7 @@ using System.Windows.Forms;
 public sealed partial class CyclistCard
 {
     private IContainer components = null;
-    private CardPanel pnlInfo;
+    private StatPanel pnlInfo;
     private LinkLabel lnkName;
     public PictureBox teamBadge;
     private PictureBox pbCyclistPhoto;
@@ -22,7 +22,7 @@ public sealed partial class CyclistCard
     private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(CyclistCard));
-        this.pnlInfo = new CardPanel();
+        this.pnlInfo = new StatPanel();
         this.lnkName = new LinkLabel();
         this.teamBadge = new PictureBox();
         this.pbCyclistPhoto = new PictureBox();

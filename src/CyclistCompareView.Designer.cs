@@ -389,8 +389,8 @@ public sealed class CyclistCompareView : UserControl
         this.careerRow1Caption = new Label();
         this.firstUnrankedLabel = new Label();
         this.secondUnrankedLabel = new Label();
-        this.firstDetailsButton = new DetailsToggleButton();
-        this.secondDetailsButton = new DetailsToggleButton();
+        this.firstDetailsButton = new FlatButton();
+        this.secondDetailsButton = new FlatButton();
         this.supportTitleLabel = new Label();
         this.supportRow3Panel = new StatPanel();
         this.supportRow3Second = new Label();
@@ -1310,8 +1310,8 @@ public sealed class CyclistCompareView : UserControl
             this.categoryColumn,
             this.secondRankColumn
         });
-        this.rankingsGrid.SetHoverColor(Color.White);
-        this.rankingsGrid.SetLinkColumn("jds");
+        this.rankingsGrid.ConfigureAppearance(Color.White);
+        this.rankingsGrid.ConfigureAppearance("jds");
         this.rankingsGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.rankingsGrid.Location = new Point(235, 597);
         this.rankingsGrid.MultiSelect = false;
@@ -1390,8 +1390,8 @@ public sealed class CyclistCompareView : UserControl
             this.raceNameColumn,
             this.secondResultColumn
         });
-        this.racesGrid.SetHoverColor(Color.White);
-        this.racesGrid.SetLinkColumn("jdp");
+        this.racesGrid.ConfigureAppearance(Color.White);
+        this.racesGrid.ConfigureAppearance("jdp");
         this.racesGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.racesGrid.Location = new Point(1511, 597);
         this.racesGrid.MultiSelect = false;
@@ -2038,8 +2038,8 @@ public sealed class CyclistCompareView : UserControl
             this.firstTitlesRaceColumn,
             this.firstTitlesResultColumn
         });
-        this.firstTitlesGrid.SetHoverColor(Color.White);
-        this.firstTitlesGrid.SetLinkColumn("jfi");
+        this.firstTitlesGrid.ConfigureAppearance(Color.White);
+        this.firstTitlesGrid.ConfigureAppearance("jfi");
         this.firstTitlesGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.firstTitlesGrid.Location = new Point(684, 597);
         this.firstTitlesGrid.MultiSelect = false;
@@ -2109,8 +2109,8 @@ public sealed class CyclistCompareView : UserControl
             this.secondTitlesRaceColumn,
             this.secondTitlesResultColumn
         });
-        this.secondTitlesGrid.SetHoverColor(Color.White);
-        this.secondTitlesGrid.SetLinkColumn("jfi");
+        this.secondTitlesGrid.ConfigureAppearance(Color.White);
+        this.secondTitlesGrid.ConfigureAppearance("jfi");
         this.secondTitlesGrid.GridColor = Color.FromArgb(88, 152, 162);
         this.secondTitlesGrid.Location = new Point(1070, 597);
         this.secondTitlesGrid.MultiSelect = false;
@@ -2343,8 +2343,8 @@ public sealed class CyclistCompareView : UserControl
     private Label careerRow1Caption;
     private Label firstUnrankedLabel;
     private Label secondUnrankedLabel;
-    private DetailsToggleButton firstDetailsButton;
-    private DetailsToggleButton secondDetailsButton;
+    private FlatButton firstDetailsButton;
+    private FlatButton secondDetailsButton;
     private DataGridViewImageColumn firstRankColumn;
     private DataGridViewTextBoxColumn categoryColumn;
     private DataGridViewImageColumn secondRankColumn;

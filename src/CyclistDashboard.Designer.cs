@@ -7,12 +7,12 @@ partial class CyclistDashboard
     private System.Windows.Forms.Label statsTitleLabel;
     private System.Windows.Forms.Label cardsTitleLabel;
     private System.Windows.Forms.Label ridersTitleLabel;
-    private RiderCard2 riderCard2;
-    private RiderCard2 riderCard3;
-    private RiderCard2 riderCard4;
-    private RiderCard2 riderCard1;
-    private RiderCard2 riderCard5;
-    private RiderCard2 riderCard6;
+    private CyclistCard riderCard2;
+    private CyclistCard riderCard3;
+    private CyclistCard riderCard4;
+    private CyclistCard riderCard1;
+    private CyclistCard riderCard5;
+    private CyclistCard riderCard6;
     private ResultsGrid ridersGrid;
     private System.Windows.Forms.Label staffTitleLabel;
     private StatPanel rightUpperPanel;
@@ -135,12 +135,12 @@ partial class CyclistDashboard
         riderUpdatedColumn = new System.Windows.Forms.DataGridViewImageColumn();
         riderPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         riderBuildColumn = new System.Windows.Forms.DataGridViewImageColumn();
-        riderCard5 = new RiderCard2();
-        riderCard6 = new RiderCard2();
-        riderCard2 = new RiderCard2();
-        riderCard3 = new RiderCard2();
-        riderCard4 = new RiderCard2();
-        riderCard1 = new RiderCard2();
+        riderCard5 = new CyclistCard();
+        riderCard6 = new CyclistCard();
+        riderCard2 = new CyclistCard();
+        riderCard3 = new CyclistCard();
+        riderCard4 = new CyclistCard();
+        riderCard1 = new CyclistCard();
         filterPanel = new FilterPanel();
         headerPanel = new HeaderPanel();
         sidePanel = new SidePanel();
@@ -269,8 +269,8 @@ partial class CyclistDashboard
             topPositionColumn,
             topBuildColumn
         });
-        topRidersGrid.beq(System.Drawing.Color.White);
-        topRidersGrid.beq("yellow");
+        topRidersGrid.ConfigureAppearance(System.Drawing.Color.White);
+        topRidersGrid.ConfigureAppearance("yellow");
         topRidersGrid.EnableHeadersVisualStyles = false;
         topRidersGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         topRidersGrid.Location = new System.Drawing.Point(226, 750);
@@ -717,8 +717,8 @@ partial class CyclistDashboard
             riderPositionColumn,
             riderBuildColumn
         });
-        ridersGrid.beq(System.Drawing.Color.White);
-        ridersGrid.beq("yellow");
+        ridersGrid.ConfigureAppearance(System.Drawing.Color.White);
+        ridersGrid.ConfigureAppearance("yellow");
         ridersGrid.EnableHeadersVisualStyles = false;
         ridersGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         ridersGrid.Location = new System.Drawing.Point(226, 227);
@@ -992,8 +992,8 @@ partial class CyclistDashboard
         staffGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         staffGrid.ColumnHeadersVisible = false;
         staffGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { staffImageColumn, staffPositionColumn, staffFromColumn, staffNameColumn });
-        staffGrid.beq(System.Drawing.Color.White);
-        staffGrid.beq("yellow");
+        staffGrid.ConfigureAppearance(System.Drawing.Color.White);
+        staffGrid.ConfigureAppearance("yellow");
         staffGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         staffGrid.Location = new System.Drawing.Point(1356, 750);
         staffGrid.MultiSelect = false;

@@ -12,8 +12,8 @@ public sealed partial class CyclistDashboard : UserControl
     {
         InitializeComponent();
 
-        filterPanel.els("HOME");
-        headerPanel.cul("PCM+ PORTAL");
+        filterPanel.SetText("HOME");
+        headerPanel.SetTitle("PCM+ PORTAL");
 
         RaceData.gqf(TopLinkIcon, StringTable.faq(-544000205));
         RaceData.gqf(BottomLinkIcon, StringTable.faq(-544000205));
@@ -57,7 +57,7 @@ public sealed partial class CyclistDashboard : UserControl
 
         // Rows with an empty nxs() are skipped, and at most 30 are kept, highest nwm() first.
         var topRiders = RaceData.gor.noc()
-            .Where(c => c.nxs().Count > 0)
+            .Where(c => c.nxs().Length > 0)
             .OrderByDescending(c => c.nwm()).Take(30)
             .ToList();
         foreach (var row in topRiders)
@@ -87,12 +87,12 @@ public sealed partial class CyclistDashboard : UserControl
         // updated bikes
         var recentRiders = riders.Where(c => c.mxn() > DateTime.UtcNow.AddDays(-7)).Take(6).ToList();
         // Take(6) keeps index below the six cards. Cards start hidden, so unused ones stay hidden.
-        var riderCards = new List<RiderCard2> { riderCard1, riderCard2, riderCard3, riderCard4, riderCard5, riderCard6 };
+        var riderCards = new List<CyclistCard> { riderCard1, riderCard2, riderCard3, riderCard4, riderCard5, riderCard6 };
         int index = 0;
         foreach (var rider in recentRiders)
         {
             riderCards[index].Visible = true;
-            riderCards[index].bkd(rider, Cyclist.CyclistImageKind.Default);
+            riderCards[index].ShowCyclist(rider, false);
             ++index;
         }
         leftTopLabel.Text = riders.Count + " updated bikes in 7 days";

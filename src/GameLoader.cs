@@ -30,9 +30,12 @@ public static partial class GameLoader
             ReadWinners(connection, game);
             ReadRetiredInfo(connection, game);
             ReadHistories(connection, game);
+            ReadTeamDetails(connection, game);
+            ReadSummary(connection, game);
             ReadFacts(connection, game);
         }
         RaceData.Current = game;
+        CleanupTasks.DatabasePath = databasePath;
         return game;
     }
 
@@ -222,7 +225,7 @@ public static partial class GameLoader
                 {
                     edition.Rider(game.nmj()[reader.GetInt32(2)]);
                 }
-                race.ohl().Add(edition);
+                race.ohl(false).Add(edition);
             }
         }
     }

@@ -26,7 +26,7 @@ static class Program
         }
 
         MainForm main = new MainForm();
-        ViewHost.Add(new RaceListView(), true);
+        ViewHost.Add(new CyclistDashboard(), true);
         if (importError != null)
         {
             main.Shown += (sender, e) => new MessageDialog(importError).ShowDialog(main);

@@ -20,11 +20,11 @@ public sealed class RaceStandingsControl : UserControl
     private Label lb_MoversTitle;
     private Label lb_TeamTitle;
     private FilterComboBox cb_Team;
-    private RiderCard tbl_1;
-    private RiderCard tbl_2;
-    private RiderCard tbl_3;
-    private RiderCard tbl_4;
-    private RiderCard tbl_5;
+    private CyclistCard tbl_1;
+    private CyclistCard tbl_2;
+    private CyclistCard tbl_3;
+    private CyclistCard tbl_4;
+    private CyclistCard tbl_5;
     private ResultsGrid dgv_Top;
     private ResultsGrid dgv_Active;
     private StatPanel pn_AValueBox;
@@ -86,11 +86,11 @@ public sealed class RaceStandingsControl : UserControl
         __list__ = RaceData.Current.GetCyclists().Where(x => x != null && x.GetTeam() != null && x.GetTeam().GetTier() <= 3).OrderByDescending(x => x.GetPnt()).ToList();
 
         // Get Top On Pnt
-        int loop = 0; var __trackers__ = new List<RiderCard> { tbl_1, tbl_2, tbl_3, tbl_5, tbl_4 };
+        int loop = 0; var __trackers__ = new List<CyclistCard> { tbl_1, tbl_2, tbl_3, tbl_5, tbl_4 };
 
         foreach (Cyclist cycl_ in __list__.Take(5))
         {
-            __trackers__[loop].Visible = true; __trackers__[loop].Set(cycl_); loop++;
+            __trackers__[loop].Visible = true; __trackers__[loop].ShowCyclist(cycl_, false); loop++;
         }
 
         foreach (Cyclist cycl_ in __list__.Skip(5).Take(13))
@@ -215,11 +215,11 @@ public sealed class RaceStandingsControl : UserControl
         act_Status = new DataGridViewImageColumn();
         act_Form = new DataGridViewImageColumn();
         dgv_Top = new ResultsGrid();
-        tbl_4 = new RiderCard();
-        tbl_5 = new RiderCard();
-        tbl_3 = new RiderCard();
-        tbl_2 = new RiderCard();
-        tbl_1 = new RiderCard();
+        tbl_4 = new CyclistCard();
+        tbl_5 = new CyclistCard();
+        tbl_3 = new CyclistCard();
+        tbl_2 = new CyclistCard();
+        tbl_1 = new CyclistCard();
         cb_Team = new FilterComboBox();
         pn_Filter = new FilterPanel();
         pn_Header = new HeaderPanel();
@@ -319,8 +319,8 @@ public sealed class RaceStandingsControl : UserControl
         dgv_Active.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         dgv_Active.ColumnHeadersVisible = false;
         dgv_Active.Columns.AddRange(new DataGridViewColumn[] { act_Flag, act_Name, act_Age, act_Status, act_Form });
-        dgv_Active.Setup(Color.White);
-        dgv_Active.Setup(StringTable.Get(-544053936));
+        dgv_Active.ConfigureAppearance(Color.White);
+        dgv_Active.ConfigureAppearance(StringTable.Get(-544053936));
         dgv_Active.GridColor = Color.FromArgb(88, 152, 162);
         dgv_Active.Location = new Point(1069, 587);
         dgv_Active.MultiSelect = false;
@@ -399,8 +399,8 @@ public sealed class RaceStandingsControl : UserControl
         dgv_Top.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         dgv_Top.ColumnHeadersVisible = false;
         dgv_Top.Columns.AddRange(new DataGridViewColumn[] { top_Flag, top_Name, top_Age, top_Status, top_Form, top_FromImage, top_From, top_Arrow, top_ToImage, top_To });
-        dgv_Top.Setup(Color.White);
-        dgv_Top.Setup(StringTable.Get(-543976200));
+        dgv_Top.ConfigureAppearance(Color.White);
+        dgv_Top.ConfigureAppearance(StringTable.Get(-543976200));
         dgv_Top.GridColor = Color.FromArgb(88, 152, 162);
         dgv_Top.Location = new Point(230, 487);
         dgv_Top.MultiSelect = false;
@@ -794,8 +794,8 @@ public sealed class RaceStandingsControl : UserControl
         dgv_Inactive.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         dgv_Inactive.ColumnHeadersVisible = false;
         dgv_Inactive.Columns.AddRange(new DataGridViewColumn[] { inact_Flag, inact_Name, inact_Age, inact_Status, inact_Form });
-        dgv_Inactive.Setup(Color.White);
-        dgv_Inactive.Setup(StringTable.Get(-544053936));
+        dgv_Inactive.ConfigureAppearance(Color.White);
+        dgv_Inactive.ConfigureAppearance(StringTable.Get(-544053936));
         dgv_Inactive.GridColor = Color.FromArgb(88, 152, 162);
         dgv_Inactive.Location = new Point(1488, 587);
         dgv_Inactive.MultiSelect = false;

@@ -34,7 +34,7 @@ public sealed class RaceSummaryView : UserControl
         InitializeComponent();
         CurrentRace = app;
         bannerPanel.ell(app, StringLookup.faq(-543984655));
-        headerPanel.cul(StringLookup.faq(-544030726));
+        headerPanel.SetTitle(StringLookup.faq(-544030726));
         raceInfoPanel.ktq(app);
         if (app.mgu() == true)
         {
@@ -261,66 +261,66 @@ public sealed class RaceSummaryView : UserControl
         this.teamRankingLabel = new System.Windows.Forms.Label();
         this.fourthRankingLabel = new System.Windows.Forms.Label();
         this.raceInfoLabel = new System.Windows.Forms.Label();
-        this.teamRankingGrid = new RankingGrid();
+        this.teamRankingGrid = new ResultsGrid();
         this.teamPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.teamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.teamNameColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.teamFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.teamGapColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.fourthRankingGrid = new RankingGrid();
+        this.fourthRankingGrid = new ResultsGrid();
         this.fourthPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.fourthTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.fourthRiderColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.fourthFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.fourthTeamColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.fourthGapColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.thirdRankingGrid = new RankingGrid();
+        this.thirdRankingGrid = new ResultsGrid();
         this.thirdPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.thirdTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.thirdRiderColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.thirdFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.thirdTeamColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.thirdPointsColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.secondRankingGrid = new RankingGrid();
+        this.secondRankingGrid = new ResultsGrid();
         this.secondPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.secondTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.secondRiderColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.secondFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.secondTeamColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.secondPointsColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.palmaresGrid = new RankingGrid();
+        this.palmaresGrid = new ResultsGrid();
         this.palmaresYearColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.palmaresRiderColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.palmaresTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
-        this.thirdCard = new CardPanel();
+        this.thirdCard = new StatPanel();
         this.thirdBadge = new System.Windows.Forms.PictureBox();
         this.thirdTeamLink = new System.Windows.Forms.LinkLabel();
         this.thirdNameLink = new System.Windows.Forms.LinkLabel();
         this.thirdTitle = new System.Windows.Forms.Label();
         this.thirdPicture = new System.Windows.Forms.PictureBox();
-        this.secondCard = new CardPanel();
+        this.secondCard = new StatPanel();
         this.secondBadge = new System.Windows.Forms.PictureBox();
         this.secondTeamLink = new System.Windows.Forms.LinkLabel();
         this.secondNameLink = new System.Windows.Forms.LinkLabel();
         this.secondTitle = new System.Windows.Forms.Label();
         this.secondPicture = new System.Windows.Forms.PictureBox();
-        this.leaderCard = new CardPanel();
+        this.leaderCard = new StatPanel();
         this.leaderBadge = new System.Windows.Forms.PictureBox();
         this.leaderTeamLink = new System.Windows.Forms.LinkLabel();
         this.leaderNameLink = new System.Windows.Forms.LinkLabel();
         this.leaderTitle = new System.Windows.Forms.Label();
         this.leaderPicture = new System.Windows.Forms.PictureBox();
-        this.bannerPanel = new BannerPanel();
+        this.bannerPanel = new FilterPanel();
         this.headerPanel = new HeaderPanel();
-        this.sideMenu = new SideMenu();
-        this.generalGrid = new RankingGrid();
+        this.sideMenu = new SidePanel();
+        this.generalGrid = new ResultsGrid();
         this.generalPositionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.generalTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.generalRiderColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.generalFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.generalTeamColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.generalGapColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.stagesGrid = new RankingGrid();
+        this.stagesGrid = new ResultsGrid();
         this.stageNumberColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.stageTypeColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.stageExtraColumn = new System.Windows.Forms.DataGridViewImageColumn();
@@ -329,7 +329,7 @@ public sealed class RaceSummaryView : UserControl
         this.winnerFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.winnerColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.raceInfoPanel = new RaceInfoPanel();
-        this.ridersGrid = new RankingGrid();
+        this.ridersGrid = new ResultsGrid();
         this.riderTeamLogoColumn = new System.Windows.Forms.DataGridViewImageColumn();
         this.riderNameColumn = new System.Windows.Forms.DataGridViewLinkColumn();
         this.riderFlagColumn = new System.Windows.Forms.DataGridViewImageColumn();
@@ -482,8 +482,8 @@ public sealed class RaceSummaryView : UserControl
             this.teamNameColumn,
             this.teamFlagColumn,
             this.teamGapColumn});
-        this.teamRankingGrid.beq(System.Drawing.Color.White);
-        this.teamRankingGrid.beq(StringLookup.faq(-543976200));
+        this.teamRankingGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.teamRankingGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.teamRankingGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.teamRankingGrid.Location = new System.Drawing.Point(990, 933);
         this.teamRankingGrid.MultiSelect = false;
@@ -566,8 +566,8 @@ public sealed class RaceSummaryView : UserControl
             this.fourthFlagColumn,
             this.fourthTeamColumn,
             this.fourthGapColumn});
-        this.fourthRankingGrid.beq(System.Drawing.Color.White);
-        this.fourthRankingGrid.beq(StringLookup.faq(-543976200));
+        this.fourthRankingGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.fourthRankingGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.fourthRankingGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.fourthRankingGrid.Location = new System.Drawing.Point(602, 933);
         this.fourthRankingGrid.MultiSelect = false;
@@ -661,8 +661,8 @@ public sealed class RaceSummaryView : UserControl
             this.thirdFlagColumn,
             this.thirdTeamColumn,
             this.thirdPointsColumn});
-        this.thirdRankingGrid.beq(System.Drawing.Color.White);
-        this.thirdRankingGrid.beq(StringLookup.faq(-543976200));
+        this.thirdRankingGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.thirdRankingGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.thirdRankingGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.thirdRankingGrid.Location = new System.Drawing.Point(994, 757);
         this.thirdRankingGrid.MultiSelect = false;
@@ -756,8 +756,8 @@ public sealed class RaceSummaryView : UserControl
             this.secondFlagColumn,
             this.secondTeamColumn,
             this.secondPointsColumn});
-        this.secondRankingGrid.beq(System.Drawing.Color.White);
-        this.secondRankingGrid.beq(StringLookup.faq(-543976200));
+        this.secondRankingGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.secondRankingGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.secondRankingGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.secondRankingGrid.Location = new System.Drawing.Point(606, 757);
         this.secondRankingGrid.MultiSelect = false;
@@ -848,8 +848,8 @@ public sealed class RaceSummaryView : UserControl
             this.palmaresYearColumn,
             this.palmaresRiderColumn,
             this.palmaresTeamLogoColumn});
-        this.palmaresGrid.beq(System.Drawing.Color.White);
-        this.palmaresGrid.beq(StringLookup.faq(-543976200));
+        this.palmaresGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.palmaresGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.palmaresGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.palmaresGrid.Location = new System.Drawing.Point(223, 843);
         this.palmaresGrid.MultiSelect = false;
@@ -1230,8 +1230,8 @@ public sealed class RaceSummaryView : UserControl
             this.generalFlagColumn,
             this.generalTeamColumn,
             this.generalGapColumn});
-        this.generalGrid.beq(System.Drawing.Color.White);
-        this.generalGrid.beq(StringLookup.faq(-543976200));
+        this.generalGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.generalGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.generalGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.generalGrid.Location = new System.Drawing.Point(606, 403);
         this.generalGrid.MultiSelect = false;
@@ -1326,8 +1326,8 @@ public sealed class RaceSummaryView : UserControl
             this.stageNameColumn,
             this.winnerFlagColumn,
             this.winnerColumn});
-        this.stagesGrid.beq(System.Drawing.Color.White);
-        this.stagesGrid.beq(StringLookup.faq(-543976200));
+        this.stagesGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.stagesGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.stagesGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.stagesGrid.Location = new System.Drawing.Point(1400, 224);
         this.stagesGrid.MultiSelect = false;
@@ -1437,8 +1437,8 @@ public sealed class RaceSummaryView : UserControl
             this.riderFlagColumn,
             this.riderTeamColumn,
             this.riderRankColumn});
-        this.ridersGrid.beq(System.Drawing.Color.White);
-        this.ridersGrid.beq(StringLookup.faq(-543976200));
+        this.ridersGrid.ConfigureAppearance(System.Drawing.Color.White);
+        this.ridersGrid.ConfigureAppearance(StringLookup.faq(-543976200));
         this.ridersGrid.GridColor = System.Drawing.Color.FromArgb(88, 152, 162);
         this.ridersGrid.Location = new System.Drawing.Point(223, 576);
         this.ridersGrid.MultiSelect = false;
@@ -1585,23 +1585,23 @@ public sealed class RaceSummaryView : UserControl
     }
 
     private System.ComponentModel.IContainer components;
-    private SideMenu sideMenu;
+    private SidePanel sideMenu;
     private HeaderPanel headerPanel;
-    private BannerPanel bannerPanel;
-    private CardPanel leaderCard;
+    private FilterPanel bannerPanel;
+    private StatPanel leaderCard;
     private System.Windows.Forms.LinkLabel leaderTeamLink;
     private System.Windows.Forms.LinkLabel leaderNameLink;
     private System.Windows.Forms.Label leaderTitle;
     public System.Windows.Forms.PictureBox leaderPicture;
     private System.Windows.Forms.Label leadersLabel;
     public System.Windows.Forms.PictureBox leaderBadge;
-    private CardPanel secondCard;
+    private StatPanel secondCard;
     public System.Windows.Forms.PictureBox secondBadge;
     private System.Windows.Forms.LinkLabel secondTeamLink;
     private System.Windows.Forms.LinkLabel secondNameLink;
     private System.Windows.Forms.Label secondTitle;
     public System.Windows.Forms.PictureBox secondPicture;
-    private CardPanel thirdCard;
+    private StatPanel thirdCard;
     public System.Windows.Forms.PictureBox thirdBadge;
     private System.Windows.Forms.LinkLabel thirdTeamLink;
     private System.Windows.Forms.LinkLabel thirdNameLink;
@@ -1614,17 +1614,17 @@ public sealed class RaceSummaryView : UserControl
     private System.Windows.Forms.Label thirdRankingLabel;
     private System.Windows.Forms.Label teamRankingLabel;
     private System.Windows.Forms.Label fourthRankingLabel;
-    private RankingGrid palmaresGrid;
-    private RankingGrid generalGrid;
+    private ResultsGrid palmaresGrid;
+    private ResultsGrid generalGrid;
     private System.Windows.Forms.Label raceInfoLabel;
-    private RankingGrid secondRankingGrid;
-    private RankingGrid thirdRankingGrid;
-    private RankingGrid teamRankingGrid;
-    private RankingGrid fourthRankingGrid;
+    private ResultsGrid secondRankingGrid;
+    private ResultsGrid thirdRankingGrid;
+    private ResultsGrid teamRankingGrid;
+    private ResultsGrid fourthRankingGrid;
     private System.Windows.Forms.DataGridViewTextBoxColumn palmaresYearColumn;
     private System.Windows.Forms.DataGridViewLinkColumn palmaresRiderColumn;
     private System.Windows.Forms.DataGridViewImageColumn palmaresTeamLogoColumn;
-    private RankingGrid stagesGrid;
+    private ResultsGrid stagesGrid;
     private System.Windows.Forms.DataGridViewTextBoxColumn stageNumberColumn;
     private System.Windows.Forms.DataGridViewImageColumn stageTypeColumn;
     private System.Windows.Forms.DataGridViewImageColumn stageExtraColumn;
@@ -1662,7 +1662,7 @@ public sealed class RaceSummaryView : UserControl
     private System.Windows.Forms.DataGridViewLinkColumn secondTeamColumn;
     private System.Windows.Forms.DataGridViewTextBoxColumn secondPointsColumn;
     private RaceInfoPanel raceInfoPanel;
-    private RankingGrid ridersGrid;
+    private ResultsGrid ridersGrid;
     private System.Windows.Forms.DataGridViewImageColumn riderTeamLogoColumn;
     private System.Windows.Forms.DataGridViewLinkColumn riderNameColumn;
     private System.Windows.Forms.DataGridViewImageColumn riderFlagColumn;

@@ -11,7 +11,10 @@ public sealed class SidePanel : Panel
 
     public SidePanel()
     {
+        AddEntry("Home", () => ViewHost.Add(new CyclistDashboard(), true));
         AddEntry("Races", () => ViewHost.Add(new RaceListView(), true));
+        AddEntry("Teams", () => ViewHost.Add(new RaceStandingsControl(), true));
+        AddEntry("Cleanup", () => new CleanupProgressForm().ShowDialog(FindForm()));
     }
 
     private void AddEntry(string text, Action open)

@@ -1,3 +1,4 @@
+using PCM_Explorer.Common;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -27,8 +28,26 @@ public static partial class ViewHost
         view.BringToFront();
     }
 
-    /// <summary>Opens the view for a link's Tag; a Tag no view takes opens nothing.</summary>
+    /// <summary>The rider whose comparison was opened last.</summary>
+    private static Cyclist previousRider;
+
+    /// <summary>
+    /// Opens the view for a link's Tag; a Tag no view takes opens nothing. A race opens its
+    /// summary when its general ranking has an entry; a rider opens his comparison with the rider
+    /// opened before him (himself the first time).
+    /// </summary>
     public static void Open(object tag)
     {
+        Race race = tag as Race;
+        if (race != null && race.off(StringLookup.faq(-544083574)).Count > 0)
+        {
+            Add(new RaceSummaryView(race), true);
+        }
+        Cyclist rider = tag as Cyclist;
+        if (rider != null)
+        {
+            Add(new CyclistCompareView(rider, previousRider ?? rider), true);
+            previousRider = rider;
+        }
     }
 }

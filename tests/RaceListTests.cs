@@ -35,7 +35,7 @@ public class LoaderTests
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM race"), game.nmn().Count);
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.nmn().Values.Sum(r => r.odh().Count));
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_team"), game.nmn().Values.Sum(r => r.GetInvitedTeams().Count));
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.nmn().Values.Sum(r => r.ohl().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.nmn().Values.Sum(r => r.ohl(false).Count));
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM retired_info"), game.nmw().Count);
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM history"), game.nmx().Count);
         Assert.True(game.nmi().ContainsKey(119));

@@ -10,7 +10,7 @@ namespace PCM_Explorer.Artifacts
     /// readable names (GetTeams, GetRaces …) read the same dictionaries as the obfuscated ones.
     /// </summary>
     [Serializable]
-    public sealed class Game
+    public sealed partial class Game
     {
         private readonly Dictionary<int, Team> _teams = new Dictionary<int, Team>();
         private readonly Dictionary<int, Cyclist> _cyclists = new Dictionary<int, Cyclist>();

@@ -40,8 +40,11 @@ namespace PCM_Explorer.Common
         /// <summary>The teams invited to the race.</summary>
         public List<Team> GetInvitedTeams() { return this._invitedTeams; }
 
-        /// <summary>The winners of past editions: one entry a year, the rider may be unknown.</summary>
-        public List<Palmares> ohl() { return this._rollOfHonour; }
+        /// <summary>
+        /// The winners of past editions, latest first: one entry a year, the rider may be unknown.
+        /// With knownOnly, a copy of the editions whose rider is known; without, the roll itself.
+        /// </summary>
+        public List<Palmares> ohl(bool knownOnly) { return knownOnly ? this._rollOfHonour.Where(p => p.Rider() != null).ToList() : this._rollOfHonour; }
 
         /// <summary>The winner of the year's edition, or null.</summary>
         public Cyclist GetWinner(int year)
