@@ -1,3 +1,4 @@
+using static ViewFields;
 using PCM_Explorer.Properties;
 using System;
 using System.Collections.Generic;
@@ -90,11 +91,6 @@ public class CleanupStepTests
 
 public class CleanupDialogTests
 {
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-    }
-
     /// <summary>Settings as read at the next start: the loaded instance is dropped and read again from its file.</summary>
     private static Settings Restart()
     {

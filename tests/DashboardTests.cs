@@ -1,3 +1,4 @@
+using static ViewFields;
 using PCM_Explorer.Artifacts;
 using PCM_Explorer.Common;
 using System;
@@ -9,11 +10,6 @@ using Xunit;
 
 public class DashboardTests
 {
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
     /// <summary>Clicks the menu entry and returns the view it shows.</summary>
     private static Control OpenFromMenu(string entry)
     {

@@ -1,3 +1,4 @@
+using static ViewFields;
 using PCM_Explorer.Artifacts;
 using PCM_Explorer.Common;
 using System.Collections.Generic;
@@ -66,11 +67,6 @@ public class LoaderTests
 
 public class RaceListTests
 {
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
     private static List<Race> Rows(RaceListView view)
     {
         ResultsGrid grid = Field<ResultsGrid>(view, "exViewport");

@@ -1,3 +1,4 @@
+using static ViewFields;
 using PCM_Explorer.Artifacts;
 using PCM_Explorer.Common;
 using System.Collections.Generic;
@@ -8,11 +9,6 @@ using Xunit;
 
 public class RaceSummaryTests
 {
-    private static T Field<T>(object owner, string name)
-    {
-        return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-    }
-
     private static List<object> Column(object view, string grid, int column)
     {
         return Field<ResultsGrid>(view, grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value).ToList();
