@@ -15,12 +15,11 @@ namespace PCM_Explorer.Common
         }
 
         /// <summary>
-        /// The rider's picture of a kind, in the jersey named by jerseyKey when it is not empty
-        /// (named as GetImage names them).
+        /// The rider's picture of a kind, in the jersey named by jerseyKey when it is not empty.
         /// </summary>
         public Image lpc(nv kind, string jerseyKey)
         {
-            return ImageLoader.gth(kind.ToString().ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
+            return Picture(kind.ToString(), jerseyKey);
         }
 
         /// <summary>The picture of the rider's team, blank without a team.</summary>

@@ -126,8 +126,13 @@ namespace PCM_Explorer.Common
         /// </summary>
         public Bitmap GetImage(CyclistImageKind kind, string jerseyKey)
         {
-            string name = kind.ToString().ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty);
-            return (Bitmap)ImageLoader.gth(name);
+            return Picture(kind.ToString(), jerseyKey);
+        }
+
+        /// <summary>The picture named by the kind, the rider id and the jersey key.</summary>
+        private Bitmap Picture(string kind, string jerseyKey)
+        {
+            return (Bitmap)ImageLoader.gth(kind.ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
         }
 
         public List<Palmares> nrm() { return this._results; }

@@ -88,7 +88,8 @@ namespace PCM_Explorer.Common
         {
             string general = StringLookup.faq(-544083574);
             return RaceData.Current.nmj().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.nni())
-                .OrderBy(c => mfx(general, c) == -1 ? int.MaxValue : mfx(general, c)).ThenBy(c => c.nsn()).Take(n).ToList();
+                .Select(c => new { Rider = c, Position = mfx(general, c) })
+                .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.nsn()).Select(x => x.Rider).Take(n).ToList();
         }
 
         /// <summary>The date of the first stage; DateTime.MinValue for a race without stages.</summary>
