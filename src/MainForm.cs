@@ -8,7 +8,7 @@ public sealed class MainForm : Form
 {
     public MainForm()
     {
-        Text = "PCM Explorer";
+        Text = "Program";
         AutoScaleMode = AutoScaleMode.None;
         ClientSize = new Size(1920, 1080);
         StartPosition = FormStartPosition.Manual;
