@@ -89,7 +89,10 @@ public sealed class CleanupProgressForm : Form
     private void FormUpgradeHelper23_Paint(object sender, PaintEventArgs e)
     {
         // The form has no border style, so a 4-pixel gold frame is drawn by hand.
-        e.Graphics.DrawRectangle(new Pen(Color.FromArgb(220, 185, 0), 4), DisplayRectangle);
+        using (Pen pen = new Pen(Color.FromArgb(220, 185, 0), 4))
+        {
+            e.Graphics.DrawRectangle(pen, DisplayRectangle);
+        }
     }
 
     private void ButtonCloseMainWindowY_Click(object sender, EventArgs e)
@@ -179,7 +182,7 @@ public sealed class CleanupProgressForm : Form
     private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
         OpacityProgressBar1.Visible = true;
-        MessageBox.Show(StringLookup.Get(-544043167));
+        MessageBox.Show(e.Error != null ? e.Error.Message : StringLookup.Get(-544043167));
         Close();
 
         // The home view opens only when the eighth option is ticked. That option never gets a done

@@ -95,7 +95,7 @@ public sealed partial class CyclistDashboard : UserControl
             riderCards[index].ShowCyclist(rider, false);
             ++index;
         }
-        leftTopLabel.Text = riders.Count + " updated bikes in 7 days";
+        leftTopLabel.Text = riders.Count(c => c.mxn() > DateTime.UtcNow.AddDays(-7)) + " updated bikes in 7 days";
 
         // statistics
         int finishedCount = riders.Count(c => c.nwf() == "Built" && c.nwd() == "Bicycle");

@@ -164,6 +164,7 @@ public sealed class RaceDataImporter
                             if (!game.nmk().ContainsKey(retired.nxu()))
                             {
                                 game.nmj().Add(retired.lpa(), retired);
+                                Cyclists.Add(retired);
                                 game.nmk().Add(retired.nxu(), retired);
                                 cyclistId = retired.lpa();
                             }
@@ -399,9 +400,8 @@ public sealed class RaceDataImporter
                 }
             }//end using command
         }//end using connection
-        // Cyclists was copied from the game's rider dictionary at the start of Import. Retired
-        // riders added during this import are not in it, so ComputePoints is not called here for
-        // their results.
+        // Cyclists was copied from the game's rider dictionary at the start of Import, and the
+        // retired riders added during this import were added to it as well.
         foreach (Cyclist cyclist in Cyclists)
         {
             foreach (Palmares palmares in cyclist.nrm())

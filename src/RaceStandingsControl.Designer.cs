@@ -118,7 +118,7 @@ public sealed class RaceStandingsControl : UserControl
         foreach (Team tm_ in __list2__) cb_Team.Combo.Items.Add(tm_.GetOldCode()); 
 
         // Select One
-        cb_Team.Combo.SelectedIndex = __list2__.IndexOf(RaceData.Current.GetWatchlistTeam()); 
+        cb_Team.Combo.SelectedIndex = Math.Max(0, __list2__.IndexOf(RaceData.Current.GetWatchlistTeam())); 
 
         // Update
         RefreshTeamDetails();
@@ -183,7 +183,7 @@ public sealed class RaceStandingsControl : UserControl
 
         if (n > 0) s_Diff = "+$ " + n.ToString("#,0");
 
-        else if (n < 0) s_Diff = "-" + n.ToString("#,0").Replace("$", string.Empty).Trim();
+        else if (n < 0) s_Diff = "-$ " + (-n).ToString("#,0");
 
         pn_AValueDiff.Text = s_Diff;
     }

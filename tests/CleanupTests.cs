@@ -134,4 +134,47 @@ public class CleanupDialogTests
             Assert.False(Field<CheckBox>(dialog, "CheckBoxVeloTrainerFitness").Checked);
         }
     }
+
+    /// <summary>Runs the action and returns the texts of the message box it shows, which is then closed.</summary>
+    private static List<string> MessageBoxTexts(Action action)
+    {
+        List<string> texts = new List<string>();
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                texts.AddRange(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box)));
+                timer.Stop();
+                box.Close();
+            }
+        };
+        timer.Start();
+        action();
+        timer.Dispose();
+        return texts;
+    }
+
+    [Fact]
+    public void A_step_that_fails_shows_its_error_and_not_the_success_message()
+    {
+        SampleDatabase.Load();
+        // A career database without the cleanup steps' tables.
+        CleanupTasks.DatabasePath = Path.Combine(Path.GetTempPath(), "empty-" + Guid.NewGuid().ToString("N") + ".db");
+        using (CleanupProgressForm dialog = new CleanupProgressForm())
+        {
+            dialog.Show();
+            Field<CheckBox>(dialog, "CheckBoxRunAutoSensors").Checked = false;
+            // The worker catches what DoWork throws and hands it to RunWorkerCompleted.
+            Exception error = Assert.Throws<TargetInvocationException>(() => dialog.GetType().GetMethod("backgroundWorker1_DoWork", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { null, new DoWorkEventArgs(null) })).InnerException;
+            Assert.False(Field<PictureBox>(dialog, "secondDoneIcon").Visible);
+
+            List<string> texts = MessageBoxTexts(() => dialog.GetType().GetMethod("backgroundWorker1_RunWorkerCompleted", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { null, new RunWorkerCompletedEventArgs(null, error, false) }));
+            Assert.Contains(error.Message, texts);
+            Assert.DoesNotContain(StringLookup.Get(-544043167), texts);
+        }
+    }
 }

@@ -69,6 +69,7 @@ public class DashboardTests
         // Seven listed riders were updated in the last 7 days; Garnier (2), the seventh, gets no card.
         // Goossens (15, 20 days) and Lambert (19, 40 days) are too old; Wouters (13) is not listed.
         Assert.Equal(new[] { 18, 7, 4, 5, 6, 1 }, Cards(view, DashboardCards));
+        Assert.Equal("7 updated bikes in 7 days", Field<Label>(view, "leftTopLabel").Text);
         // In the last 30 days: the seven, and Goossens.
         Assert.Equal("8" + StringTable.faq(-544059502), Field<Label>(view, "leftUpperLabel").Text);
     }
@@ -142,6 +143,17 @@ public class DashboardTests
         Assert.Empty(Field<ResultsGrid>(view, "dgv_Inactive").Rows);
         AssertCounts(view, "2", "+0", "2", "-2", 250000, "+$ " + 50000.0.ToString("#,0"));
         Assert.StartsWith("+", Field<Label>(view, "pn_SkillsDiff").Text);
+    }
+
+    [Fact]
+    public void Standings_open_on_the_first_team_when_the_watchlist_team_is_not_listed()
+    {
+        Game game = SampleDatabase.Load();
+        game.SetWatchlistTeam(game.nmi()[1]);
+        RaceStandingsControl view = new RaceStandingsControl();
+
+        Assert.Equal(0, Field<FilterComboBox>(view, "cb_Team").Combo.SelectedIndex);
+        Assert.Equal(new[] { 4, 5, 6, 13, 14, 15 }, Riders(Field<ResultsGrid>(view, "dgv_Active"), "cl_4"));
     }
 
     private static void AssertCounts(RaceStandingsControl view, string active, string activeDiff, string total, string totalDiff, double value, string valueDiff)

@@ -114,9 +114,11 @@ public class RaceSummaryTests
         Assert.Equal("MOYENNE : 7", Field<Label>(view, "supportRow1First").Text);
         Assert.Equal("21", Field<Label>(view, "supportRow2First").Text);
 
-        // The season's races the second rider rode, by date, with both results.
-        Assert.Equal(new object[] { "Tour de Bretagne", "Tour de France" }, Column(view, "racesGrid", 2));
-        Assert.Equal(new object[] { StringLookup.faq(-543949829), CleanupTasks.nhb(5) }, Column(view, "racesGrid", 0));
+        // The season's races either rider rode, by date, with both results.
+        string none = StringLookup.faq(-543949829);
+        Assert.Equal(new object[] { "Ronde van Vlaanderen", "Paris-Roubaix", "Brabantse Pijl", "Tour de Bretagne", "Belgian Championship", "Tour de France" }, Column(view, "racesGrid", 2));
+        Assert.Equal(new object[] { CleanupTasks.nhb(1), CleanupTasks.nhb(2), CleanupTasks.nhb(2), none, CleanupTasks.nhb(3), CleanupTasks.nhb(5) }, Column(view, "racesGrid", 0));
+        Assert.Equal(new object[] { none, none, none, CleanupTasks.nhb(1), none, CleanupTasks.nhb(6) }, Column(view, "racesGrid", 3));
     }
 
     [Fact]

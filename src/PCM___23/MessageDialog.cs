@@ -45,7 +45,10 @@ namespace PCM___23
 		{
 			// With no border style the form has no frame, so a 4-pixel gold outline is drawn on
 			// each paint.
-			e.Graphics.DrawRectangle(new Pen(Color.FromArgb(220, 185, 0), 4f), this.DisplayRectangle);
+			using (Pen pen = new Pen(Color.FromArgb(220, 185, 0), 4f))
+			{
+				e.Graphics.DrawRectangle(pen, this.DisplayRectangle);
+			}
 		}
 
 		[DebuggerHidden]
