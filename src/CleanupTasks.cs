@@ -24,7 +24,7 @@ public static partial class CleanupTasks
     /// Turns a lowercased full name into a lookup key: accents are dropped and only letters and
     /// digits are kept, so "josé  de-la cruz" and "jose delacruz" give the same key.
     /// </summary>
-    public static string gqi(string name)
+    public static string NameKey(string name)
     {
         StringBuilder key = new StringBuilder();
         foreach (char c in name.Normalize(NormalizationForm.FormD))
@@ -42,7 +42,7 @@ public static partial class CleanupTasks
     /// </summary>
     public static ICollection<string> Nationalities()
     {
-        return Current.nmj().Values.Where(c => c.GetTeam() == Current.nni() && c.GetCountry() != null)
+        return Current.GetCyclistsById().Values.Where(c => c.GetTeam() == Current.GetPlayerTeam() && c.GetCountry() != null)
             .Select(c => c.GetCountry().Continent).Distinct().ToList();
     }
 }

@@ -18,19 +18,19 @@ public static partial class CountryResolver
     public static Country FindCountry(string xmlName, string fileName, Game game)
     {
         // Returned when no lookup below succeeds.
-        Country country = game.nmm()[9999];
+        Country country = game.GetCountries()[9999];
         if (CountryCodes.ContainsKey(xmlName))
         {
             int code = CountryCodes[xmlName];
 
             // A redirection wins over a direct match; its target is read without a presence check.
-            if (game.nml().ContainsKey(code))
+            if (game.GetRegions().ContainsKey(code))
             {
-                country = game.nmm()[game.nml()[code].mmo()];
+                country = game.GetCountries()[game.GetRegions()[code].mmo()];
             }
-            else if (game.nmm().ContainsKey(code))
+            else if (game.GetCountries().ContainsKey(code))
             {
-                country = game.nmm()[code];
+                country = game.GetCountries()[code];
             }
         }
         else if (CountryCodes.ContainsKey(fileName))
@@ -38,13 +38,13 @@ public static partial class CountryResolver
             // Reached only when xmlName has no alias; a known alias with an unknown code keeps the
             // default rather than trying fileName.
             int code = CountryCodes[fileName];
-            if (game.nml().ContainsKey(code))
+            if (game.GetRegions().ContainsKey(code))
             {
-                country = game.nmm()[game.nml()[code].mmo()];
+                country = game.GetCountries()[game.GetRegions()[code].mmo()];
             }
-            else if (game.nmm().ContainsKey(code))
+            else if (game.GetCountries().ContainsKey(code))
             {
-                country = game.nmm()[code];
+                country = game.GetCountries()[code];
             }
         }
 

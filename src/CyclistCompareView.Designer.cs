@@ -138,7 +138,7 @@ public sealed class CyclistCompareView : UserControl
             this.supportRow2Second.Text = "-";
         }
         this.supportRow3Second.Text = cyclist2.SupportRaces().ToString();
-        foreach (Race race in (from x in Enumerable.OrderBy(Enumerable.Where(RaceData.Current.Races().Values, (Race ra) => ra.StartDate().Year == RaceData.Year && (this.FirstCyclist.HasRaced(ra.Id) || cyclist2.HasRaced(ra.Id))), (Race ra) => ra.StartDate())
+        foreach (Race race in (from x in Enumerable.OrderBy(Enumerable.Where(RaceData.Current.GetRaces().Values, (Race ra) => ra.StartDate().Year == RaceData.Year && (this.FirstCyclist.HasRaced(ra.Id) || cyclist2.HasRaced(ra.Id))), (Race ra) => ra.StartDate())
                                 select x).ToList<Race>())
         {
             this.racesGrid.Rows.Add(new object[]

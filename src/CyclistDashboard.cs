@@ -21,7 +21,7 @@ public sealed partial class CyclistDashboard : UserControl
         // Only riders with an nre() value, no nwn() value and pnc() other than oe.soa.sok are
         // listed. The tiebreak uses nwm() if it is nonzero, otherwise nex()/nss() guarded against
         // zero. For example, nwm() 0, nex() 90 and nss() 3 ranks at 30.
-        var riders = RaceData.gor.noc()
+        var riders = RaceData.Current.GetCyclists()
             .Where(c => c.nre().HasValue && !c.nwn().HasValue && c.nqt().pnc() != oe.soa.sok)
             .OrderByDescending(c => c.nre().Value)
             .ThenByDescending(c => c.nwm() != 0D ? c.nwm() : c.nss() > 0 ? c.nex() / c.nss() : 0)
@@ -56,7 +56,7 @@ public sealed partial class CyclistDashboard : UserControl
         }
 
         // Rows with an empty nxs() are skipped, and at most 30 are kept, highest nwm() first.
-        var topRiders = RaceData.gor.noc()
+        var topRiders = RaceData.Current.GetCyclists()
             .Where(c => c.nxs().Length > 0)
             .OrderByDescending(c => c.nwm()).Take(30)
             .ToList();
@@ -108,12 +108,12 @@ public sealed partial class CyclistDashboard : UserControl
             rightTopLabel.Text = finishedCount + " complete bikes with chains";
 
         leftUpperLabel.Text = riders.Count(c => c.mxn() > DateTime.UtcNow.AddDays(-30)) + StringTable.faq(-544059502);
-        rightUpperLabel.Text = riders.Count(c => c.nwf() == "Built") + StringTable.faq(-544059473) + RaceData.gor.nni().okt().oiw().nqo();
+        rightUpperLabel.Text = riders.Count(c => c.nwf() == "Built") + StringTable.faq(-544059473) + RaceData.Current.GetPlayerTeam().okt().oiw().nqo();
         leftLowerLabel.Text = topRiders.Count + " staff";
-        rightLowerLabel.Text = StringTable.faq(-543974201) + RaceData.gor.nni().mtb().ToString(StringTable.faq(-543987339)) + StringTable.faq(-544060318);
+        rightLowerLabel.Text = StringTable.faq(-543974201) + RaceData.Current.GetPlayerTeam().mtb().ToString(StringTable.faq(-543987339)) + StringTable.faq(-544060318);
 
         // staff
-        foreach (var staff in RaceData.gor.nni().oly())
+        foreach (var staff in RaceData.Current.GetPlayerTeam().oly())
         {
             staffGrid.Rows.Add(
                 staff.ojc().nqk(),

@@ -14,28 +14,28 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                game.nmn()[reader.GetInt32(0)].Jerseys[reader.GetInt32(1)] = reader.GetString(2);
+                game.GetRaces()[reader.GetInt32(0)].Jerseys[reader.GetInt32(1)] = reader.GetString(2);
             }
         }
         using (SQLiteDataReader reader = Query(connection, "SELECT race_id, rider_id FROM abandon"))
         {
             while (reader.Read())
             {
-                game.nmn()[reader.GetInt32(0)].Abandons.Add(game.nmj()[reader.GetInt32(1)]);
+                game.GetRaces()[reader.GetInt32(0)].Abandons.Add(game.GetCyclistsById()[reader.GetInt32(1)]);
             }
         }
         using (SQLiteDataReader reader = Query(connection, "SELECT rider_id, mark FROM support_mark"))
         {
             while (reader.Read())
             {
-                game.nmj()[reader.GetInt32(0)].SupportMarks.Add(reader.GetInt32(1));
+                game.GetCyclistsById()[reader.GetInt32(0)].SupportMarks.Add(reader.GetInt32(1));
             }
         }
         using (SQLiteDataReader reader = Query(connection, "SELECT rider_id, category, points, estimated FROM uci_points"))
         {
             while (reader.Read())
             {
-                Cyclist rider = game.nmj()[reader.GetInt32(0)];
+                Cyclist rider = game.GetCyclistsById()[reader.GetInt32(0)];
                 (reader.GetInt32(3) == 0 ? rider.UciPoints : rider.EstimatedPoints)[reader.GetString(1)] = reader.GetDouble(2);
             }
         }

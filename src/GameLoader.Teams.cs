@@ -16,19 +16,19 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                game.nmi()[reader.GetInt32(0)].MainSponsor = new Sponsor { Country = game.nmm()[reader.GetInt32(1)] };
+                game.GetTeams()[reader.GetInt32(0)].MainSponsor = new Sponsor { Country = game.GetCountries()[reader.GetInt32(1)] };
             }
         }
         using (SQLiteDataReader reader = Query(connection, "SELECT team_id, name, role, salary, country_id FROM staff"))
         {
             while (reader.Read())
             {
-                game.nmi()[reader.GetInt32(0)].StaffMembers.Add(new Staff
+                game.GetTeams()[reader.GetInt32(0)].StaffMembers.Add(new Staff
                 {
                     Name = reader.GetString(1),
                     Role = reader.GetString(2),
                     Salary = reader.GetInt32(3),
-                    Country = game.nmm()[reader.GetInt32(4)]
+                    Country = game.GetCountries()[reader.GetInt32(4)]
                 });
             }
         }
@@ -37,7 +37,7 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                Cyclist rider = game.nmj()[reader.GetInt32(0)];
+                Cyclist rider = game.GetCyclistsById()[reader.GetInt32(0)];
                 rider.nqt().pnc(reader.GetInt32(1) == 1 ? oe.soa.sol : oe.soa.sok);
                 rider.nss(reader.GetInt32(2));
                 rider.Form(reader.GetInt32(3));
@@ -59,12 +59,12 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                Cyclist rider = game.nmj()[reader.GetInt32(0)];
+                Cyclist rider = game.GetCyclistsById()[reader.GetInt32(0)];
                 rider.Seasons().Add(new Season
                 {
                     Rider = rider,
                     Year = reader.GetInt32(1),
-                    Team = game.nmi()[reader.GetInt32(2)],
+                    Team = game.GetTeams()[reader.GetInt32(2)],
                     Active = reader.GetInt32(3) == 1,
                     Skill = reader.GetDouble(4),
                     Value = reader.GetInt32(5),

@@ -61,7 +61,7 @@ public static partial class GameLoader
                 country.lhp(reader.GetString(2));
                 country.lho(reader.GetString(3));
                 country.Continent = reader.GetString(4);
-                game.nmm().Add(country.lhn(), country);
+                game.GetCountries().Add(country.lhn(), country);
             }
         }
     }
@@ -76,7 +76,7 @@ public static partial class GameLoader
                 region.mmn(reader.GetInt32(0));
                 region.mmn(reader.GetString(1));
                 region.mmo(reader.GetInt32(2));
-                game.nml().Add(region.oin(), region);
+                game.GetRegions().Add(region.oin(), region);
             }
         }
     }
@@ -95,9 +95,9 @@ public static partial class GameLoader
                     Code = reader.GetString(3),
                     Tier = reader.GetInt32(4),
                     Affiliation = reader.GetInt32(5),
-                    Country = game.nmm()[reader.GetInt32(6)]
+                    Country = game.GetCountries()[reader.GetInt32(6)]
                 };
-                game.nmi().Add(team.Id, team);
+                game.GetTeams().Add(team.Id, team);
             }
         }
     }
@@ -116,18 +116,18 @@ public static partial class GameLoader
                 rider.lpb(reader.GetString(1) + " " + reader.GetString(2));
                 if (!reader.IsDBNull(3))
                 {
-                    rider.lpa(game.nmi()[reader.GetInt32(3)]);
+                    rider.lpa(game.GetTeams()[reader.GetInt32(3)]);
                 }
-                rider.lpa(game.nmm()[reader.GetInt32(4)]);
+                rider.lpa(game.GetCountries()[reader.GetInt32(4)]);
                 if (!reader.IsDBNull(5))
                 {
-                    rider.lpa(game.nml()[reader.GetInt32(5)]);
+                    rider.lpa(game.GetRegions()[reader.GetInt32(5)]);
                 }
                 rider.lpe(Date(reader, 6));
                 rider.lpa((RiderType)reader.GetInt32(7));
                 rider.lrd(reader.GetInt32(8));
-                game.nmj().Add(rider.lpa(), rider);
-                game.nmk()[rider.nxu()] = rider;
+                game.GetCyclistsById().Add(rider.lpa(), rider);
+                game.GetCyclistsByKey()[rider.nxu()] = rider;
             }
         }
     }
@@ -148,10 +148,10 @@ public static partial class GameLoader
                     ClassName = reader.GetString(4),
                     Competition = reader.GetInt32(5),
                     Level = reader.GetInt32(6),
-                    Country = game.nmm()[reader.GetInt32(7)],
+                    Country = game.GetCountries()[reader.GetInt32(7)],
                     LeaderJersey = reader.GetString(8)
                 };
-                game.nmn().Add(race.Id, race);
+                game.GetRaces().Add(race.Id, race);
             }
         }
     }
@@ -167,9 +167,9 @@ public static partial class GameLoader
                 stage.Files().Add(new PCMCEStageFile { Date = Date(reader, 1), Name = reader.GetString(2), Type = reader.GetString(3) });
                 if (!reader.IsDBNull(4))
                 {
-                    stage.Winner = game.nmj()[reader.GetInt32(4)];
+                    stage.Winner = game.GetCyclistsById()[reader.GetInt32(4)];
                 }
-                game.nmn()[reader.GetInt32(0)].odh().Add(stage);
+                game.GetRaces()[reader.GetInt32(0)].odh().Add(stage);
             }
         }
     }
@@ -185,15 +185,15 @@ public static partial class GameLoader
                 rank.Add(reader.GetInt32(2));
                 if (!reader.IsDBNull(3))
                 {
-                    rank.Add(game.nmj()[reader.GetInt32(3)]);
+                    rank.Add(game.GetCyclistsById()[reader.GetInt32(3)]);
                 }
                 if (!reader.IsDBNull(4))
                 {
-                    rank.Team = game.nmi()[reader.GetInt32(4)];
+                    rank.Team = game.GetTeams()[reader.GetInt32(4)];
                 }
                 rank.Time = reader.IsDBNull(5) ? -1 : reader.GetInt32(5);
                 rank.Points = reader.IsDBNull(6) ? 0 : reader.GetInt32(6);
-                game.nmn()[reader.GetInt32(0)].Ranking(reader.GetInt32(1)).Add(rank);
+                game.GetRaces()[reader.GetInt32(0)].Ranking(reader.GetInt32(1)).Add(rank);
             }
         }
     }
@@ -204,7 +204,7 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                game.nmn()[reader.GetInt32(0)].GetInvitedTeams().Add(game.nmi()[reader.GetInt32(1)]);
+                game.GetRaces()[reader.GetInt32(0)].GetInvitedTeams().Add(game.GetTeams()[reader.GetInt32(1)]);
             }
         }
     }
@@ -215,7 +215,7 @@ public static partial class GameLoader
         {
             while (reader.Read())
             {
-                Race race = game.nmn()[reader.GetInt32(0)];
+                Race race = game.GetRaces()[reader.GetInt32(0)];
                 Palmares edition = new Palmares();
                 edition.RaceEntry(race);
                 edition.Year(reader.GetInt32(1));
@@ -223,7 +223,7 @@ public static partial class GameLoader
                 edition.ResultKind(1);
                 if (!reader.IsDBNull(2))
                 {
-                    edition.Rider(game.nmj()[reader.GetInt32(2)]);
+                    edition.Rider(game.GetCyclistsById()[reader.GetInt32(2)]);
                 }
                 race.ohl(false).Add(edition);
             }
@@ -241,7 +241,7 @@ public static partial class GameLoader
                 info.mnq(Date(reader, 2));
                 info.oit((RiderType)reader.GetInt32(3));
                 info.oiu(reader.GetInt32(4));
-                game.nmw().Add(CleanupTasks.gqi(reader.GetString(0).ToLower()), info);
+                game.GetRetiredInfos().Add(CleanupTasks.NameKey(reader.GetString(0).ToLower()), info);
             }
         }
     }
@@ -254,7 +254,7 @@ public static partial class GameLoader
             {
                 CyclistHistory history = new CyclistHistory();
                 history.lye(reader.GetInt32(1));
-                game.nmx().Add(CleanupTasks.gqi(reader.GetString(0).ToLower()) + StringLookup.faq(-544091224) + reader.GetInt32(1), history);
+                game.GetHistories().Add(CleanupTasks.NameKey(reader.GetString(0).ToLower()) + StringLookup.faq(-544091224) + reader.GetInt32(1), history);
             }
         }
     }
@@ -265,12 +265,12 @@ public static partial class GameLoader
             "SELECT game_date, first_season, player_team_id, watchlist_team_id, version, tdf_race_id FROM game"))
         {
             reader.Read();
-            game.nng(Date(reader, 0));
-            game.nnp(reader.GetInt32(1));
-            game.nni(game.nmi()[reader.GetInt32(2)]);
-            game.SetWatchlistTeam(game.nmi()[reader.GetInt32(3)]);
+            game.SetCurrentDate(Date(reader, 0));
+            game.SetFirstSeason(reader.GetInt32(1));
+            game.SetPlayerTeam(game.GetTeams()[reader.GetInt32(2)]);
+            game.SetWatchlistTeam(game.GetTeams()[reader.GetInt32(3)]);
             game.pcmversion = reader.GetInt32(4);
-            game.race_TDF = game.nmn()[reader.GetInt32(5)];
+            game.race_TDF = game.GetRaces()[reader.GetInt32(5)];
         }
     }
 }

@@ -32,7 +32,7 @@ public sealed class RaceDataImporter
     /// </summary>
     public void Import(Game game, string databasePath)
     {
-        Cyclists = game.nmj().Values.ToList();
+        Cyclists = game.GetCyclistsById().Values.ToList();
         string teamQuery = StringLookup.faq(-544196873);
         Dictionary<int, Team> teamsById = new Dictionary<int, Team>();
         Dictionary<int, String> teamNames = new Dictionary<int, String>();
@@ -51,12 +51,12 @@ public sealed class RaceDataImporter
                     {
                         int dbTeamId = teamReader.GetInt32(teamReader.GetOrdinal(StringLookup.faq(-544196799)));
                         int gameTeamId = teamReader.GetInt32(teamReader.GetOrdinal(StringLookup.faq(-544093710)));
-                        if (game.nmi().ContainsKey(gameTeamId))
+                        if (game.GetTeams().ContainsKey(gameTeamId))
                         {
                             // teamsById ends up as a subset of teamNames. Both are keyed by the
                             // database id, but only rows whose game team id exists in the game are
                             // linked.
-                            teamsById.Add(dbTeamId, game.nmi()[gameTeamId]);
+                            teamsById.Add(dbTeamId, game.GetTeams()[gameTeamId]);
                         }
                         // Add throws on a repeated database team id, so the team query must return
                         // each id once.
@@ -79,8 +79,8 @@ public sealed class RaceDataImporter
             unknownRegion.mmo(9999);
             // Both Adds throw if the game already holds these keys, so the placeholders can be
             // added only once per Game.
-            game.nmm().Add(unknownCountry.lhn(), unknownCountry);
-            game.nml().Add(unknownRegion.oin(), unknownRegion);
+            game.GetCountries().Add(unknownCountry.lhn(), unknownCountry);
+            game.GetRegions().Add(unknownRegion.oin(), unknownRegion);
             using (SQLiteCommand riderCommand = new SQLiteCommand(riderQuery, connection))
             {
                 using (SQLiteDataReader riderReader = riderCommand.ExecuteReader())
@@ -98,7 +98,7 @@ public sealed class RaceDataImporter
                             retired.lpu(true);
                             retired.lpa(RiderType.Retired);
                             // The indexer throws if the game has no team under 119.
-                            retired.lpa(game.nmi()[119]);
+                            retired.lpa(game.GetTeams()[119]);
                             retired.lpb(riderReader.GetString(riderReader.GetOrdinal(StringLookup.faq(-544196777))));
                             // When the separator is absent, the whole name goes to lpd and lpc is
                             // not set.
@@ -116,26 +116,26 @@ public sealed class RaceDataImporter
                             // gaps.
                             retired.lpa(nextRetiredId);
                             nextRetiredId++;
-                            string retiredKey = CleanupTasks.gqi(retired.nsn().ToLower());
+                            string retiredKey = CleanupTasks.NameKey(retired.nsn().ToLower());
                             // Without stored info, only the country is resolved from the rider's
                             // own data. The region falls back to the placeholder.
-                            if (game.nmw().ContainsKey(retiredKey))
+                            if (game.GetRetiredInfos().ContainsKey(retiredKey))
                             {
-                                RetiredInfo info = game.nmw()[retiredKey];
+                                RetiredInfo info = game.GetRetiredInfos()[retiredKey];
                                 // info.ois() is tried first as a region key and then as a country
                                 // key. In the country case, the first region whose mmo() matches
                                 // is taken in dictionary order. If none matches, no region is set.
-                                if (game.nml().ContainsKey(info.ois()))
+                                if (game.GetRegions().ContainsKey(info.ois()))
                                 {
-                                    retired.lpa(game.nml()[info.ois()]);
+                                    retired.lpa(game.GetRegions()[info.ois()]);
                                     // This looks up retired.nrd().mmo() in the country dictionary,
                                     // and the indexer throws if that key is missing.
-                                    retired.lpa(game.nmm()[retired.nrd().mmo()]);
+                                    retired.lpa(game.GetCountries()[retired.nrd().mmo()]);
                                 }
-                                else if (game.nmm().ContainsKey(info.ois()))
+                                else if (game.GetCountries().ContainsKey(info.ois()))
                                 {
-                                    retired.lpa(game.nmm()[info.ois()]);
-                                    foreach (Region region in game.nml().Values)
+                                    retired.lpa(game.GetCountries()[info.ois()]);
+                                    foreach (Region region in game.GetRegions().Values)
                                     {
                                         if (region.mmo() == info.ois())
                                         {
@@ -146,8 +146,8 @@ public sealed class RaceDataImporter
                                 }
                                 else
                                 {
-                                    retired.lpa(game.nmm()[9999]);
-                                    retired.lpa(game.nml()[9999]);
+                                    retired.lpa(game.GetCountries()[9999]);
+                                    retired.lpa(game.GetRegions()[9999]);
                                 }
                                 retired.lpe(info.mnq());
                                 retired.lpa(info.oit());
@@ -156,22 +156,22 @@ public sealed class RaceDataImporter
                             else
                             {
                                 retired.lpa(CountryResolver.FindCountry(retired.nxi(), retired.ntu(), game));
-                                retired.lpa(game.nml()[9999]);
+                                retired.lpa(game.GetRegions()[9999]);
                             }
                             // A retired rider is added only when its nxu() key is new. Otherwise
                             // cyclistId stays 0, and the mapping below applies only if the rider
                             // dictionary holds an entry under 0.
-                            if (!game.nmk().ContainsKey(retired.nxu()))
+                            if (!game.GetCyclistsByKey().ContainsKey(retired.nxu()))
                             {
-                                game.nmj().Add(retired.lpa(), retired);
+                                game.GetCyclistsById().Add(retired.lpa(), retired);
                                 Cyclists.Add(retired);
-                                game.nmk().Add(retired.nxu(), retired);
+                                game.GetCyclistsByKey().Add(retired.nxu(), retired);
                                 cyclistId = retired.lpa();
                             }
                         }
-                        if (game.nmj().ContainsKey(cyclistId))
+                        if (game.GetCyclistsById().ContainsKey(cyclistId))
                         {
-                            Cyclist cyclist = game.nmj()[cyclistId];
+                            Cyclist cyclist = game.GetCyclistsById()[cyclistId];
                             // For a repeated player id the first mapping wins. IdsByCyclist
                             // likewise keeps the first player id seen for each rider.
                             if (!CyclistsById.ContainsKey(playerId))
@@ -204,13 +204,13 @@ public sealed class RaceDataImporter
                         // A row becomes a result only when its kind is 1 to 5, its position and
                         // ids are positive, its rider was mapped by the rider query and its race
                         // is known to the game.
-                        if(riderId > 0 && position > 0 && resultKind > 0 && resultKind < 6 && raceId > 0 && CyclistsById.ContainsKey(riderId) && game.nmn().ContainsKey(raceId))
+                        if(riderId > 0 && position > 0 && resultKind > 0 && resultKind < 6 && raceId > 0 && CyclistsById.ContainsKey(riderId) && game.GetRaces().ContainsKey(raceId))
                         {
                             Cyclist rider = CyclistsById[riderId];
-                            // Seasons before game.nnp() are kept only while the hideOldPalmares
+                            // Seasons before game.GetFirstSeason() are kept only while the hideOldPalmares
                             // setting is off. The stage counters and rankings below use the same
                             // test.
-                            if (year >= game.nnp() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
+                            if (year >= game.GetFirstSeason() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
                             {
                                 // The key joins rider, race, kind, year and stage but leaves out
                                 // position. A later row with the same five values and a different
@@ -220,7 +220,7 @@ public sealed class RaceDataImporter
                                 if (!seenResults.Contains(resultKey))
                                 {
                                     seenResults.Add(resultKey);
-                                    Race race = game.nmn()[raceId];
+                                    Race race = game.GetRaces()[raceId];
                                     Palmares entry = new Palmares();
                                     entry.Position(position);
                                     entry.ResultKind(resultKind);
@@ -247,11 +247,11 @@ public sealed class RaceDataImporter
                                     }
                                     Results.Add(result);
                                     // Career counters take every kept year. Season counters take
-                                    // only years from game.nnp() on.
+                                    // only years from game.GetFirstSeason() on.
                                     if (result.Position() == 1)
                                     {
                                         CountCareerWin(result);
-                                        if (result.Year() >= game.nnp())
+                                        if (result.Year() >= game.GetFirstSeason())
                                         {
                                             CountSeasonWin(result);
                                         }
@@ -279,7 +279,7 @@ public sealed class RaceDataImporter
                                     if(position == 0 && resultKind == 5 && riderId > 0 && CyclistsById.ContainsKey(riderId))
                                     {
                                         Cyclist stageRider = CyclistsById[riderId];
-                                        if (year >= game.nnp() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
+                                        if (year >= game.GetFirstSeason() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
                                         {
                                             // Rows with year 0 or below are skipped only in these
                                             // counters.
@@ -330,9 +330,9 @@ public sealed class RaceDataImporter
                                 ranking.ResultKind(resultKind);
                                 ranking.Year(year);
                                 Palmares rankingEntry = ranking;
-                                if (rankingEntry.Year() >= game.nnp() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
+                                if (rankingEntry.Year() >= game.GetFirstSeason() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
                                 {
-                                    game.nnb().Add(rankingEntry);
+                                    game.GetRankings().Add(rankingEntry);
                                     rankedRider = CyclistsById[riderId];
                                     rankingEntry.Rider(rankedRider);
                                 }
@@ -346,22 +346,22 @@ public sealed class RaceDataImporter
                             if (CyclistsById.ContainsKey(riderId))
                             {
                                 Cyclist historyRider = CyclistsById[riderId];
-                                if (year < game.nng().Year)
+                                if (year < game.GetCurrentDate().Year)
                                 {
                                     int teamId = resultReader.GetInt32(resultReader.GetOrdinal(StringLookup.faq(-544197562)));
                                     if (teamNames.ContainsKey(teamId) && historyRider.nsm(year) == null)
                                     {
                                         bool historyAdded = false;
                                         // When nxd() is true and a stored history exists under the
-                                        // lowercased, gqi-processed name joined with the year,
+                                        // lowercased, NameKey-processed name joined with the year,
                                         // that stored object is reused instead of creating a new
                                         // one.
                                         if (historyRider.nxd())
                                         {
-                                            string historyKey = CleanupTasks.gqi(historyRider.nsn().ToLower()) + StringLookup.faq(-544091224) + year.ToString();
-                                            if (game.nmx().ContainsKey(historyKey))
+                                            string historyKey = CleanupTasks.NameKey(historyRider.nsn().ToLower()) + StringLookup.faq(-544091224) + year.ToString();
+                                            if (game.GetHistories().ContainsKey(historyKey))
                                             {
-                                                CyclistHistory knownHistory = game.nmx()[historyKey];
+                                                CyclistHistory knownHistory = game.GetHistories()[historyKey];
                                                 knownHistory.lye(historyRider);
                                                 TeamHistory knownTeam = new TeamHistory();
                                                 knownTeam.myl(teamNames[teamId]);

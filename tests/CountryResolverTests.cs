@@ -8,7 +8,7 @@ public class CountryResolverTests
     {
         Country country = new Country();
         country.lhn(id);
-        game.nmm().Add(id, country);
+        game.GetCountries().Add(id, country);
         return country;
     }
 
@@ -22,7 +22,7 @@ public class CountryResolverTests
         Region flanders = new Region();
         flanders.mmn(21);
         flanders.mmo(2);
-        game.nml().Add(21, flanders);
+        game.GetRegions().Add(21, flanders);
 
         // The table embedded in the program maps these names.
         Assert.Same(france, CountryResolver.FindCountry("France", "Spain", game));

@@ -40,7 +40,7 @@ public class DashboardTests
         CyclistDashboard view = Assert.IsType<CyclistDashboard>(OpenFromMenu("Home"));
 
         Assert.NotEmpty(Field<ResultsGrid>(view, "ridersGrid").Rows);
-        Assert.Equal(game.noc().Count(c => c.GetTeam() != null), Field<ResultsGrid>(view, "topRidersGrid").Rows.Count);
+        Assert.Equal(game.GetCyclists().Count(c => c.GetTeam() != null), Field<ResultsGrid>(view, "topRidersGrid").Rows.Count);
         Assert.NotEmpty(Cards(view, DashboardCards));
         Assert.Equal("2 complete bikes with chains", Field<Label>(view, "rightTopLabel").Text);
         Assert.EndsWith("Netherlands", Field<Label>(view, "rightUpperLabel").Text);
@@ -82,14 +82,14 @@ public class DashboardTests
         {
             Cyclist extra = new Cyclist();
             extra.lpa(100 + i);
-            extra.lpa(game.nmi()[3]);
-            extra.lpa(game.nmm()[3]);
+            extra.lpa(game.GetTeams()[3]);
+            extra.lpa(game.GetCountries()[3]);
             extra.nwm(i * 5);
-            game.nmj().Add(extra.lpa(), extra);
+            game.GetCyclistsById().Add(extra.lpa(), extra);
         }
         CyclistDashboard view = new CyclistDashboard();
 
-        List<Cyclist> expected = game.noc().Where(c => c.GetTeam() != null).OrderByDescending(c => c.nwm()).Take(30).ToList();
+        List<Cyclist> expected = game.GetCyclists().Where(c => c.GetTeam() != null).OrderByDescending(c => c.nwm()).Take(30).ToList();
         List<int> shown = Riders(Field<ResultsGrid>(view, "topRidersGrid"), "topNameColumn");
         Assert.Equal(30, shown.Count);
         Assert.Equal(expected.Select(c => c.lpa()), shown);
@@ -106,7 +106,7 @@ public class DashboardTests
         // Bianchi (7) and Peeters (4) are listed with a built bicycle; Wouters (13) too, but he is not listed.
         foreach (int id in new[] { 7, 4 }.Skip(complete))
         {
-            game.nmj()[id].nwd("Frame");
+            game.GetCyclistsById()[id].nwd("Frame");
         }
         CyclistDashboard view = new CyclistDashboard();
 
@@ -124,8 +124,8 @@ public class DashboardTests
         ResultsGrid top = Field<ResultsGrid>(view, "dgv_Top");
         Assert.Equal(new[] { 15, 13, 10, 5, 12, 6, 8, 2, 14, 17, 16, 11, 18 }, Riders(top, "cl_1"));
         DataGridViewRow maes = top.Rows[3];
-        Assert.Same(game.nmi()[5], maes.Cells["cl_2"].Tag);
-        Assert.Same(game.nmi()[2], maes.Cells["cl_3"].Tag);
+        Assert.Same(game.GetTeams()[5], maes.Cells["cl_2"].Tag);
+        Assert.Same(game.GetTeams()[2], maes.Cells["cl_3"].Tag);
         Assert.Equal("Rood Wit", maes.Cells["cl_3"].Value);
         Assert.Null(top.Rows[7].Cells["cl_2"].Tag);
 
@@ -149,7 +149,7 @@ public class DashboardTests
     public void Standings_open_on_the_first_team_when_the_watchlist_team_is_not_listed()
     {
         Game game = SampleDatabase.Load();
-        game.SetWatchlistTeam(game.nmi()[1]);
+        game.SetWatchlistTeam(game.GetTeams()[1]);
         RaceStandingsControl view = new RaceStandingsControl();
 
         Assert.Equal(0, Field<FilterComboBox>(view, "cb_Team").Combo.SelectedIndex);

@@ -38,7 +38,7 @@ public class PalmaresTests
     public PalmaresTests()
     {
         Game game = new Game();
-        game.nng(new DateTime(2024, 3, 1));
+        game.SetCurrentDate(new DateTime(2024, 3, 1));
         game.race_TDF = NewRace("GrandTour", stages: 21);
         RaceData.Current = game;
     }
@@ -95,12 +95,12 @@ public class PalmaresTests
     public void ComputePoints_U23_worlds_addition_depends_on_the_player_team_continents()
     {
         Team player = new Team();
-        RaceData.Current.nni(player);
+        RaceData.Current.SetPlayerTeam(player);
         Cyclist own = new Cyclist();
         own.lpa(1);
         own.lpa(player);
         own.lpa(new Country { Continent = "Europe" });
-        RaceData.Current.nmj().Add(1, own);
+        RaceData.Current.GetCyclistsById().Add(1, own);
 
         Assert.Equal(8 + 12, Result(NewRace("WorldChampionshipU23RR"), 2, 1).ComputePoints());
         own.lpa(new Country { Continent = "Asia" });

@@ -26,41 +26,41 @@ public class LoaderTests
         Game game = GameLoader.Load(path);
 
         Assert.Same(game, RaceData.Current);
-        Assert.Same(game, RaceData.gor);
+        Assert.Same(game, RaceData.Current);
         Assert.Same(game, CleanupTasks.Current);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM country"), game.nmm().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM region"), game.nml().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM team"), game.nmi().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM rider"), game.nmj().Count);
-        Assert.Equal(game.nmj().Count, game.nmk().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race"), game.nmn().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.nmn().Values.Sum(r => r.odh().Count));
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_team"), game.nmn().Values.Sum(r => r.GetInvitedTeams().Count));
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.nmn().Values.Sum(r => r.ohl(false).Count));
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM retired_info"), game.nmw().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM history"), game.nmx().Count);
-        Assert.True(game.nmi().ContainsKey(119));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM country"), game.GetCountries().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM region"), game.GetRegions().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM team"), game.GetTeams().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM rider"), game.GetCyclistsById().Count);
+        Assert.Equal(game.GetCyclistsById().Count, game.GetCyclistsByKey().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race"), game.GetRaces().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.GetRaces().Values.Sum(r => r.odh().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_team"), game.GetRaces().Values.Sum(r => r.GetInvitedTeams().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.GetRaces().Values.Sum(r => r.ohl(false).Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM retired_info"), game.GetRetiredInfos().Count);
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM history"), game.GetHistories().Count);
+        Assert.True(game.GetTeams().ContainsKey(119));
 
-        Cyclist morel = game.nmj()[1];
+        Cyclist morel = game.GetCyclistsById()[1];
         Assert.Equal("Julien Morel", morel.nsn());
-        Assert.Same(game.nmi()[1], morel.GetTeam());
-        Assert.Same(game.nmm()[1], morel.GetCountry());
-        Assert.Same(game.nml()[11], morel.nrd());
+        Assert.Same(game.GetTeams()[1], morel.GetTeam());
+        Assert.Same(game.GetCountries()[1], morel.GetCountry());
+        Assert.Same(game.GetRegions()[11], morel.nrd());
         Assert.Equal(RiderType.Puncher, morel.get_RiderType());
-        Assert.Same(morel, game.nmk()[morel.nxu()]);
+        Assert.Same(morel, game.GetCyclistsByKey()[morel.nxu()]);
 
-        Race tour = game.nmn()[1];
+        Race tour = game.GetRaces()[1];
         Assert.Same(tour, game.race_TDF);
-        Assert.Same(game.nmm()[1], tour.GetCountry());
-        Assert.Same(game.nmj()[3], tour.odh()[0].Winner);
-        Assert.Same(game.nmj()[7], tour.GetWinner(2024));
+        Assert.Same(game.GetCountries()[1], tour.GetCountry());
+        Assert.Same(game.GetCyclistsById()[3], tour.odh()[0].Winner);
+        Assert.Same(game.GetCyclistsById()[7], tour.GetWinner(2024));
         Assert.Null(tour.GetWinner(2022));
-        Assert.Contains(game.nmi()[1], tour.GetInvitedTeams());
+        Assert.Contains(game.GetTeams()[1], tour.GetInvitedTeams());
 
         Assert.Equal(new System.DateTime(2024, 10, 1), game.GetCurrentDate());
-        Assert.Equal(2022, game.nnp());
-        Assert.Same(game.nmi()[1], game.GetPlayerTeam());
-        Assert.Same(game.nmi()[2], game.GetWatchlistTeam());
+        Assert.Equal(2022, game.GetFirstSeason());
+        Assert.Same(game.GetTeams()[1], game.GetPlayerTeam());
+        Assert.Same(game.GetTeams()[2], game.GetWatchlistTeam());
         Assert.NotEqual(default(int), game.pcmversion);
     }
 }
@@ -84,7 +84,7 @@ public class RaceListTests
 
         DataGridViewRow tourRow = Field<ResultsGrid>(view, "exViewport").Rows[expected.IndexOf(game.race_TDF)];
         Assert.Equal(game.race_TDF.GetPeriod(), tourRow.Cells[3].Value);
-        Assert.Same(game.nmj()[7], tourRow.Cells[StringTable.Get(-543982927)].Tag);
+        Assert.Same(game.GetCyclistsById()[7], tourRow.Cells[StringTable.Get(-543982927)].Tag);
         Assert.Equal("Marco Bianchi", tourRow.Cells[StringTable.Get(-543982927)].Value);
         Assert.IsAssignableFrom<System.Drawing.Image>(tourRow.Cells[0].Value);
     }

@@ -34,12 +34,12 @@ public class RaceSummaryTests
     public void Summary_fills_its_cards_and_grids_from_the_race()
     {
         Game game = SampleDatabase.Load();
-        Race tour = game.nmn()[1];
+        Race tour = game.GetRaces()[1];
         RaceSummaryView view = new RaceSummaryView(tour);
         using (Form form = Show(view))
         {
-            Assert.Same(game.nmj()[7], Field<LinkLabel>(view, "leaderNameLink").Tag);
-            Assert.Same(game.nmj()[3], Field<LinkLabel>(view, "secondNameLink").Tag);
+            Assert.Same(game.GetCyclistsById()[7], Field<LinkLabel>(view, "leaderNameLink").Tag);
+            Assert.Same(game.GetCyclistsById()[3], Field<LinkLabel>(view, "secondNameLink").Tag);
             Assert.True(Field<StatPanel>(view, "thirdCard").Visible);
             Assert.Equal(StringLookup.faq(-544038592) + "2024" + StringLookup.faq(-544038564) + "4", Field<Label>(view, "raceInfoLabel").Text);
 
@@ -62,7 +62,7 @@ public class RaceSummaryTests
             Assert.Equal(PCMCEStageFile.NoWinnerText, third.Cells[6].Value);
             Assert.Same(CleanupTasks.gpg, third.Cells[5].Value);
             Assert.Null(third.Cells[6].Tag);
-            Assert.Same(game.nmj()[3], Field<ResultsGrid>(view, "stagesGrid").Rows[0].Cells[6].Tag);
+            Assert.Same(game.GetCyclistsById()[3], Field<ResultsGrid>(view, "stagesGrid").Rows[0].Cells[6].Tag);
         }
     }
 
@@ -70,7 +70,7 @@ public class RaceSummaryTests
     public void An_empty_classification_hides_its_card_and_a_one_day_race_its_stage_line()
     {
         Game game = SampleDatabase.Load();
-        RaceSummaryView giro = new RaceSummaryView(game.nmn()[2]);
+        RaceSummaryView giro = new RaceSummaryView(game.GetRaces()[2]);
         using (Show(giro))
         {
             Assert.True(Field<StatPanel>(giro, "secondCard").Visible);
@@ -78,7 +78,7 @@ public class RaceSummaryTests
             Assert.Empty(Column(giro, "thirdRankingGrid", 0));
             Assert.True(Field<Label>(giro, "raceInfoLabel").Visible);
         }
-        RaceSummaryView roubaix = new RaceSummaryView(game.nmn()[3]);
+        RaceSummaryView roubaix = new RaceSummaryView(game.GetRaces()[3]);
         using (Show(roubaix))
         {
             Assert.False(Field<StatPanel>(roubaix, "secondCard").Visible);
@@ -98,7 +98,7 @@ public class RaceSummaryTests
         // Claes: wins Ronde 2024 and Roubaix 2023 (roll of honour), both monuments; 2nd Roubaix and
         // Brabantse Pijl, 3rd Belgian Championship, 5th Tour, a Tour stage, abandoned Bretagne.
         // Garnier: wins Bretagne and two of its stages, 6th Tour, no UCI points of his own.
-        CyclistCompareView view = new CyclistCompareView(game.nmj()[3], game.nmj()[2]);
+        CyclistCompareView view = new CyclistCompareView(game.GetCyclistsById()[3], game.GetCyclistsById()[2]);
 
         // Rows: victories, stage victories, podiums, classic victories, top five, top ten, abandons.
         Assert.Equal(new[] { "2", "1", "5", "2", "6", "6", "1" }, Texts(view, "periodRow", "First", 7));
@@ -133,7 +133,7 @@ public class RaceSummaryTests
         int Row(Race race) => list.Rows.Cast<DataGridViewRow>().First(r => r.Cells[link].Tag == race).Index;
 
         // A race not run yet has no general ranking: its link opens nothing.
-        Click(list, Row(game.nmn()[11]), link);
+        Click(list, Row(game.GetRaces()[11]), link);
         Assert.IsType<RaceListView>(ViewHost.Host.Controls[0]);
 
         Click(list, Row(game.race_TDF), link);
@@ -143,8 +143,8 @@ public class RaceSummaryTests
         // The first rider opened is compared with himself, the next with the one before.
         Click(Field<ResultsGrid>(summary, "generalGrid"), 1, 2);
         CyclistCompareView first = Assert.IsType<CyclistCompareView>(ViewHost.Host.Controls[0]);
-        Assert.Same(game.nmj()[1], first.FirstCyclist);
-        Assert.Same(game.nmj()[1], first.SecondCyclist);
+        Assert.Same(game.GetCyclistsById()[1], first.FirstCyclist);
+        Assert.Same(game.GetCyclistsById()[1], first.SecondCyclist);
 
         ResultsGrid races = Field<ResultsGrid>(first, "racesGrid");
         Click(races, races.Rows.Count - 1, 2);
@@ -152,7 +152,7 @@ public class RaceSummaryTests
         Assert.Same(game.race_TDF, summary.CurrentRace);
         Click(Field<ResultsGrid>(summary, "generalGrid"), 0, 2);
         CyclistCompareView second = Assert.IsType<CyclistCompareView>(ViewHost.Host.Controls[0]);
-        Assert.Same(game.nmj()[7], second.FirstCyclist);
-        Assert.Same(game.nmj()[1], second.SecondCyclist);
+        Assert.Same(game.GetCyclistsById()[7], second.FirstCyclist);
+        Assert.Same(game.GetCyclistsById()[1], second.SecondCyclist);
     }
 }

@@ -6,8 +6,7 @@ namespace PCM_Explorer.Artifacts
 {
     /// <summary>
     /// The loaded career: the game's world read from the career database, and what the importer
-    /// adds to it. RaceData.Current, RaceData.gor and CleanupTasks.Current are this one object; the
-    /// readable names (GetTeams, GetRaces …) read the same dictionaries as the obfuscated ones.
+    /// adds to it. RaceData.Current and CleanupTasks.Current are this one object.
     /// </summary>
     [Serializable]
     public sealed partial class Game
@@ -33,101 +32,82 @@ namespace PCM_Explorer.Artifacts
         public Race race_TDF;
 
         /// <summary>Teams by game team id.</summary>
-        public Dictionary<int, Team> nmi()
+        public Dictionary<int, Team> GetTeams()
         {
             return this._teams;
         }
 
         /// <summary>Riders by rider id.</summary>
-        public Dictionary<int, Cyclist> nmj()
+        public Dictionary<int, Cyclist> GetCyclistsById()
         {
             return this._cyclists;
         }
 
-        /// <summary>Riders by their nxu() key.</summary>
-        public Dictionary<string, Cyclist> nmk()
+        /// <summary>All riders of the game.</summary>
+        public IEnumerable<Cyclist> GetCyclists()
+        {
+            return this._cyclists.Values;
+        }
+
+        /// <summary>Riders by their name key (Cyclist.nxu()).</summary>
+        public Dictionary<string, Cyclist> GetCyclistsByKey()
         {
             return this._cyclistsByKey;
         }
 
-        public Dictionary<int, Region> nml()
+        public Dictionary<int, Region> GetRegions()
         {
             return this._regions;
         }
 
-        public Dictionary<int, Country> nmm()
+        public Dictionary<int, Country> GetCountries()
         {
             return this._countries;
         }
 
-        public Dictionary<int, Country> GetCountries()
-        {
-            return nmm();
-        }
-
-        public Dictionary<int, Race> nmn()
+        public Dictionary<int, Race> GetRaces()
         {
             return this._races;
         }
 
-        public Dictionary<int, Race> GetRaces()
-        {
-            return nmn();
-        }
-
-        /// <summary>Stored retired info by CleanupTasks.gqi of the lowercased full name.</summary>
-        public Dictionary<string, RetiredInfo> nmw()
+        /// <summary>Stored retired info by CleanupTasks.NameKey of the lowercased full name.</summary>
+        public Dictionary<string, RetiredInfo> GetRetiredInfos()
         {
             return this._retiredInfos;
         }
 
-        /// <summary>Stored histories by the gqi-processed name, the separator and the year.</summary>
-        public Dictionary<string, CyclistHistory> nmx()
+        /// <summary>Stored histories by the NameKey-processed name, the separator and the year.</summary>
+        public Dictionary<string, CyclistHistory> GetHistories()
         {
             return this._histories;
         }
 
         /// <summary>Ranking rows (result kinds 9 and 12).</summary>
-        public List<Palmares> nnb()
+        public List<Palmares> GetRankings()
         {
             return this._rankings;
         }
 
         /// <summary>The in-game date.</summary>
-        public DateTime nng()
+        public DateTime GetCurrentDate()
         {
             return this._currentDate;
         }
 
-        public void nng(DateTime aValue)
+        public void SetCurrentDate(DateTime aValue)
         {
             this._currentDate = aValue;
         }
 
-        public DateTime GameDate()
-        {
-            return nng();
-        }
-
-        public DateTime GetCurrentDate()
-        {
-            return nng();
-        }
-
         /// <summary>The player's team.</summary>
-        public Team nni()
+        public Team GetPlayerTeam()
         {
             return this._playerTeam;
         }
 
-        public void nni(Team aValue)
+        public void SetPlayerTeam(Team aValue)
         {
             this._playerTeam = aValue;
-        }
-
-        public Team GetPlayerTeam()
-        {
-            return nni();
         }
 
         /// <summary>The team the player watches.</summary>
@@ -142,12 +122,12 @@ namespace PCM_Explorer.Artifacts
         }
 
         /// <summary>The first season of the career; older seasons are hidden by hideOldPalmares.</summary>
-        public int nnp()
+        public int GetFirstSeason()
         {
             return this._firstSeason;
         }
 
-        public void nnp(int aValue)
+        public void SetFirstSeason(int aValue)
         {
             this._firstSeason = aValue;
         }

@@ -7,7 +7,7 @@ namespace PCM_Explorer.Common
     /// <summary>
     /// What the rider comparison reads from a rider. His counts come from his results (see
     /// Results): the season is the current year, the period the years from the career's first
-    /// season (Game.nnp()) on, the career every year. The UCI points and the support marks are
+    /// season (Game.GetFirstSeason()) on, the career every year. The UCI points and the support marks are
     /// stored data.
     /// </summary>
     public sealed partial class Cyclist
@@ -30,7 +30,7 @@ namespace PCM_Explorer.Common
         public List<Palmares> Results()
         {
             List<Palmares> results = new List<Palmares>(nrm());
-            foreach (Race race in RaceData.Current.nmn().Values)
+            foreach (Race race in RaceData.Current.GetRaces().Values)
             {
                 int year = race.StartDate().Year;
                 for (int kind = 1; kind <= 4; kind++)
@@ -83,10 +83,10 @@ namespace PCM_Explorer.Common
 
         private int Abandons(Func<int, bool> inYears)
         {
-            return RaceData.Current.nmn().Values.Count(r => r.Abandons.Contains(this) && inYears(r.StartDate().Year));
+            return RaceData.Current.GetRaces().Values.Count(r => r.Abandons.Contains(this) && inYears(r.StartDate().Year));
         }
 
-        private static bool InPeriod(int year) { return year >= RaceData.Current.nnp(); }
+        private static bool InPeriod(int year) { return year >= RaceData.Current.GetFirstSeason(); }
         private static bool InSeason(int year) { return year == RaceData.Year; }
 
         public int PeriodVictories() { return Count(InPeriod, IsVictory); }
@@ -115,7 +115,7 @@ namespace PCM_Explorer.Common
         /// <summary>True when the rider has a result in the race (any edition) or abandoned it.</summary>
         public bool HasRaced(int raceId)
         {
-            return Results().Any(p => p.RaceEntry().Id == raceId) || RaceData.Current.nmn()[raceId].Abandons.Contains(this);
+            return Results().Any(p => p.RaceEntry().Id == raceId) || RaceData.Current.GetRaces()[raceId].Abandons.Contains(this);
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace PCM_Explorer.Common
         /// <summary>Every UCI category any rider has points in (stored or estimated).</summary>
         private static List<string> UciCategories()
         {
-            return RaceData.Current.nmj().Values.SelectMany(c => c.UciPoints.Keys.Concat(c.EstimatedPoints.Keys)).Distinct().OrderBy(k => k).ToList();
+            return RaceData.Current.GetCyclistsById().Values.SelectMany(c => c.UciPoints.Keys.Concat(c.EstimatedPoints.Keys)).Distinct().OrderBy(k => k).ToList();
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace PCM_Explorer.Common
                 return 0;
             }
             double total = this.UciPoints.Values.Sum();
-            return 1 + RaceData.Current.nmj().Values.Count(c => c.UciPoints.Values.Sum() > total);
+            return 1 + RaceData.Current.GetCyclistsById().Values.Count(c => c.UciPoints.Values.Sum() > total);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace PCM_Explorer.Common
         /// </summary>
         public bool IsUciRankProvisional()
         {
-            return RaceData.Current.nmn().Values.Any(r => r.odh().Any(s => s.ojv(0).obo().Year == RaceData.Year && s.ojv(0).obo() > RaceData.Current.GetCurrentDate()));
+            return RaceData.Current.GetRaces().Values.Any(r => r.odh().Any(s => s.ojv(0).obo().Year == RaceData.Year && s.ojv(0).obo() > RaceData.Current.GetCurrentDate()));
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace PCM_Explorer.Common
             {
                 return 0;
             }
-            return 1 + RaceData.Current.nmj().Values.Count(c => c.UciPoints.ContainsKey(category) && c.UciPoints[category] > this.UciPoints[category]);
+            return 1 + RaceData.Current.GetCyclistsById().Values.Count(c => c.UciPoints.ContainsKey(category) && c.UciPoints[category] > this.UciPoints[category]);
         }
 
         /// <summary>The marks of the support races, null when there are none.</summary>

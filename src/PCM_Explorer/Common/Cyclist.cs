@@ -106,10 +106,10 @@ namespace PCM_Explorer.Common
             return nsn();
         }
 
-        /// <summary>The key of the game's nmk() dictionary: the normalised, lowercased full name.</summary>
+        /// <summary>The key of the game's GetCyclistsByKey() dictionary: the normalised, lowercased full name.</summary>
         public string nxu()
         {
-            return CleanupTasks.gqi(nsn().ToLower());
+            return CleanupTasks.NameKey(nsn().ToLower());
         }
 
         /// <summary>The kinds of rider pictures.</summary>

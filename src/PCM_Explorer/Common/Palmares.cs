@@ -541,11 +541,11 @@ namespace PCM_Explorer.Common
         /// </summary>
         public double RecencyBonus()
         {
-            if (Year() == CleanupTasks.Current.GameDate().Year - 1)
+            if (Year() == CleanupTasks.Current.GetCurrentDate().Year - 1)
             {
                 return (double)(Points() + 1.0);
             }
-            else if (Year() == CleanupTasks.Current.GameDate().Year - 2)
+            else if (Year() == CleanupTasks.Current.GetCurrentDate().Year - 2)
             {
                 return (double)(Points() + 5.0);
             }

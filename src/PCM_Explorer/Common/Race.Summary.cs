@@ -87,7 +87,7 @@ namespace PCM_Explorer.Common
         public IEnumerable<Cyclist> oeh(int n)
         {
             string general = StringLookup.faq(-544083574);
-            return RaceData.Current.nmj().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.nni())
+            return RaceData.Current.GetCyclistsById().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.GetPlayerTeam())
                 .Select(c => new { Rider = c, Position = mfx(general, c) })
                 .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.nsn()).Select(x => x.Rider).Take(n).ToList();
         }

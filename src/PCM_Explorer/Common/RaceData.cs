@@ -4,7 +4,7 @@ using System.Drawing;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// The loaded game and the images the views share. Current and gor are one value.
+    /// The loaded game and the images the views share.
     /// </summary>
     public static partial class RaceData
     {
@@ -28,12 +28,6 @@ namespace PCM_Explorer.Common
         public static Image GetImage(string jersey, bool small)
         {
             return ImageLoader.gth(jersey + (small ? "_small" : string.Empty));
-        }
-
-        public static Game gor
-        {
-            get { return Current; }
-            set { Current = value; }
         }
     }
 }
