@@ -26,7 +26,7 @@ public static partial class CountryResolver
             // A redirection wins over a direct match; its target is read without a presence check.
             if (game.GetRegions().ContainsKey(code))
             {
-                country = game.GetCountries()[game.GetRegions()[code].mmo()];
+                country = game.GetCountries()[game.GetRegions()[code].GetCountryId()];
             }
             else if (game.GetCountries().ContainsKey(code))
             {
@@ -40,7 +40,7 @@ public static partial class CountryResolver
             int code = CountryCodes[fileName];
             if (game.GetRegions().ContainsKey(code))
             {
-                country = game.GetCountries()[game.GetRegions()[code].mmo()];
+                country = game.GetCountries()[game.GetRegions()[code].GetCountryId()];
             }
             else if (game.GetCountries().ContainsKey(code))
             {

@@ -32,8 +32,8 @@ public sealed partial class CyclistDashboard : UserControl
             // Rows.Add fills cells by position, so these 16 values must stay in the designer's
             // column order.
             ridersGrid.Rows.Add(
-                rider.nrf().nqk(),
-                rider.nrf().nqo(),
+                rider.nrf().GetFlag(),
+                rider.nrf().GetName(),
                 rider.nxi(),
                 rider.lsd() + "/",
                 rider.nyo(),
@@ -63,8 +63,8 @@ public sealed partial class CyclistDashboard : UserControl
         foreach (var row in topRiders)
         {
             topRidersGrid.Rows.Add(
-                row.nrf().nqk(),
-                row.nrf().nqo(),
+                row.nrf().GetFlag(),
+                row.nrf().GetName(),
                 row.nxi(),
                 row.lsd() + "/",
                 row.nyo(),
@@ -108,18 +108,18 @@ public sealed partial class CyclistDashboard : UserControl
             rightTopLabel.Text = finishedCount + " complete bikes with chains";
 
         leftUpperLabel.Text = riders.Count(c => c.mxn() > DateTime.UtcNow.AddDays(-30)) + StringTable.faq(-544059502);
-        rightUpperLabel.Text = riders.Count(c => c.nwf() == "Built") + StringTable.faq(-544059473) + RaceData.Current.GetPlayerTeam().okt().oiw().nqo();
+        rightUpperLabel.Text = riders.Count(c => c.nwf() == "Built") + StringTable.faq(-544059473) + RaceData.Current.GetPlayerTeam().GetMainSponsor().GetCountry().GetName();
         leftLowerLabel.Text = topRiders.Count + " staff";
-        rightLowerLabel.Text = StringTable.faq(-543974201) + RaceData.Current.GetPlayerTeam().mtb().ToString(StringTable.faq(-543987339)) + StringTable.faq(-544060318);
+        rightLowerLabel.Text = StringTable.faq(-543974201) + RaceData.Current.GetPlayerTeam().GetStaffSalaries().ToString(StringTable.faq(-543987339)) + StringTable.faq(-544060318);
 
         // staff
-        foreach (var staff in RaceData.Current.GetPlayerTeam().oly())
+        foreach (var staff in RaceData.Current.GetPlayerTeam().GetStaff())
         {
             staffGrid.Rows.Add(
-                staff.ojc().nqk(),
-                staff.oji(16),
-                StringTable.faq(-543974201) + staff.ojh().ToString(StringTable.faq(-543987339)),
-                staff.mpc()
+                staff.GetCountry().GetFlag(),
+                staff.GetRole(16),
+                StringTable.faq(-543974201) + staff.GetSalary().ToString(StringTable.faq(-543987339)),
+                staff.GetName()
             );
             staffGrid.beq("POS", staff);
         }

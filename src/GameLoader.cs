@@ -56,12 +56,12 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Country country = new Country();
-                country.lhn(reader.GetInt32(0));
-                country.lhn(reader.GetString(1));
-                country.lhp(reader.GetString(2));
-                country.lho(reader.GetString(3));
+                country.SetId(reader.GetInt32(0));
+                country.SetName(reader.GetString(1));
+                country.SetFileName(reader.GetString(2));
+                country.SetCode(reader.GetString(3));
                 country.Continent = reader.GetString(4);
-                game.GetCountries().Add(country.lhn(), country);
+                game.GetCountries().Add(country.GetId(), country);
             }
         }
     }
@@ -73,10 +73,10 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Region region = new Region();
-                region.mmn(reader.GetInt32(0));
-                region.mmn(reader.GetString(1));
-                region.mmo(reader.GetInt32(2));
-                game.GetRegions().Add(region.oin(), region);
+                region.SetId(reader.GetInt32(0));
+                region.SetName(reader.GetString(1));
+                region.SetCountryId(reader.GetInt32(2));
+                game.GetRegions().Add(region.GetId(), region);
             }
         }
     }
@@ -169,7 +169,7 @@ public static partial class GameLoader
                 {
                     stage.Winner = game.GetCyclistsById()[reader.GetInt32(4)];
                 }
-                game.GetRaces()[reader.GetInt32(0)].odh().Add(stage);
+                game.GetRaces()[reader.GetInt32(0)].GetStages().Add(stage);
             }
         }
     }
@@ -182,10 +182,10 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Rank rank = new Rank();
-                rank.Add(reader.GetInt32(2));
+                rank.SetPosition(reader.GetInt32(2));
                 if (!reader.IsDBNull(3))
                 {
-                    rank.Add(game.GetCyclistsById()[reader.GetInt32(3)]);
+                    rank.SetRider(game.GetCyclistsById()[reader.GetInt32(3)]);
                 }
                 if (!reader.IsDBNull(4))
                 {
@@ -225,7 +225,7 @@ public static partial class GameLoader
                 {
                     edition.Rider(game.GetCyclistsById()[reader.GetInt32(2)]);
                 }
-                race.ohl(false).Add(edition);
+                race.GetRollOfHonour(false).Add(edition);
             }
         }
     }
@@ -237,10 +237,10 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 RetiredInfo info = new RetiredInfo();
-                info.ois(reader.GetInt32(1));
-                info.mnq(Date(reader, 2));
-                info.oit((RiderType)reader.GetInt32(3));
-                info.oiu(reader.GetInt32(4));
+                info.SetPlaceCode(reader.GetInt32(1));
+                info.SetBirthDate(Date(reader, 2));
+                info.SetRiderType((RiderType)reader.GetInt32(3));
+                info.SetRaceDays(reader.GetInt32(4));
                 game.GetRetiredInfos().Add(CleanupTasks.NameKey(reader.GetString(0).ToLower()), info);
             }
         }
@@ -253,7 +253,7 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 CyclistHistory history = new CyclistHistory();
-                history.lye(reader.GetInt32(1));
+                history.SetYear(reader.GetInt32(1));
                 game.GetHistories().Add(CleanupTasks.NameKey(reader.GetString(0).ToLower()) + StringLookup.faq(-544091224) + reader.GetInt32(1), history);
             }
         }

@@ -69,18 +69,18 @@ public sealed class RaceDataImporter
             // The placeholder country and region are stored under the key 9999, which the
             // fallbacks below read back.
             Country unknownCountry = new Country();
-            unknownCountry.lhn(StringLookup.faq(-544091978));
-            unknownCountry.lhp(StringLookup.faq(-544091978));
-            unknownCountry.lhn(9999);
-            unknownCountry.lho(StringLookup.faq(-544196842));
+            unknownCountry.SetName(StringLookup.faq(-544091978));
+            unknownCountry.SetFileName(StringLookup.faq(-544091978));
+            unknownCountry.SetId(9999);
+            unknownCountry.SetCode(StringLookup.faq(-544196842));
             Region unknownRegion = new Region();
-            unknownRegion.mmn(StringLookup.faq(-544091978));
-            unknownRegion.mmn(9999);
-            unknownRegion.mmo(9999);
+            unknownRegion.SetName(StringLookup.faq(-544091978));
+            unknownRegion.SetId(9999);
+            unknownRegion.SetCountryId(9999);
             // Both Adds throw if the game already holds these keys, so the placeholders can be
             // added only once per Game.
-            game.GetCountries().Add(unknownCountry.lhn(), unknownCountry);
-            game.GetRegions().Add(unknownRegion.oin(), unknownRegion);
+            game.GetCountries().Add(unknownCountry.GetId(), unknownCountry);
+            game.GetRegions().Add(unknownRegion.GetId(), unknownRegion);
             using (SQLiteCommand riderCommand = new SQLiteCommand(riderQuery, connection))
             {
                 using (SQLiteDataReader riderReader = riderCommand.ExecuteReader())
@@ -122,22 +122,22 @@ public sealed class RaceDataImporter
                             if (game.GetRetiredInfos().ContainsKey(retiredKey))
                             {
                                 RetiredInfo info = game.GetRetiredInfos()[retiredKey];
-                                // info.ois() is tried first as a region key and then as a country
-                                // key. In the country case, the first region whose mmo() matches
+                                // info.GetPlaceCode() is tried first as a region key and then as a country
+                                // key. In the country case, the first region whose GetCountryId() matches
                                 // is taken in dictionary order. If none matches, no region is set.
-                                if (game.GetRegions().ContainsKey(info.ois()))
+                                if (game.GetRegions().ContainsKey(info.GetPlaceCode()))
                                 {
-                                    retired.lpa(game.GetRegions()[info.ois()]);
-                                    // This looks up retired.nrd().mmo() in the country dictionary,
+                                    retired.lpa(game.GetRegions()[info.GetPlaceCode()]);
+                                    // This looks up retired.nrd().GetCountryId() in the country dictionary,
                                     // and the indexer throws if that key is missing.
-                                    retired.lpa(game.GetCountries()[retired.nrd().mmo()]);
+                                    retired.lpa(game.GetCountries()[retired.nrd().GetCountryId()]);
                                 }
-                                else if (game.GetCountries().ContainsKey(info.ois()))
+                                else if (game.GetCountries().ContainsKey(info.GetPlaceCode()))
                                 {
-                                    retired.lpa(game.GetCountries()[info.ois()]);
+                                    retired.lpa(game.GetCountries()[info.GetPlaceCode()]);
                                     foreach (Region region in game.GetRegions().Values)
                                     {
-                                        if (region.mmo() == info.ois())
+                                        if (region.GetCountryId() == info.GetPlaceCode())
                                         {
                                             retired.lpa(region);
                                             break;
@@ -149,9 +149,9 @@ public sealed class RaceDataImporter
                                     retired.lpa(game.GetCountries()[9999]);
                                     retired.lpa(game.GetRegions()[9999]);
                                 }
-                                retired.lpe(info.mnq());
-                                retired.lpa(info.oit());
-                                retired.lrd(info.oiu());
+                                retired.lpe(info.GetBirthDate());
+                                retired.lpa(info.GetRiderType());
+                                retired.lrd(info.GetRaceDays());
                             }
                             else
                             {
@@ -229,7 +229,7 @@ public sealed class RaceDataImporter
                                     entry.StageNumber(stage);
                                     Palmares result = entry;
                                     rider.nrm().Add(result);
-                                    race.odk().Add(result);
+                                    race.GetResults().Add(result);
                                     result.Rider(rider);
                                     if (raceId == 175)
                                     {
@@ -362,16 +362,16 @@ public sealed class RaceDataImporter
                                             if (game.GetHistories().ContainsKey(historyKey))
                                             {
                                                 CyclistHistory knownHistory = game.GetHistories()[historyKey];
-                                                knownHistory.lye(historyRider);
+                                                knownHistory.SetRider(historyRider);
                                                 TeamHistory knownTeam = new TeamHistory();
-                                                knownTeam.myl(teamNames[teamId]);
-                                                knownHistory.lye(knownTeam);
+                                                knownTeam.SetName(teamNames[teamId]);
+                                                knownHistory.SetTeamEntry(knownTeam);
                                                 // The team name always comes from the database. A
                                                 // Team object is linked only when the row's game
                                                 // team id matched a loaded team.
                                                 if (teamsById.ContainsKey(teamId))
                                                 {
-                                                    knownTeam.myl(teamsById[teamId]);
+                                                    knownTeam.SetTeam(teamsById[teamId]);
                                                 }
                                                 historyRider.nrn().Add(knownHistory);
                                                 historyAdded = true;
@@ -380,15 +380,15 @@ public sealed class RaceDataImporter
                                         if (!historyAdded)
                                         {
                                             CyclistHistory history = new CyclistHistory();
-                                            history.lye(historyRider);
-                                            history.lye(year);
+                                            history.SetRider(historyRider);
+                                            history.SetYear(year);
                                             TeamHistory teamHistory = new TeamHistory();
-                                            teamHistory.myl(teamNames[teamId]);
-                                            history.lye(teamHistory);
-                                            teamHistory.myl(year);
+                                            teamHistory.SetName(teamNames[teamId]);
+                                            history.SetTeamEntry(teamHistory);
+                                            teamHistory.SetYear(year);
                                             if (teamsById.ContainsKey(teamId))
                                             {
-                                                teamHistory.myl(teamsById[teamId]);
+                                                teamHistory.SetTeam(teamsById[teamId]);
                                             }
                                             historyRider.nrn().Add(history);
                                         }
@@ -412,13 +412,13 @@ public sealed class RaceDataImporter
     }
 
     /// <summary>
-    /// Branches are tested in order and the first match wins. For example, a race with oet() true
-    /// and mga() 20 counts only in lri. Kind 5 counts only for mga() 1 and 2 and in the last
+    /// Branches are tested in order and the first match wins. For example, a race with IsClassic() true
+    /// and GetCompetition() 20 counts only in lri. Kind 5 counts only for GetCompetition() 1 and 2 and in the last
     /// branch, and that last branch raises lrj without calling lps.
     /// </summary>
     private void CountCareerWin(Palmares result)
     {
-        if (result.RaceEntry().mga() == 1)
+        if (result.RaceEntry().GetCompetition() == 1)
         {
             if (result.ResultKind() == 1)
             {
@@ -431,7 +431,7 @@ public sealed class RaceDataImporter
                 result.Rider().lps(true);
             }
         }
-        else if (result.RaceEntry().mga() == 2)
+        else if (result.RaceEntry().GetCompetition() == 2)
         {
             if (result.ResultKind() == 1)
             {
@@ -446,42 +446,42 @@ public sealed class RaceDataImporter
         }
         else
         {
-            if (result.RaceEntry().mga() == 6 && result.ResultKind() == 1)
+            if (result.RaceEntry().GetCompetition() == 6 && result.ResultKind() == 1)
             {
                 result.Rider().lrh(result.Rider().lrh() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().oet() && result.ResultKind() == 1)
+            else if (result.RaceEntry().IsClassic() && result.ResultKind() == 1)
             {
                 result.Rider().lri(result.Rider().lri() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 20 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 20 && result.ResultKind() == 1)
             {
                 result.Rider().lrk(result.Rider().lrk() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 21 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 21 && result.ResultKind() == 1)
             {
                 result.Rider().lrl(result.Rider().lrl() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 33 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 33 && result.ResultKind() == 1)
             {
                 result.Rider().lrm(result.Rider().lrm() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 34 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 34 && result.ResultKind() == 1)
             {
                 result.Rider().lrn(result.Rider().lrn() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 22 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 22 && result.ResultKind() == 1)
             {
                 result.Rider().lro(result.Rider().lro() + 1);
                 result.Rider().lps(true);
             }
-            else if (result.RaceEntry().mga() == 23 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 23 && result.ResultKind() == 1)
             {
                 result.Rider().lrp(result.Rider().lrp() + 1);
                 result.Rider().lps(true);
@@ -494,13 +494,13 @@ public sealed class RaceDataImporter
     }
 
     /// <summary>
-    /// The branch order works as in CountCareerWin, with three differences: mga() 1 and 2 each keep
-    /// their own pair of counters, mga() 7 takes the place of oet(), and mga() 33 and 34 fall
+    /// The branch order works as in CountCareerWin, with three differences: GetCompetition() 1 and 2 each keep
+    /// their own pair of counters, GetCompetition() 7 takes the place of IsClassic(), and GetCompetition() 33 and 34 fall
     /// through to lrw.
     /// </summary>
     private void CountSeasonWin(Palmares result)
     {
-        if (result.RaceEntry().mga() == 1)
+        if (result.RaceEntry().GetCompetition() == 1)
         {
             if (result.ResultKind() == 1)
             {
@@ -513,7 +513,7 @@ public sealed class RaceDataImporter
                 result.Rider().lpt(true);
             }
         }
-        else if (result.RaceEntry().mga() == 2)
+        else if (result.RaceEntry().GetCompetition() == 2)
         {
             if (result.ResultKind() == 1)
             {
@@ -528,32 +528,32 @@ public sealed class RaceDataImporter
         }
         else
         {
-            if (result.RaceEntry().mga() == 6 && result.ResultKind() == 1)
+            if (result.RaceEntry().GetCompetition() == 6 && result.ResultKind() == 1)
             {
                 result.Rider().lru(result.Rider().lru() + 1);
                 result.Rider().lpt(true);
             }
-            else if (result.RaceEntry().mga() == 7 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 7 && result.ResultKind() == 1)
             {
                 result.Rider().lrv(result.Rider().lrv() + 1);
                 result.Rider().lpt(true);
             }
-            else if (result.RaceEntry().mga() == 20 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 20 && result.ResultKind() == 1)
             {
                 result.Rider().lrx(result.Rider().lrx() + 1);
                 result.Rider().lpt(true);
             }
-            else if (result.RaceEntry().mga() == 21 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 21 && result.ResultKind() == 1)
             {
                 result.Rider().lry(result.Rider().lry() + 1);
                 result.Rider().lpt(true);
             }
-            else if (result.RaceEntry().mga() == 22 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 22 && result.ResultKind() == 1)
             {
                 result.Rider().lrz(result.Rider().lrz() + 1);
                 result.Rider().lpt(true);
             }
-            else if (result.RaceEntry().mga() == 23 && result.ResultKind() == 1)
+            else if (result.RaceEntry().GetCompetition() == 23 && result.ResultKind() == 1)
             {
                 result.Rider().lsa(result.Rider().lsa() + 1);
                 result.Rider().lpt(true);

@@ -29,152 +29,152 @@ public sealed class RaceSummaryView : UserControl
     /// Assigned only by the Race constructor, so it is null after the parameterless one.
     /// </summary>
     public Race CurrentRace;
-    public RaceSummaryView(Race app)
+    public RaceSummaryView(Race race)
     {
         InitializeComponent();
-        CurrentRace = app;
-        bannerPanel.ell(app, StringLookup.faq(-543984655));
+        CurrentRace = race;
+        bannerPanel.ell(race, StringLookup.faq(-543984655));
         headerPanel.SetTitle(StringLookup.faq(-544030726));
-        raceInfoPanel.ktq(app);
-        if (app.mgu() == true)
+        raceInfoPanel.ktq(race);
+        if (race.IsOneDay())
         {
             raceInfoLabel.Visible = false;
         }
         else
         {
-            raceInfoLabel.Text = StringLookup.faq(-544038592) + app.ohi() + StringLookup.faq(-544038564) + app.odh().Count;
+            raceInfoLabel.Text = StringLookup.faq(-544038592) + race.GetSeason() + StringLookup.faq(-544038564) + race.GetStages().Count;
         }
-        List<Rank> generalRanking = app.off(StringLookup.faq(-544083574));
+        List<Rank> generalRanking = race.GetClassification(StringLookup.faq(-544083574));
         // The general ranking must have at least one entry here. Unlike the second and third
         // cards, the leader card is never hidden.
-        ImageLoader.gth(generalRanking[0].mly().lpc(Cyclist.nv.Profile, app.ofi(StringLookup.faq(-544038551))), leaderPicture);
-        leaderNameLink.Text = generalRanking[0].mly().ntf() + Environment.NewLine + generalRanking[0].mly().ntu();
-        leaderNameLink.Tag = generalRanking[0].mly();
-        leaderTeamLink.Text = generalRanking[0].mly().nxr();
-        leaderTeamLink.Tag = generalRanking[0].mly().nre();
-        leaderBadge.Image = generalRanking[0].mly().nrf().nqf();
-        leaderBadge.Tag = generalRanking[0].mly().nrf();
-        List<Rank> secondRanking = app.off(StringLookup.faq(-544083560));
+        ImageLoader.gth(generalRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544038551))), leaderPicture);
+        leaderNameLink.Text = generalRanking[0].Rider().ntf() + Environment.NewLine + generalRanking[0].Rider().ntu();
+        leaderNameLink.Tag = generalRanking[0].Rider();
+        leaderTeamLink.Text = generalRanking[0].Rider().nxr();
+        leaderTeamLink.Tag = generalRanking[0].Rider().nre();
+        leaderBadge.Image = generalRanking[0].Rider().nrf().GetFlag();
+        leaderBadge.Tag = generalRanking[0].Rider().nrf();
+        List<Rank> secondRanking = race.GetClassification(StringLookup.faq(-544083560));
         // An empty ranking hides its card. Take(3) below then adds no rows, so the matching grid
         // is left empty as well.
         if (secondRanking.Count > 0)
         {
-            ImageLoader.gth(secondRanking[0].mly().lpc(Cyclist.nv.Profile, app.ofi(StringLookup.faq(-544083560))), secondPicture);
-            secondNameLink.Text = secondRanking[0].mly().ntf() + Environment.NewLine + secondRanking[0].mly().ntu();
-            secondNameLink.Tag = secondRanking[0].mly();
-            secondTeamLink.Text = secondRanking[0].mly().nxr();
-            secondTeamLink.Tag = secondRanking[0].mly().nre();
-            secondBadge.Image = secondRanking[0].mly().nrf().nqf();
-            secondBadge.Tag = secondRanking[0].mly().nrf();
+            ImageLoader.gth(secondRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544083560))), secondPicture);
+            secondNameLink.Text = secondRanking[0].Rider().ntf() + Environment.NewLine + secondRanking[0].Rider().ntu();
+            secondNameLink.Tag = secondRanking[0].Rider();
+            secondTeamLink.Text = secondRanking[0].Rider().nxr();
+            secondTeamLink.Tag = secondRanking[0].Rider().nre();
+            secondBadge.Image = secondRanking[0].Rider().nrf().GetFlag();
+            secondBadge.Tag = secondRanking[0].Rider().nrf();
         }
         else
         {
             secondCard.Visible = false;
         }
-        List<Rank> thirdRanking = app.off(StringLookup.faq(-544083545));
+        List<Rank> thirdRanking = race.GetClassification(StringLookup.faq(-544083545));
         if (thirdRanking.Count > 0)
         {
-            ImageLoader.gth(thirdRanking[0].mly().lpc(Cyclist.nv.Profile, app.ofi(StringLookup.faq(-544083545))), thirdPicture);
-            thirdNameLink.Text = thirdRanking[0].mly().ntf() + Environment.NewLine + thirdRanking[0].mly().ntu();
-            thirdNameLink.Tag = thirdRanking[0].mly();
-            thirdTeamLink.Text = thirdRanking[0].mly().nxr();
-            thirdTeamLink.Tag = thirdRanking[0].mly().nre();
-            thirdBadge.Image = thirdRanking[0].mly().nrf().nqf();
-            thirdBadge.Tag = thirdRanking[0].mly().nrf();
+            ImageLoader.gth(thirdRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544083545))), thirdPicture);
+            thirdNameLink.Text = thirdRanking[0].Rider().ntf() + Environment.NewLine + thirdRanking[0].Rider().ntu();
+            thirdNameLink.Tag = thirdRanking[0].Rider();
+            thirdTeamLink.Text = thirdRanking[0].Rider().nxr();
+            thirdTeamLink.Tag = thirdRanking[0].Rider().nre();
+            thirdBadge.Image = thirdRanking[0].Rider().nrf().GetFlag();
+            thirdBadge.Tag = thirdRanking[0].Rider().nrf();
         }
         else
         {
             thirdCard.Visible = false;
         }
 
-        // A rank of -1 from mfx for the general ranking key is shown as fixed text instead of the
+        // A rank of -1 from GetPosition for the general ranking key is shown as fixed text instead of the
         // nhb output.
-        foreach (Cyclist cyclist in app.oeh(5))
+        foreach (Cyclist cyclist in race.PlayerTeamRiders(5))
         {
-            int riderRank = app.mfx(StringLookup.faq(-544083574), cyclist);
+            int riderRank = race.GetPosition(StringLookup.faq(-544083574), cyclist);
             string rankText = CleanupTasks.nhb(riderRank);
             if (riderRank == -1)
             {
                 rankText = StringLookup.faq(-543949829);
             }
-            ridersGrid.Rows.Add(new object[] { cyclist.nrf().nqk(), cyclist.nxi(), cyclist.nsd(), cyclist.nxs(), rankText });
+            ridersGrid.Rows.Add(new object[] { cyclist.nrf().GetFlag(), cyclist.nxi(), cyclist.nsd(), cyclist.nxs(), rankText });
             // Cells are found by column Name. These keys must match the Name values set in
             // InitializeComponent, or the lookup fails.
             ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038542)].Tag = cyclist;
         }
         Int32 count = 1;
-        // The first row's mlz value is captured once and passed to oil for every row, so all gaps
-        // use the top entry as their base. If mlz itself returns -1, the next row's value becomes
+        // The first row's Time is captured once and passed to GapText for every row, so all gaps
+        // use the top entry as their base. If Time itself is -1, the next row's value becomes
         // the base instead.
-        Int32 miniTimeId = -1;
+        Int32 baseTime = -1;
         foreach (Rank rank in generalRanking.Take(7))
         {
-            if (miniTimeId == -1)
+            if (baseTime == -1)
             {
-                miniTimeId = rank.mlz();
+                baseTime = rank.Time;
             }
-            generalGrid.Rows.Add(new object[] { count.ToString(), rank.mly().nrf().nqk(), rank.mly().nxi(), rank.mly().nsd(), rank.mly().nxr(), rank.oil(miniTimeId) });
-            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038651)].Tag = rank.mly();
-            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038632)].Tag = rank.mly().nre();
+            generalGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxr(), rank.GapText(baseTime) });
+            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038651)].Tag = rank.Rider();
+            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038632)].Tag = rank.Rider().nre();
             count += 1;
         }
-        // Position numbering restarts for each grid. The points grids use oij and need no base
+        // Position numbering restarts for each grid. The points grids use Points and need no base
         // value.
         count = 1;
         foreach (Rank rank in secondRanking.Take(3))
         {
-            secondRankingGrid.Rows.Add(new object[] { count.ToString(), rank.mly().nrf().nqk(), rank.mly().nxi(), rank.mly().nsd(), rank.mly().nxs(), rank.oij() });
-            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038609)].Tag = rank.mly();
-            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038461)].Tag = rank.mly().nre();
+            secondRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.Points });
+            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038609)].Tag = rank.Rider();
+            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038461)].Tag = rank.Rider().nre();
             count += 1;
         }
         count = 1;
         foreach (Rank rank in thirdRanking.Take(3))
         {
-            thirdRankingGrid.Rows.Add(new object[] { count.ToString(), rank.mly().nrf().nqk(), rank.mly().nxi(), rank.mly().nsd(), rank.mly().nxs(), rank.oij() });
-            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038441)].Tag = rank.mly();
-            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038419)].Tag = rank.mly().nre();
+            thirdRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.Points });
+            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038441)].Tag = rank.Rider();
+            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038419)].Tag = rank.Rider().nre();
             count += 1;
         }
         count = 1;
-        List<Rank> fourthRanking = app.off(StringLookup.faq(-544083532));
+        List<Rank> fourthRanking = race.GetClassification(StringLookup.faq(-544083532));
         // This reset is required. Without it, the fourth ranking's gaps would be measured from the
-        // general leader's mlz value.
-        miniTimeId = -1;
+        // general leader's Time.
+        baseTime = -1;
         foreach (Rank rank in fourthRanking.Take(3))
         {
-            if (miniTimeId == -1)
+            if (baseTime == -1)
             {
-                miniTimeId = rank.mlz();
+                baseTime = rank.Time;
             }
-            fourthRankingGrid.Rows.Add(new object[] { count.ToString(), rank.mly().nrf().nqk(), rank.mly().nxi(), rank.mly().nsd(), rank.mly().nxs(), rank.oil(miniTimeId) });
-            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038525)].Tag = rank.mly();
-            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038508)].Tag = rank.mly().nre();
+            fourthRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.GapText(baseTime) });
+            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038525)].Tag = rank.Rider();
+            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038508)].Tag = rank.Rider().nre();
             count += 1;
         }
         count = 1;
 
         // Reset again so the team gaps use the top team's value, not the fourth ranking's.
-        miniTimeId = -1;
-        foreach (Rank rank in app.off(StringLookup.faq(-544081404)).Take(3))
+        baseTime = -1;
+        foreach (Rank rank in race.GetClassification(StringLookup.faq(-544081404)).Take(3))
         {
-            if (miniTimeId == -1)
+            if (baseTime == -1)
             {
-                miniTimeId = rank.mlz();
+                baseTime = rank.Time;
             }
-            // This grid holds the team from oih, not a rider. Only the name cell gets a Tag.
-            teamRankingGrid.Rows.Add(new object[] { count.ToString(), rank.oih().okv().nqk(), rank.oih().olc(), rank.oih().olj(), rank.oil(miniTimeId) });
-            teamRankingGrid.Rows[teamRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038487)].Tag = rank.oih();
+            // This grid holds the rank's team, not a rider. Only the name cell gets a Tag.
+            teamRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Team.GetCountry().GetFlag(), rank.Team.GetName(), rank.Team.GetColorBright(), rank.GapText(baseTime) });
+            teamRankingGrid.Rows[teamRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038487)].Tag = rank.Team;
             count += 1;
         }
 
         // A palmares entry with no rider still takes a row. It shows fixed text and the gpg image
         // and gets no Tag, so there is nothing to link to.
-        foreach (Palmares palmares in app.ohl(false).Take(5))
+        foreach (Palmares palmares in race.GetRollOfHonour(false).Take(5))
         {
             if (palmares.Rider() != null)
             {
-                palmaresGrid.Rows.Add(new object[] { palmares.Year(), palmares.Rider().nxi(), palmares.Rider().nrf().nqk() });
+                palmaresGrid.Rows.Add(new object[] { palmares.Year(), palmares.Rider().nxi(), palmares.Rider().nrf().GetFlag() });
                 palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038469)].Tag = palmares.Rider();
             }
             else
@@ -186,36 +186,36 @@ public sealed class RaceSummaryView : UserControl
         // RowTemplate applies only to rows added afterwards, so it must change before the stage
         // loop. Example: at 21 or more stages, rows shrink from 45+4 to 40+3 pixels (49 to 43 per
         // row), so more of them fit in the 844-pixel grid, which has no scroll bars.
-        if (app.odh().Count >= 21)
+        if (race.GetStages().Count >= 21)
         {
             stagesGrid.RowTemplate.Height = 40;
             stagesGrid.RowTemplate.DividerHeight = 3;
         }
 
         count = 1;
-        foreach (Stage stage in app.oeo())
+        foreach (Stage stage in race.GetStages())
         {
-            PCMCEStageFile stageFile = stage.ojv(0);
+            PCMCEStageFile stageFile = stage.GetFile(0);
             // The formatted date gets a fixed suffix appended.
-            string stageDate = stageFile.obo().ToString(StringLookup.faq(-544091591)) + StringLookup.faq(-543961796);
-            Cyclist winner = stage.ojq();
+            string stageDate = stageFile.GetDate().ToString(StringLookup.faq(-544091591)) + StringLookup.faq(-543961796);
+            Cyclist winner = stage.GetWinner();
             // This runs on every pass with the same result. With no stages it never runs, and the
             // column keeps the hidden state set in InitializeComponent.
-            stagesGrid.Columns[StringLookup.faq(-544024400)].Visible = app.mgx();
+            stagesGrid.Columns[StringLookup.faq(-544024400)].Visible = race.IsStageRace();
             if (winner != null)
             {
                 // With a winner, the winner cell is tagged with the cyclist and keeps the column's
                 // default 8.25pt font. Only the name cell gets a scaled font.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.obr(), stageFile.occ(), stageDate, stageFile.ocg(30), winner.nsd(), winner.nxy() });
+                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.nsd(), winner.nxy() });
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Tag = winner;
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.gwy(9.75F));
             }
             else
             {
-                // With no winner, the flag cell gets the gpg image and the winner cell shows mcj()
+                // With no winner, the flag cell gets the gpg image and the winner cell shows GetNoWinnerText()
                 // text. That cell gets its own scaled font in place of the column default and has
                 // no Tag.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.obr(), stageFile.occ(), stageDate, stageFile.ocg(30), CleanupTasks.gpg, stageFile.mcj() });
+                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), CleanupTasks.gpg, stageFile.GetNoWinnerText() });
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Style.Font = new System.Drawing.Font(StringLookup.faq(-543953070), FontScaler.gwy(10F));
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.gwy(9.75F));
             }

@@ -39,7 +39,7 @@ public static partial class ViewHost
     public static void Open(object tag)
     {
         Race race = tag as Race;
-        if (race != null && race.off(StringLookup.faq(-544083574)).Count > 0)
+        if (race != null && race.GetClassification(StringLookup.faq(-544083574)).Count > 0)
         {
             Add(new RaceSummaryView(race), true);
         }

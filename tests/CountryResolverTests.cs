@@ -7,7 +7,7 @@ public class CountryResolverTests
     private static Country AddCountry(Game game, int id)
     {
         Country country = new Country();
-        country.lhn(id);
+        country.SetId(id);
         game.GetCountries().Add(id, country);
         return country;
     }
@@ -20,8 +20,8 @@ public class CountryResolverTests
         Country france = AddCountry(game, 1);
         Country belgium = AddCountry(game, 2);
         Region flanders = new Region();
-        flanders.mmn(21);
-        flanders.mmo(2);
+        flanders.SetId(21);
+        flanders.SetCountryId(2);
         game.GetRegions().Add(21, flanders);
 
         // The table embedded in the program maps these names.

@@ -16,7 +16,7 @@ public class PalmaresTests
         race.Country = new Country { Continent = "Europe" };
         for (int i = 0; i < stages; i++)
         {
-            race.odh().Add(new Stage());
+            race.GetStages().Add(new Stage());
         }
         return race;
     }
@@ -143,6 +143,6 @@ public class PalmaresTests
         Rank rank = p.BuildRank();
         Assert.True(rank.hideTimeString);
         Assert.Equal(4, rank.Position());
-        Assert.Same(p.Rider(), rank.mly());
+        Assert.Same(p.Rider(), rank.Rider());
     }
 }

@@ -34,9 +34,9 @@ public class LoaderTests
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM rider"), game.GetCyclistsById().Count);
         Assert.Equal(game.GetCyclistsById().Count, game.GetCyclistsByKey().Count);
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM race"), game.GetRaces().Count);
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.GetRaces().Values.Sum(r => r.odh().Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM stage"), game.GetRaces().Values.Sum(r => r.GetStages().Count));
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_team"), game.GetRaces().Values.Sum(r => r.GetInvitedTeams().Count));
-        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.GetRaces().Values.Sum(r => r.ohl(false).Count));
+        Assert.Equal(Count(path, "SELECT COUNT(*) FROM race_winner"), game.GetRaces().Values.Sum(r => r.GetRollOfHonour(false).Count));
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM retired_info"), game.GetRetiredInfos().Count);
         Assert.Equal(Count(path, "SELECT COUNT(*) FROM history"), game.GetHistories().Count);
         Assert.True(game.GetTeams().ContainsKey(119));
@@ -46,13 +46,13 @@ public class LoaderTests
         Assert.Same(game.GetTeams()[1], morel.GetTeam());
         Assert.Same(game.GetCountries()[1], morel.GetCountry());
         Assert.Same(game.GetRegions()[11], morel.nrd());
-        Assert.Equal(RiderType.Puncher, morel.get_RiderType());
+        Assert.Equal(RiderType.Puncher, morel.GetRiderType());
         Assert.Same(morel, game.GetCyclistsByKey()[morel.nxu()]);
 
         Race tour = game.GetRaces()[1];
         Assert.Same(tour, game.race_TDF);
         Assert.Same(game.GetCountries()[1], tour.GetCountry());
-        Assert.Same(game.GetCyclistsById()[3], tour.odh()[0].Winner);
+        Assert.Same(game.GetCyclistsById()[3], tour.GetStages()[0].Winner);
         Assert.Same(game.GetCyclistsById()[7], tour.GetWinner(2024));
         Assert.Null(tour.GetWinner(2022));
         Assert.Contains(game.GetTeams()[1], tour.GetInvitedTeams());

@@ -13,7 +13,7 @@ namespace PCM_Explorer.Artifacts
         private int _year;
         private TeamHistory _team;
 
-        public void lye(Cyclist aValue)
+        public void SetRider(Cyclist aValue)
         {
             this._rider = aValue;
         }
@@ -23,7 +23,7 @@ namespace PCM_Explorer.Artifacts
             return this._year;
         }
 
-        public void lye(int aValue)
+        public void SetYear(int aValue)
         {
             this._year = aValue;
         }
@@ -33,7 +33,7 @@ namespace PCM_Explorer.Artifacts
             return this._team;
         }
 
-        public void lye(TeamHistory aValue)
+        public void SetTeamEntry(TeamHistory aValue)
         {
             this._team = aValue;
         }

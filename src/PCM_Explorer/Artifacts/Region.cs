@@ -3,7 +3,7 @@ using System;
 namespace PCM_Explorer.Artifacts
 {
     /// <summary>
-    /// A region of a country. mmo() is the id of the country it belongs to.
+    /// A region of a country. GetCountryId() is the id of the country it belongs to.
     /// </summary>
     [Serializable]
     public sealed class Region
@@ -12,27 +12,27 @@ namespace PCM_Explorer.Artifacts
         private string _name;
         private int _countryId;
 
-        public int oin()
+        public int GetId()
         {
             return this._id;
         }
 
-        public void mmn(int aValue)
+        public void SetId(int aValue)
         {
             this._id = aValue;
         }
 
-        public void mmn(string aValue)
+        public void SetName(string aValue)
         {
             this._name = aValue;
         }
 
-        public int mmo()
+        public int GetCountryId()
         {
             return this._countryId;
         }
 
-        public void mmo(int aValue)
+        public void SetCountryId(int aValue)
         {
             this._countryId = aValue;
         }

@@ -3,8 +3,8 @@ using System;
 namespace PCM_Explorer.Artifacts
 {
     /// <summary>
-    /// What the game stores about a retired rider: a region or country code (ois), the birth date
-    /// (mnq), the rider type (oit) and the career race days (oiu).
+    /// What the game stores about a retired rider: a region or country code, the birth date, the
+    /// rider type and the career race days.
     /// </summary>
     [Serializable]
     public sealed class RetiredInfo
@@ -14,42 +14,42 @@ namespace PCM_Explorer.Artifacts
         private RiderType _type;
         private int _raceDays;
 
-        public int ois()
+        public int GetPlaceCode()
         {
             return this._code;
         }
 
-        public void ois(int aValue)
+        public void SetPlaceCode(int aValue)
         {
             this._code = aValue;
         }
 
-        public DateTime mnq()
+        public DateTime GetBirthDate()
         {
             return this._birthDate;
         }
 
-        public void mnq(DateTime aValue)
+        public void SetBirthDate(DateTime aValue)
         {
             this._birthDate = aValue;
         }
 
-        public RiderType oit()
+        public RiderType GetRiderType()
         {
             return this._type;
         }
 
-        public void oit(RiderType aValue)
+        public void SetRiderType(RiderType aValue)
         {
             this._type = aValue;
         }
 
-        public int oiu()
+        public int GetRaceDays()
         {
             return this._raceDays;
         }
 
-        public void oiu(int aValue)
+        public void SetRaceDays(int aValue)
         {
             this._raceDays = aValue;
         }

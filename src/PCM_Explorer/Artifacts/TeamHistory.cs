@@ -14,12 +14,12 @@ namespace PCM_Explorer.Artifacts
         private int _year;
         private Team _team;
 
-        public void myl(string aValue)
+        public void SetName(string aValue)
         {
             this._name = aValue;
         }
 
-        public void myl(int aValue)
+        public void SetYear(int aValue)
         {
             this._year = aValue;
         }
@@ -29,7 +29,7 @@ namespace PCM_Explorer.Artifacts
             return this._team;
         }
 
-        public void myl(Team aValue)
+        public void SetTeam(Team aValue)
         {
             this._team = aValue;
         }

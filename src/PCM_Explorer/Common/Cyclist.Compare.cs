@@ -35,19 +35,19 @@ namespace PCM_Explorer.Common
                 int year = race.StartDate().Year;
                 for (int kind = 1; kind <= 4; kind++)
                 {
-                    foreach (Rank rank in race.Ranking(kind).Where(r => r.mly() == this))
+                    foreach (Rank rank in race.Ranking(kind).Where(r => r.Rider() == this))
                     {
                         AddResult(results, race, kind, rank.Position(), year, 0);
                     }
                 }
-                for (int i = 0; i < race.odh().Count; i++)
+                for (int i = 0; i < race.GetStages().Count; i++)
                 {
-                    if (race.IsStageRace() && race.odh()[i].ojq() == this)
+                    if (race.IsStageRace() && race.GetStages()[i].GetWinner() == this)
                     {
                         AddResult(results, race, 5, 1, year, i + 1);
                     }
                 }
-                foreach (Palmares edition in race.ohl(true).Where(p => p.Rider() == this))
+                foreach (Palmares edition in race.GetRollOfHonour(true).Where(p => p.Rider() == this))
                 {
                     AddResult(results, race, 1, 1, edition.Year(), 0);
                 }
@@ -73,7 +73,7 @@ namespace PCM_Explorer.Common
 
         private static bool IsVictory(Palmares p) { return p.ResultKind() == 1 && p.Position() == 1; }
         private static bool IsStageVictory(Palmares p) { return p.ResultKind() == 5 && p.Position() == 1; }
-        private static bool IsClassicVictory(Palmares p) { return IsVictory(p) && p.RaceEntry().oet(); }
+        private static bool IsClassicVictory(Palmares p) { return IsVictory(p) && p.RaceEntry().IsClassic(); }
         private static bool IsTop(Palmares p, int last) { return p.ResultKind() == 1 && p.Position() >= 1 && p.Position() <= last; }
 
         private int Count(Func<int, bool> inYears, Func<Palmares, bool> counted)
@@ -167,7 +167,7 @@ namespace PCM_Explorer.Common
         /// </summary>
         public bool IsUciRankProvisional()
         {
-            return RaceData.Current.GetRaces().Values.Any(r => r.odh().Any(s => s.ojv(0).obo().Year == RaceData.Year && s.ojv(0).obo() > RaceData.Current.GetCurrentDate()));
+            return RaceData.Current.GetRaces().Values.Any(r => r.GetStages().Any(s => s.GetFile(0).GetDate().Year == RaceData.Year && s.GetFile(0).GetDate() > RaceData.Current.GetCurrentDate()));
         }
 
         /// <summary>

@@ -129,7 +129,7 @@ namespace PCM_Explorer.Common
         public string GetMedalTooltip()
         {
             return string.Join(Environment.NewLine, RaceData.Current.GetRaces().Values
-                .SelectMany(r => r.ohl(false)).Where(p => p.Rider() == this)
+                .SelectMany(r => r.GetRollOfHonour(false)).Where(p => p.Rider() == this)
                 .OrderByDescending(p => p.Year()).Select(p => p.Year() + " " + p.RaceEntry().GetName()));
         }
     }

@@ -63,7 +63,7 @@ namespace PCM_Explorer.Common
         /// <summary>Set when a season win counts as a big win.</summary>
         public void lpt(bool aValue) { this._lpt = aValue; }
 
-        public RiderType get_RiderType() { return this._type; }
+        public RiderType GetRiderType() { return this._type; }
         public void lpa(RiderType aValue) { this._type = aValue; }
 
         public Team GetTeam() { return this._team; }

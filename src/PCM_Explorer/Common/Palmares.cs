@@ -129,7 +129,7 @@ namespace PCM_Explorer.Common
                 str = StringLookup.Get(-543950902) + StageNumber().ToString();
             }
 
-            return str + StringLookup.Get(-544082635) + RaceEntry().get_Acronym();
+            return str + StringLookup.Get(-544082635) + RaceEntry().GetAcronym();
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace PCM_Explorer.Common
 
             if (ResultKind() == 1)
             {
-                if (RaceEntry().isOneDay())
+                if (RaceEntry().IsOneDay())
                 {
                     if (Position() == 1)
                         str = StringLookup.Get(-543950865);
@@ -201,7 +201,7 @@ namespace PCM_Explorer.Common
         /// </summary>
         public string FullDescription()
         {
-            string str = RaceEntry().get_Name() + StringLookup.Get(-543950968);
+            string str = RaceEntry().GetName() + StringLookup.Get(-543950968);
             str = str + OrdinalLabel(Position()) + StringLookup.Get(-543960525);
 
             if (ResultKind() == 1)
@@ -245,7 +245,7 @@ namespace PCM_Explorer.Common
             if (ResultKind() == 5)
                 label = StringLookup.Get(-543950935);
 
-            return prefix + label + StringLookup.Get(-544082635) + RaceEntry().get_Acronym();
+            return prefix + label + StringLookup.Get(-544082635) + RaceEntry().GetAcronym();
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace PCM_Explorer.Common
             if (Position() == 1 && ResultKind() == 1)
             {
                 Points(-6.0);
-                if (RaceEntry().get_competition() == 1 || RaceEntry().get_competition() == 2)
+                if (RaceEntry().GetCompetition() == 1 || RaceEntry().GetCompetition() == 2)
                 {
                     Points(-10.0);
                 }
@@ -271,7 +271,7 @@ namespace PCM_Explorer.Common
                 Points(1.0);
             }
             else if (Position() == 1 && (ResultKind() == 2 || ResultKind() == 3 || ResultKind() == 4) &&
-                     (RaceEntry().get_competition() == 1 || RaceEntry().get_competition() == 2))
+                     (RaceEntry().GetCompetition() == 1 || RaceEntry().GetCompetition() == 2))
             {
                 Points(0.0);
             }
@@ -279,7 +279,7 @@ namespace PCM_Explorer.Common
             {
                 Points(50.0);
             }
-            else if (RaceEntry().isGrandTour() && ResultKind() == 1 && Position() < 10)
+            else if (RaceEntry().IsGrandTour() && ResultKind() == 1 && Position() < 10)
             {
                 Points(Position() * 2.5);
             }
@@ -287,7 +287,7 @@ namespace PCM_Explorer.Common
             {
                 Points(Position() * 2.5);
             }
-            else if (RaceEntry().get_Level() == 1)
+            else if (RaceEntry().GetLevel() == 1)
             {
                 Points((double)(Position() * 3));
             }
@@ -298,7 +298,7 @@ namespace PCM_Explorer.Common
 
             // Only Flandrien and Puncher riders are adjusted; other types keep the base value.
             // Rider must be set.
-            if (Rider().get_RiderType() == RiderType.Flandrien)
+            if (Rider().GetRiderType() == RiderType.Flandrien)
             {
                 if (ResultKind() == 3)
                 {
@@ -308,12 +308,12 @@ namespace PCM_Explorer.Common
                 {
                     Points(Points() + 10.0);
                 }
-                else if (ResultKind() == 5 && RaceEntry().get_Level() > 1)
+                else if (ResultKind() == 5 && RaceEntry().GetLevel() > 1)
                 {
                     Points(Points() + 10.0);
                 }
             }
-            else if (Rider().get_RiderType() == RiderType.Puncher)
+            else if (Rider().GetRiderType() == RiderType.Puncher)
             {
                 if (ResultKind() == 3)
                 {
@@ -323,7 +323,7 @@ namespace PCM_Explorer.Common
                 {
                     Points(Points() + 5.0);
                 }
-                else if (ResultKind() == 5 && RaceEntry().get_Level() > 1)
+                else if (ResultKind() == 5 && RaceEntry().GetLevel() > 1)
                 {
                     Points(Points() + 2.0);
                 }
@@ -354,7 +354,7 @@ namespace PCM_Explorer.Common
                     Points(Points() + 10.0);
                 }
             }
-            else if (RaceEntry().isGrandTour())
+            else if (RaceEntry().IsGrandTour())
             {
                 if (ResultKind() == 1)
                 {
@@ -419,7 +419,7 @@ namespace PCM_Explorer.Common
             {
                 // The addition is smaller when the race continent is in the
                 // CleanupTasks.Nationalities() list.
-                if (CleanupTasks.Nationalities().Contains(RaceEntry().get_Continent()))
+                if (CleanupTasks.Nationalities().Contains(RaceEntry().GetContinent()))
                 {
                     Points(Points() + 12.0);
                 }
@@ -428,7 +428,7 @@ namespace PCM_Explorer.Common
                     Points(Points() + 26.0);
                 }
             }
-            else if (RaceEntry().get_competition() == 10)
+            else if (RaceEntry().GetCompetition() == 10)
             {
                 if (ResultKind() == 1)
                 {
@@ -439,11 +439,11 @@ namespace PCM_Explorer.Common
                     Points(Points() + 32.0);
                 }
             }
-            else if (RaceEntry().get_competition() == 16)
+            else if (RaceEntry().GetCompetition() == 16)
             {
                 Points(Points() + 22.0);
             }
-            else if (RaceEntry().get_competition() == 11)
+            else if (RaceEntry().GetCompetition() == 11)
             {
                 if (ResultKind() == 1)
                 {
@@ -454,13 +454,13 @@ namespace PCM_Explorer.Common
                     Points(Points() + 36.0);
                 }
             }
-            else if (RaceEntry().get_competition() == 17)
+            else if (RaceEntry().GetCompetition() == 17)
             {
                 Points(Points() + 26.0);
             }
             else if (RaceEntry().isEuroChampU23RR())
             {
-                if (CleanupTasks.Nationalities().Contains(RaceEntry().get_Continent()))
+                if (CleanupTasks.Nationalities().Contains(RaceEntry().GetContinent()))
                 {
                     Points(Points() + 20.0);
                 }
@@ -469,7 +469,7 @@ namespace PCM_Explorer.Common
                     Points(Points() + 36.0);
                 }
             }
-            else if (RaceEntry().get_competition() == 12)
+            else if (RaceEntry().GetCompetition() == 12)
             {
                 if (ResultKind() == 1)
                 {
@@ -480,7 +480,7 @@ namespace PCM_Explorer.Common
                     Points(Points() + 40.0);
                 }
             }
-            else if (RaceEntry().get_competition() == 18)
+            else if (RaceEntry().GetCompetition() == 18)
             {
                 Points(Points() + 38.0);
             }
@@ -500,8 +500,8 @@ namespace PCM_Explorer.Common
         {
             Rank rank = new Rank();
             rank.hideTimeString = true;
-            rank.Add(Position());
-            rank.Add(Rider());
+            rank.SetPosition(Position());
+            rank.SetRider(Rider());
             return rank;
         }
 

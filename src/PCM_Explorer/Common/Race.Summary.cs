@@ -34,20 +34,11 @@ namespace PCM_Explorer.Common
             return 0;
         }
 
-        /// <summary>True for a one-day race: the summary then shows no stage-count line.</summary>
-        public bool mgu() { return isOneDay(); }
-
         /// <summary>The season of the race, shown with its stage count.</summary>
-        public int ohi() { return StartDate().Year; }
-
-        /// <summary>The stages in display order.</summary>
-        public IEnumerable<Stage> oeo() { return odh(); }
-
-        /// <summary>A stage race shows the stages' profile column.</summary>
-        public bool mgx() { return IsStageRace(); }
+        public int GetSeason() { return StartDate().Year; }
 
         /// <summary>The classification of a label, in ranking order; empty for an unknown label.</summary>
-        public List<Rank> off(string classification)
+        public List<Rank> GetClassification(string classification)
         {
             int kind = ClassificationKind(classification);
             return kind == 0 ? new List<Rank>() : Ranking(kind);
@@ -57,7 +48,7 @@ namespace PCM_Explorer.Common
         /// The jersey picture name of a classification: the leader's jersey for the general (or
         /// the leader's key -544038551), the stored one for the others, empty when none.
         /// </summary>
-        public string ofi(string classification)
+        public string GetJersey(string classification)
         {
             int kind = classification == StringLookup.faq(-544038551) ? 1 : ClassificationKind(classification);
             if (kind == 1)
@@ -68,34 +59,34 @@ namespace PCM_Explorer.Common
         }
 
         /// <summary>The rider's position in a classification, -1 when he is not in it.</summary>
-        public int mfx(string classification, Cyclist rider)
+        public int GetPosition(string classification, Cyclist rider)
         {
-            Rank rank = off(classification).FirstOrDefault(r => r.mly() == rider);
+            Rank rank = GetClassification(classification).FirstOrDefault(r => r.Rider() == rider);
             return rank == null ? -1 : rank.Position();
         }
 
         /// <summary>The rider's position in a classification; "Classement" is the general one.</summary>
         public int Result(string classification, Cyclist rider)
         {
-            return mfx(classification == "Classement" ? StringLookup.faq(-544083574) : classification, rider);
+            return GetPosition(classification == "Classement" ? StringLookup.faq(-544083574) : classification, rider);
         }
 
         /// <summary>
         /// The first n riders of the player's team, those in the general classification first by
         /// their position.
         /// </summary>
-        public IEnumerable<Cyclist> oeh(int n)
+        public IEnumerable<Cyclist> PlayerTeamRiders(int n)
         {
             string general = StringLookup.faq(-544083574);
             return RaceData.Current.GetCyclistsById().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.GetPlayerTeam())
-                .Select(c => new { Rider = c, Position = mfx(general, c) })
+                .Select(c => new { Rider = c, Position = GetPosition(general, c) })
                 .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.nsn()).Select(x => x.Rider).Take(n).ToList();
         }
 
         /// <summary>The date of the first stage; DateTime.MinValue for a race without stages.</summary>
         public DateTime StartDate()
         {
-            return this._stages.Count == 0 ? DateTime.MinValue : this._stages[0].ojv(0).obo();
+            return this._stages.Count == 0 ? DateTime.MinValue : this._stages[0].GetFile(0).GetDate();
         }
 
         /// <summary>The flag of the race's country.</summary>

@@ -44,7 +44,7 @@ namespace PCM_Explorer.Common
         /// The winners of past editions, latest first: one entry a year, the rider may be unknown.
         /// With knownOnly, a copy of the editions whose rider is known; without, the roll itself.
         /// </summary>
-        public List<Palmares> ohl(bool knownOnly) { return knownOnly ? this._rollOfHonour.Where(p => p.Rider() != null).ToList() : this._rollOfHonour; }
+        public List<Palmares> GetRollOfHonour(bool knownOnly) { return knownOnly ? this._rollOfHonour.Where(p => p.Rider() != null).ToList() : this._rollOfHonour; }
 
         /// <summary>The winner of the year's edition, or null.</summary>
         public Cyclist GetWinner(int year)
@@ -60,28 +60,25 @@ namespace PCM_Explorer.Common
             {
                 return string.Empty;
             }
-            string first = this._stages[0].ojv(0).obo().ToString("dd/MM", CultureInfo.InvariantCulture);
-            string last = this._stages[this._stages.Count - 1].ojv(0).obo().ToString("dd/MM", CultureInfo.InvariantCulture);
+            string first = this._stages[0].GetFile(0).GetDate().ToString("dd/MM", CultureInfo.InvariantCulture);
+            string last = this._stages[this._stages.Count - 1].GetFile(0).GetDate().ToString("dd/MM", CultureInfo.InvariantCulture);
             return first == last ? first : first + " - " + last;
         }
-        public string get_Name() { return GetName(); }
-        public string get_Acronym() { return this.Acronym; }
+        public string GetAcronym() { return this.Acronym; }
 
         /// <summary>The competition code: 1 and 2 are the top stage races.</summary>
-        public int get_competition() { return this.Competition; }
-        public int mga() { return get_competition(); }
+        public int GetCompetition() { return this.Competition; }
 
         /// <summary>1 for a level-1 race; higher levels enable the stage-win bonuses.</summary>
-        public int get_Level() { return this.Level; }
+        public int GetLevel() { return this.Level; }
 
         /// <summary>The continent of the race's country.</summary>
-        public string get_Continent() { return this.Country.Continent; }
+        public string GetContinent() { return this.Country.Continent; }
 
         public Country GetCountry() { return this.Country; }
 
         /// <summary>The stages in race order.</summary>
-        public List<Stage> odh() { return this._stages; }
-        public List<Stage> GetStages() { return odh(); }
+        public List<Stage> GetStages() { return this._stages; }
 
         /// <summary>
         /// The classification of a kind, in ranking order: 1 general, 2 to 4 the secondary
@@ -97,16 +94,14 @@ namespace PCM_Explorer.Common
         }
 
         /// <summary>Every kept result of this race.</summary>
-        public List<Palmares> odk() { return this._results; }
+        public List<Palmares> GetResults() { return this._results; }
 
         /// <summary>A classic: its wins count in the career classic counter.</summary>
-        public bool oet() { return isMonument(); }
+        public bool IsClassic() { return isMonument(); }
 
-        public bool isOneDay() { return this._stages.Count <= 1; }
-        public bool IsOneDay() { return isOneDay(); }
-        public bool IsStageRace() { return !isOneDay(); }
-        public bool isGrandTour() { return this.Category == "GrandTour"; }
-        public bool IsGrandTour() { return isGrandTour(); }
+        public bool IsOneDay() { return this._stages.Count <= 1; }
+        public bool IsStageRace() { return !IsOneDay(); }
+        public bool IsGrandTour() { return this.Category == "GrandTour"; }
 
         // The UCI class name tells the level: 1.UWT/2.UWT World Tour, 1.Pro/2.Pro ProSeries,
         // 1.1 to 2.2 continental, NC a national championship, a trailing U an under-23 race.

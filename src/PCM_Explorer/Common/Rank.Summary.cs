@@ -7,20 +7,11 @@ namespace PCM_Explorer.Common
     /// </summary>
     public sealed partial class Rank
     {
-        /// <summary>The time in seconds, -1 when there is none.</summary>
-        public int mlz() { return this.Time; }
-
-        /// <summary>The points.</summary>
-        public object oij() { return this.Points; }
-
-        /// <summary>The team of a team-classification line.</summary>
-        public Team oih() { return this.Team; }
-
         /// <summary>
         /// The time against the base time: the time itself when it equals the base (the leader's
         /// line), else "+" and the gap. Empty when hideTimeString is set or either time is -1.
         /// </summary>
-        public string oil(int baseTime)
+        public string GapText(int baseTime)
         {
             if (this.hideTimeString || this.Time == -1 || baseTime == -1)
             {

@@ -12,12 +12,13 @@ namespace PCM_Explorer.Common
         private int _position;
         private Cyclist _rider;
         public Team Team;
+        /// <summary>The time in seconds, -1 when there is none.</summary>
         public int Time = -1;
         public int Points;
 
         public int Position() { return this._position; }
-        public void Add(int aValue) { this._position = aValue; }
-        public Cyclist mly() { return this._rider; }
-        public void Add(Cyclist aValue) { this._rider = aValue; }
+        public void SetPosition(int aValue) { this._position = aValue; }
+        public Cyclist Rider() { return this._rider; }
+        public void SetRider(Cyclist aValue) { this._rider = aValue; }
     }
 }

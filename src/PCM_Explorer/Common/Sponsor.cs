@@ -10,6 +10,6 @@ namespace PCM_Explorer.Common
     {
         public Country Country;
 
-        public Country oiw() { return this.Country; }
+        public Country GetCountry() { return this.Country; }
     }
 }

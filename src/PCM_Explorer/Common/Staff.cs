@@ -14,18 +14,18 @@ namespace PCM_Explorer.Common
         public Country Country;
 
         /// <summary>The nationality.</summary>
-        public Country ojc() { return this.Country; }
+        public Country GetCountry() { return this.Country; }
 
         /// <summary>The role, cut to at most maxLength characters.</summary>
-        public string oji(int maxLength)
+        public string GetRole(int maxLength)
         {
             return this.Role.Length > maxLength ? this.Role.Substring(0, maxLength) : this.Role;
         }
 
         /// <summary>The salary.</summary>
-        public int ojh() { return this.Salary; }
+        public int GetSalary() { return this.Salary; }
 
         /// <summary>The name.</summary>
-        public object mpc() { return this.Name; }
+        public object GetName() { return this.Name; }
     }
 }

@@ -8,7 +8,7 @@ namespace PCM_Explorer.Common
     public sealed partial class Stage
     {
         /// <summary>The winner, null when the stage has none.</summary>
-        public Cyclist ojq() { return this.Winner; }
+        public Cyclist GetWinner() { return this.Winner; }
     }
 
     /// <summary>
@@ -20,18 +20,18 @@ namespace PCM_Explorer.Common
         public const string NoWinnerText = "-";
 
         /// <summary>The picture of the stage's type.</summary>
-        public Image obr() { return ImageLoader.gth("stage_" + this.Type); }
+        public Image GetTypeImage() { return ImageLoader.gth("stage_" + this.Type); }
 
         /// <summary>The stage's profile picture, by the stage's name.</summary>
-        public Image occ() { return ImageLoader.gth("profile_" + this.Name); }
+        public Image GetProfileImage() { return ImageLoader.gth("profile_" + this.Name); }
 
         /// <summary>The name, cut to maxLength characters.</summary>
-        public string ocg(int maxLength)
+        public string ShortName(int maxLength)
         {
             return this.Name.Length <= maxLength ? this.Name : this.Name.Substring(0, maxLength);
         }
 
         /// <summary>The text shown in place of a winner.</summary>
-        public string mcj() { return NoWinnerText; }
+        public string GetNoWinnerText() { return NoWinnerText; }
     }
 }

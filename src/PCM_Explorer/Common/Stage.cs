@@ -13,7 +13,7 @@ namespace PCM_Explorer.Common
         public Cyclist Winner;
 
         public List<PCMCEStageFile> Files() { return this._files; }
-        public PCMCEStageFile ojv(int index) { return this._files[index]; }
+        public PCMCEStageFile GetFile(int index) { return this._files[index]; }
     }
 
     /// <summary>
@@ -26,6 +26,6 @@ namespace PCM_Explorer.Common
         public string Name = string.Empty;
         public string Type = string.Empty;
 
-        public DateTime obo() { return this.Date; }
+        public DateTime GetDate() { return this.Date; }
     }
 }

@@ -13,13 +13,13 @@ namespace PCM_Explorer.Common
         public readonly List<Staff> StaffMembers = new List<Staff>();
 
         /// <summary>The main sponsor.</summary>
-        public Sponsor okt() { return this.MainSponsor; }
+        public Sponsor GetMainSponsor() { return this.MainSponsor; }
 
         /// <summary>The staff.</summary>
-        public List<Staff> oly() { return this.StaffMembers; }
+        public List<Staff> GetStaff() { return this.StaffMembers; }
 
         /// <summary>The staff's salaries added up.</summary>
-        public int mtb() { return this.StaffMembers.Sum(s => s.ojh()); }
+        public int GetStaffSalaries() { return this.StaffMembers.Sum(s => s.GetSalary()); }
 
         public int GetTier() { return this.Tier; }
         public int GetAffiliation() { return this.Affiliation; }

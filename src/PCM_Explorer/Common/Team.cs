@@ -17,6 +17,8 @@ namespace PCM_Explorer.Common
         public int Affiliation;
         public Country Country;
 
+        public Country GetCountry() { return this.Country; }
+
         /// <summary>The team's colours.</summary>
         public Image GetColorBright() { return ImageLoader.gth("team" + this.Id); }
     }
