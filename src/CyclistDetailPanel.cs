@@ -41,7 +41,7 @@ public sealed class CyclistDetailPanel : UserControl
     {
         picture.Image = ImageLoader.Fit(cyclist.GetImage(kind, jerseyKey), picture.Size);
         nameLabel.Text = cyclist.GetFullName();
-        detailsLabel.Text = cyclist.GetCountry().GetName() + Environment.NewLine + cyclist.nxr();
+        detailsLabel.Text = cyclist.GetCountry().GetName() + Environment.NewLine + cyclist.GetTeamName();
     }
 
     /// <summary>Puts the card's text on the clipboard.</summary>

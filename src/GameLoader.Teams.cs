@@ -38,20 +38,20 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Cyclist rider = game.GetCyclistsById()[reader.GetInt32(0)];
-                rider.nqt().pnc(reader.GetInt32(1) == 1 ? oe.soa.sol : oe.soa.sok);
-                rider.nss(reader.GetInt32(2));
+                rider.GetCatalogEntry().pnc(reader.GetInt32(1) == 1 ? oe.soa.sol : oe.soa.sok);
+                rider.SetSta(reader.GetInt32(2));
                 rider.Form(reader.GetInt32(3));
-                rider.nwm(reader.GetDouble(4));
-                rider.nex(reader.GetInt32(5));
-                rider.nwn(reader.IsDBNull(6) ? (int?)null : reader.GetInt32(6));
-                rider.lsd(reader.GetString(7));
-                rider.nyo(reader.GetString(8));
-                rider.nwh(reader.GetInt32(9));
-                rider.lqa(reader.GetInt32(10));
-                rider.lpr(reader.GetInt32(11));
-                rider.nwf(reader.GetString(12));
-                rider.nwd(reader.GetString(13));
-                rider.mxn(System.DateTime.ParseExact(reader.GetString(14), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture,
+                rider.SetScore(reader.GetDouble(4));
+                rider.SetTotal(reader.GetInt32(5));
+                rider.SetCadence(reader.IsDBNull(6) ? (int?)null : reader.GetInt32(6));
+                rider.SetOrigin(reader.GetString(7));
+                rider.SetSponsor(reader.GetString(8));
+                rider.SetPower1(reader.GetInt32(9));
+                rider.SetPower2(reader.GetInt32(10));
+                rider.SetPower3(reader.GetInt32(11));
+                rider.SetBuild(reader.GetString(12));
+                rider.SetBuildKind(reader.GetString(13));
+                rider.SetUpdated(System.DateTime.ParseExact(reader.GetString(14), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture,
                     DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal));
             }
         }

@@ -110,24 +110,24 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Cyclist rider = new Cyclist();
-                rider.lpa(reader.GetInt32(0));
-                rider.lpc(reader.GetString(1));
-                rider.lpd(reader.GetString(2));
-                rider.lpb(reader.GetString(1) + " " + reader.GetString(2));
+                rider.SetId(reader.GetInt32(0));
+                rider.SetFirstName(reader.GetString(1));
+                rider.SetLastName(reader.GetString(2));
+                rider.SetFullName(reader.GetString(1) + " " + reader.GetString(2));
                 if (!reader.IsDBNull(3))
                 {
-                    rider.lpa(game.GetTeams()[reader.GetInt32(3)]);
+                    rider.SetTeam(game.GetTeams()[reader.GetInt32(3)]);
                 }
-                rider.lpa(game.GetCountries()[reader.GetInt32(4)]);
+                rider.SetCountry(game.GetCountries()[reader.GetInt32(4)]);
                 if (!reader.IsDBNull(5))
                 {
-                    rider.lpa(game.GetRegions()[reader.GetInt32(5)]);
+                    rider.SetRegion(game.GetRegions()[reader.GetInt32(5)]);
                 }
-                rider.lpe(Date(reader, 6));
-                rider.lpa((RiderType)reader.GetInt32(7));
-                rider.lrd(reader.GetInt32(8));
-                game.GetCyclistsById().Add(rider.lpa(), rider);
-                game.GetCyclistsByKey()[rider.nxu()] = rider;
+                rider.SetBirthDate(Date(reader, 6));
+                rider.SetRiderType((RiderType)reader.GetInt32(7));
+                rider.SetCareerRaceDays(reader.GetInt32(8));
+                game.GetCyclistsById().Add(rider.GetId(), rider);
+                game.GetCyclistsByKey()[rider.GetNameKey()] = rider;
             }
         }
     }

@@ -92,31 +92,31 @@ public sealed class RaceDataImporter
                         if (cyclistId == 0)
                         {
                             Cyclist retired = new Cyclist();
-                            retired.lpa(true);
-                            retired.lpl(180);
-                            retired.lpk(75);
+                            retired.SetStored(true);
+                            retired.SetHeight(180);
+                            retired.SetWeight(75);
                             retired.lpu(true);
-                            retired.lpa(RiderType.Retired);
+                            retired.SetRiderType(RiderType.Retired);
                             // The indexer throws if the game has no team under 119.
-                            retired.lpa(game.GetTeams()[119]);
-                            retired.lpb(riderReader.GetString(riderReader.GetOrdinal(StringLookup.faq(-544196777))));
-                            // When the separator is absent, the whole name goes to lpd and lpc is
+                            retired.SetTeam(game.GetTeams()[119]);
+                            retired.SetFullName(riderReader.GetString(riderReader.GetOrdinal(StringLookup.faq(-544196777))));
+                            // When the separator is absent, the whole name goes to the last name and the first name is
                             // not set.
-                            if (retired.nsn().Contains(StringLookup.faq(-544082635)))
+                            if (retired.GetFullName().Contains(StringLookup.faq(-544082635)))
                             {
-                                retired.lpc(retired.nsn().Substring(0, retired.nsn().IndexOf(StringLookup.faq(-544082635))));
-                                retired.lpd(retired.nsn().Replace(retired.ntf() + StringLookup.faq(-544082635), string.Empty));
+                                retired.SetFirstName(retired.GetFullName().Substring(0, retired.GetFullName().IndexOf(StringLookup.faq(-544082635))));
+                                retired.SetLastName(retired.GetFullName().Replace(retired.GetFirstName() + StringLookup.faq(-544082635), string.Empty));
                             }
                             else
                             {
-                                retired.lpd(retired.nsn());
+                                retired.SetLastName(retired.GetFullName());
                             }
                             // Each retired row takes the next number from this counter whether or
                             // not the rider is added below, so the numbers given out can have
                             // gaps.
-                            retired.lpa(nextRetiredId);
+                            retired.SetId(nextRetiredId);
                             nextRetiredId++;
-                            string retiredKey = CleanupTasks.NameKey(retired.nsn().ToLower());
+                            string retiredKey = CleanupTasks.NameKey(retired.GetFullName().ToLower());
                             // Without stored info, only the country is resolved from the rider's
                             // own data. The region falls back to the placeholder.
                             if (game.GetRetiredInfos().ContainsKey(retiredKey))
@@ -127,46 +127,46 @@ public sealed class RaceDataImporter
                                 // is taken in dictionary order. If none matches, no region is set.
                                 if (game.GetRegions().ContainsKey(info.GetPlaceCode()))
                                 {
-                                    retired.lpa(game.GetRegions()[info.GetPlaceCode()]);
-                                    // This looks up retired.nrd().GetCountryId() in the country dictionary,
+                                    retired.SetRegion(game.GetRegions()[info.GetPlaceCode()]);
+                                    // This looks up retired.GetRegion().GetCountryId() in the country dictionary,
                                     // and the indexer throws if that key is missing.
-                                    retired.lpa(game.GetCountries()[retired.nrd().GetCountryId()]);
+                                    retired.SetCountry(game.GetCountries()[retired.GetRegion().GetCountryId()]);
                                 }
                                 else if (game.GetCountries().ContainsKey(info.GetPlaceCode()))
                                 {
-                                    retired.lpa(game.GetCountries()[info.GetPlaceCode()]);
+                                    retired.SetCountry(game.GetCountries()[info.GetPlaceCode()]);
                                     foreach (Region region in game.GetRegions().Values)
                                     {
                                         if (region.GetCountryId() == info.GetPlaceCode())
                                         {
-                                            retired.lpa(region);
+                                            retired.SetRegion(region);
                                             break;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    retired.lpa(game.GetCountries()[9999]);
-                                    retired.lpa(game.GetRegions()[9999]);
+                                    retired.SetCountry(game.GetCountries()[9999]);
+                                    retired.SetRegion(game.GetRegions()[9999]);
                                 }
-                                retired.lpe(info.GetBirthDate());
-                                retired.lpa(info.GetRiderType());
-                                retired.lrd(info.GetRaceDays());
+                                retired.SetBirthDate(info.GetBirthDate());
+                                retired.SetRiderType(info.GetRiderType());
+                                retired.SetCareerRaceDays(info.GetRaceDays());
                             }
                             else
                             {
-                                retired.lpa(CountryResolver.FindCountry(retired.nxi(), retired.ntu(), game));
-                                retired.lpa(game.GetRegions()[9999]);
+                                retired.SetCountry(CountryResolver.FindCountry(retired.GetName(), retired.GetLastName(), game));
+                                retired.SetRegion(game.GetRegions()[9999]);
                             }
-                            // A retired rider is added only when its nxu() key is new. Otherwise
+                            // A retired rider is added only when its GetNameKey() key is new. Otherwise
                             // cyclistId stays 0, and the mapping below applies only if the rider
                             // dictionary holds an entry under 0.
-                            if (!game.GetCyclistsByKey().ContainsKey(retired.nxu()))
+                            if (!game.GetCyclistsByKey().ContainsKey(retired.GetNameKey()))
                             {
-                                game.GetCyclistsById().Add(retired.lpa(), retired);
+                                game.GetCyclistsById().Add(retired.GetId(), retired);
                                 Cyclists.Add(retired);
-                                game.GetCyclistsByKey().Add(retired.nxu(), retired);
-                                cyclistId = retired.lpa();
+                                game.GetCyclistsByKey().Add(retired.GetNameKey(), retired);
+                                cyclistId = retired.GetId();
                             }
                         }
                         if (game.GetCyclistsById().ContainsKey(cyclistId))
@@ -177,7 +177,7 @@ public sealed class RaceDataImporter
                             if (!CyclistsById.ContainsKey(playerId))
                             {
                                 CyclistsById.Add(playerId, cyclist);
-                                cyclist.lpc(playerId);
+                                cyclist.SetPlayerId(playerId);
                             }
                             if (!IdsByCyclist.ContainsKey(cyclist))
                             {
@@ -215,7 +215,7 @@ public sealed class RaceDataImporter
                                 // The key joins rider, race, kind, year and stage but leaves out
                                 // position. A later row with the same five values and a different
                                 // position is dropped, and the first row read is kept.
-                                string resultKey = rider.lpa().ToString() + StringLookup.faq(-544095827) + raceId.ToString() + StringLookup.faq(-544095827) + resultKind.ToString() + StringLookup.faq(-544095827) +
+                                string resultKey = rider.GetId().ToString() + StringLookup.faq(-544095827) + raceId.ToString() + StringLookup.faq(-544095827) + resultKind.ToString() + StringLookup.faq(-544095827) +
                                     year.ToString() + StringLookup.faq(-544095827) + stage.ToString();
                                 if (!seenResults.Contains(resultKey))
                                 {
@@ -228,7 +228,7 @@ public sealed class RaceDataImporter
                                     entry.Year(year);
                                     entry.StageNumber(stage);
                                     Palmares result = entry;
-                                    rider.nrm().Add(result);
+                                    rider.GetResults().Add(result);
                                     race.GetResults().Add(result);
                                     result.Rider(rider);
                                     if (raceId == 175)
@@ -339,7 +339,7 @@ public sealed class RaceDataImporter
                             }
                         }
                         // Rows with race id 0 build the team history. Only seasons before the
-                        // current game year are taken, and only while nsm(year) yields null for
+                        // current game year are taken, and only while GetHistory(year) yields null for
                         // that rider, so each rider gets at most one entry per year.
                         if (raceId == 0)
                         {
@@ -349,16 +349,16 @@ public sealed class RaceDataImporter
                                 if (year < game.GetCurrentDate().Year)
                                 {
                                     int teamId = resultReader.GetInt32(resultReader.GetOrdinal(StringLookup.faq(-544197562)));
-                                    if (teamNames.ContainsKey(teamId) && historyRider.nsm(year) == null)
+                                    if (teamNames.ContainsKey(teamId) && historyRider.GetHistory(year) == null)
                                     {
                                         bool historyAdded = false;
-                                        // When nxd() is true and a stored history exists under the
+                                        // When IsStored() is true and a stored history exists under the
                                         // lowercased, NameKey-processed name joined with the year,
                                         // that stored object is reused instead of creating a new
                                         // one.
-                                        if (historyRider.nxd())
+                                        if (historyRider.IsStored())
                                         {
-                                            string historyKey = CleanupTasks.NameKey(historyRider.nsn().ToLower()) + StringLookup.faq(-544091224) + year.ToString();
+                                            string historyKey = CleanupTasks.NameKey(historyRider.GetFullName().ToLower()) + StringLookup.faq(-544091224) + year.ToString();
                                             if (game.GetHistories().ContainsKey(historyKey))
                                             {
                                                 CyclistHistory knownHistory = game.GetHistories()[historyKey];
@@ -373,7 +373,7 @@ public sealed class RaceDataImporter
                                                 {
                                                     knownTeam.SetTeam(teamsById[teamId]);
                                                 }
-                                                historyRider.nrn().Add(knownHistory);
+                                                historyRider.GetHistories().Add(knownHistory);
                                                 historyAdded = true;
                                             }
                                         }
@@ -390,7 +390,7 @@ public sealed class RaceDataImporter
                                             {
                                                 teamHistory.SetTeam(teamsById[teamId]);
                                             }
-                                            historyRider.nrn().Add(history);
+                                            historyRider.GetHistories().Add(history);
                                         }
                                     }
                                 }
@@ -404,7 +404,7 @@ public sealed class RaceDataImporter
         // retired riders added during this import were added to it as well.
         foreach (Cyclist cyclist in Cyclists)
         {
-            foreach (Palmares palmares in cyclist.nrm())
+            foreach (Palmares palmares in cyclist.GetResults())
             {
                 palmares.ComputePoints();
             }

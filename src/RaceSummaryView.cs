@@ -47,25 +47,25 @@ public sealed class RaceSummaryView : UserControl
         List<Rank> generalRanking = race.GetClassification(StringLookup.faq(-544083574));
         // The general ranking must have at least one entry here. Unlike the second and third
         // cards, the leader card is never hidden.
-        ImageLoader.gth(generalRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544038551))), leaderPicture);
-        leaderNameLink.Text = generalRanking[0].Rider().ntf() + Environment.NewLine + generalRanking[0].Rider().ntu();
+        ImageLoader.gth(generalRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544038551))), leaderPicture);
+        leaderNameLink.Text = generalRanking[0].Rider().GetFirstName() + Environment.NewLine + generalRanking[0].Rider().GetLastName();
         leaderNameLink.Tag = generalRanking[0].Rider();
-        leaderTeamLink.Text = generalRanking[0].Rider().nxr();
-        leaderTeamLink.Tag = generalRanking[0].Rider().nre();
-        leaderBadge.Image = generalRanking[0].Rider().nrf().GetFlag();
-        leaderBadge.Tag = generalRanking[0].Rider().nrf();
+        leaderTeamLink.Text = generalRanking[0].Rider().GetTeamName();
+        leaderTeamLink.Tag = generalRanking[0].Rider().GetTeamId();
+        leaderBadge.Image = generalRanking[0].Rider().GetCountry().GetFlag();
+        leaderBadge.Tag = generalRanking[0].Rider().GetCountry();
         List<Rank> secondRanking = race.GetClassification(StringLookup.faq(-544083560));
         // An empty ranking hides its card. Take(3) below then adds no rows, so the matching grid
         // is left empty as well.
         if (secondRanking.Count > 0)
         {
-            ImageLoader.gth(secondRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544083560))), secondPicture);
-            secondNameLink.Text = secondRanking[0].Rider().ntf() + Environment.NewLine + secondRanking[0].Rider().ntu();
+            ImageLoader.gth(secondRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083560))), secondPicture);
+            secondNameLink.Text = secondRanking[0].Rider().GetFirstName() + Environment.NewLine + secondRanking[0].Rider().GetLastName();
             secondNameLink.Tag = secondRanking[0].Rider();
-            secondTeamLink.Text = secondRanking[0].Rider().nxr();
-            secondTeamLink.Tag = secondRanking[0].Rider().nre();
-            secondBadge.Image = secondRanking[0].Rider().nrf().GetFlag();
-            secondBadge.Tag = secondRanking[0].Rider().nrf();
+            secondTeamLink.Text = secondRanking[0].Rider().GetTeamName();
+            secondTeamLink.Tag = secondRanking[0].Rider().GetTeamId();
+            secondBadge.Image = secondRanking[0].Rider().GetCountry().GetFlag();
+            secondBadge.Tag = secondRanking[0].Rider().GetCountry();
         }
         else
         {
@@ -74,13 +74,13 @@ public sealed class RaceSummaryView : UserControl
         List<Rank> thirdRanking = race.GetClassification(StringLookup.faq(-544083545));
         if (thirdRanking.Count > 0)
         {
-            ImageLoader.gth(thirdRanking[0].Rider().lpc(Cyclist.nv.Profile, race.GetJersey(StringLookup.faq(-544083545))), thirdPicture);
-            thirdNameLink.Text = thirdRanking[0].Rider().ntf() + Environment.NewLine + thirdRanking[0].Rider().ntu();
+            ImageLoader.gth(thirdRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083545))), thirdPicture);
+            thirdNameLink.Text = thirdRanking[0].Rider().GetFirstName() + Environment.NewLine + thirdRanking[0].Rider().GetLastName();
             thirdNameLink.Tag = thirdRanking[0].Rider();
-            thirdTeamLink.Text = thirdRanking[0].Rider().nxr();
-            thirdTeamLink.Tag = thirdRanking[0].Rider().nre();
-            thirdBadge.Image = thirdRanking[0].Rider().nrf().GetFlag();
-            thirdBadge.Tag = thirdRanking[0].Rider().nrf();
+            thirdTeamLink.Text = thirdRanking[0].Rider().GetTeamName();
+            thirdTeamLink.Tag = thirdRanking[0].Rider().GetTeamId();
+            thirdBadge.Image = thirdRanking[0].Rider().GetCountry().GetFlag();
+            thirdBadge.Tag = thirdRanking[0].Rider().GetCountry();
         }
         else
         {
@@ -97,7 +97,7 @@ public sealed class RaceSummaryView : UserControl
             {
                 rankText = StringLookup.faq(-543949829);
             }
-            ridersGrid.Rows.Add(new object[] { cyclist.nrf().GetFlag(), cyclist.nxi(), cyclist.nsd(), cyclist.nxs(), rankText });
+            ridersGrid.Rows.Add(new object[] { cyclist.GetCountry().GetFlag(), cyclist.GetName(), cyclist.GetTeamImage(), cyclist.GetTeamShortName(), rankText });
             // Cells are found by column Name. These keys must match the Name values set in
             // InitializeComponent, or the lookup fails.
             ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038542)].Tag = cyclist;
@@ -113,9 +113,9 @@ public sealed class RaceSummaryView : UserControl
             {
                 baseTime = rank.Time;
             }
-            generalGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxr(), rank.GapText(baseTime) });
+            generalGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamName(), rank.GapText(baseTime) });
             generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038651)].Tag = rank.Rider();
-            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038632)].Tag = rank.Rider().nre();
+            generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038632)].Tag = rank.Rider().GetTeamId();
             count += 1;
         }
         // Position numbering restarts for each grid. The points grids use Points and need no base
@@ -123,17 +123,17 @@ public sealed class RaceSummaryView : UserControl
         count = 1;
         foreach (Rank rank in secondRanking.Take(3))
         {
-            secondRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.Points });
+            secondRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
             secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038609)].Tag = rank.Rider();
-            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038461)].Tag = rank.Rider().nre();
+            secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038461)].Tag = rank.Rider().GetTeamId();
             count += 1;
         }
         count = 1;
         foreach (Rank rank in thirdRanking.Take(3))
         {
-            thirdRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.Points });
+            thirdRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
             thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038441)].Tag = rank.Rider();
-            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038419)].Tag = rank.Rider().nre();
+            thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038419)].Tag = rank.Rider().GetTeamId();
             count += 1;
         }
         count = 1;
@@ -147,9 +147,9 @@ public sealed class RaceSummaryView : UserControl
             {
                 baseTime = rank.Time;
             }
-            fourthRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().nrf().GetFlag(), rank.Rider().nxi(), rank.Rider().nsd(), rank.Rider().nxs(), rank.GapText(baseTime) });
+            fourthRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.GapText(baseTime) });
             fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038525)].Tag = rank.Rider();
-            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038508)].Tag = rank.Rider().nre();
+            fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038508)].Tag = rank.Rider().GetTeamId();
             count += 1;
         }
         count = 1;
@@ -174,7 +174,7 @@ public sealed class RaceSummaryView : UserControl
         {
             if (palmares.Rider() != null)
             {
-                palmaresGrid.Rows.Add(new object[] { palmares.Year(), palmares.Rider().nxi(), palmares.Rider().nrf().GetFlag() });
+                palmaresGrid.Rows.Add(new object[] { palmares.Year(), palmares.Rider().GetName(), palmares.Rider().GetCountry().GetFlag() });
                 palmaresGrid.Rows[palmaresGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038469)].Tag = palmares.Rider();
             }
             else
@@ -206,7 +206,7 @@ public sealed class RaceSummaryView : UserControl
             {
                 // With a winner, the winner cell is tagged with the cyclist and keeps the column's
                 // default 8.25pt font. Only the name cell gets a scaled font.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.nsd(), winner.nxy() });
+                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.GetTeamImage(), winner.GetShortName() });
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Tag = winner;
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.gwy(9.75F));
             }

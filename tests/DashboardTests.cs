@@ -21,14 +21,14 @@ public class DashboardTests
 
     private static List<int> Riders(ResultsGrid grid, string column)
     {
-        return grid.Rows.Cast<DataGridViewRow>().Select(r => ((Cyclist)r.Cells[column].Tag).lpa()).ToList();
+        return grid.Rows.Cast<DataGridViewRow>().Select(r => ((Cyclist)r.Cells[column].Tag).GetId()).ToList();
     }
 
     /// <summary>The riders shown by the visible cards, in the order given.</summary>
     private static List<int> Cards(object view, params string[] cards)
     {
         return cards.Select(name => Field<CyclistCard>(view, name)).Where(c => c.Visible)
-            .Select(c => ((Cyclist)Field<LinkLabel>(c, "lnkName").Tag).lpa()).ToList();
+            .Select(c => ((Cyclist)Field<LinkLabel>(c, "lnkName").Tag).GetId()).ToList();
     }
 
     private static readonly string[] DashboardCards = { "riderCard1", "riderCard2", "riderCard3", "riderCard4", "riderCard5", "riderCard6" };
@@ -56,7 +56,7 @@ public class DashboardTests
 
         // Team ids descending (5, 3, 2, 1). Not listed: 13 has a cadence, 14 an unlisted entry,
         // 20 no team, the others no stored values. In team 2, Maes (5) has score 0 and ranks by
-        // nex()/nss() = 90/3 = 30 between 40 and 20; Garnier (2) has nss() 0 and ranks at 0.
+        // GetTotal()/GetSta() = 90/3 = 30 between 40 and 20; Garnier (2) has GetSta() 0 and ranks at 0.
         Assert.Equal(new[] { 18, 19, 7, 4, 5, 6, 15, 1, 2 }, Riders(Field<ResultsGrid>(view, "ridersGrid"), "riderNameColumn"));
     }
 
@@ -81,18 +81,18 @@ public class DashboardTests
         for (int i = 0; i < 15; i++)
         {
             Cyclist extra = new Cyclist();
-            extra.lpa(100 + i);
-            extra.lpa(game.GetTeams()[3]);
-            extra.lpa(game.GetCountries()[3]);
-            extra.nwm(i * 5);
-            game.GetCyclistsById().Add(extra.lpa(), extra);
+            extra.SetId(100 + i);
+            extra.SetTeam(game.GetTeams()[3]);
+            extra.SetCountry(game.GetCountries()[3]);
+            extra.SetScore(i * 5);
+            game.GetCyclistsById().Add(extra.GetId(), extra);
         }
         CyclistDashboard view = new CyclistDashboard();
 
-        List<Cyclist> expected = game.GetCyclists().Where(c => c.GetTeam() != null).OrderByDescending(c => c.nwm()).Take(30).ToList();
+        List<Cyclist> expected = game.GetCyclists().Where(c => c.GetTeam() != null).OrderByDescending(c => c.GetScore()).Take(30).ToList();
         List<int> shown = Riders(Field<ResultsGrid>(view, "topRidersGrid"), "topNameColumn");
         Assert.Equal(30, shown.Count);
-        Assert.Equal(expected.Select(c => c.lpa()), shown);
+        Assert.Equal(expected.Select(c => c.GetId()), shown);
         Assert.DoesNotContain(20, shown);
     }
 
@@ -106,7 +106,7 @@ public class DashboardTests
         // Bianchi (7) and Peeters (4) are listed with a built bicycle; Wouters (13) too, but he is not listed.
         foreach (int id in new[] { 7, 4 }.Skip(complete))
         {
-            game.GetCyclistsById()[id].nwd("Frame");
+            game.GetCyclistsById()[id].SetBuildKind("Frame");
         }
         CyclistDashboard view = new CyclistDashboard();
 

@@ -24,7 +24,7 @@ public class PalmaresTests
     private static Palmares Result(Race race, int position, int kind, RiderType type = RiderType.None, int stage = 0, int year = 2020)
     {
         Cyclist rider = new Cyclist();
-        rider.lpa(type);
+        rider.SetRiderType(type);
         Palmares p = new Palmares();
         p.RaceEntry(race);
         p.Rider(rider);
@@ -97,13 +97,13 @@ public class PalmaresTests
         Team player = new Team();
         RaceData.Current.SetPlayerTeam(player);
         Cyclist own = new Cyclist();
-        own.lpa(1);
-        own.lpa(player);
-        own.lpa(new Country { Continent = "Europe" });
+        own.SetId(1);
+        own.SetTeam(player);
+        own.SetCountry(new Country { Continent = "Europe" });
         RaceData.Current.GetCyclistsById().Add(1, own);
 
         Assert.Equal(8 + 12, Result(NewRace("WorldChampionshipU23RR"), 2, 1).ComputePoints());
-        own.lpa(new Country { Continent = "Asia" });
+        own.SetCountry(new Country { Continent = "Asia" });
         Assert.Equal(8 + 26, Result(NewRace("WorldChampionshipU23RR"), 2, 1).ComputePoints());
     }
 

@@ -42,12 +42,12 @@ public class LoaderTests
         Assert.True(game.GetTeams().ContainsKey(119));
 
         Cyclist morel = game.GetCyclistsById()[1];
-        Assert.Equal("Julien Morel", morel.nsn());
+        Assert.Equal("Julien Morel", morel.GetFullName());
         Assert.Same(game.GetTeams()[1], morel.GetTeam());
         Assert.Same(game.GetCountries()[1], morel.GetCountry());
-        Assert.Same(game.GetRegions()[11], morel.nrd());
+        Assert.Same(game.GetRegions()[11], morel.GetRegion());
         Assert.Equal(RiderType.Puncher, morel.GetRiderType());
-        Assert.Same(morel, game.GetCyclistsByKey()[morel.nxu()]);
+        Assert.Same(morel, game.GetCyclistsByKey()[morel.GetNameKey()]);
 
         Race tour = game.GetRaces()[1];
         Assert.Same(tour, game.race_TDF);

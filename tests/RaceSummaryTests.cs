@@ -45,7 +45,7 @@ public class RaceSummaryTests
 
             // General: the first seven in ranking order, gaps from the leader's time.
             ResultsGrid general = Field<ResultsGrid>(view, "generalGrid");
-            Assert.Equal(new[] { 7, 1, 9, 4, 3, 2, 8 }, general.Rows.Cast<DataGridViewRow>().Select(row => ((Cyclist)row.Cells[2].Tag).lpa()));
+            Assert.Equal(new[] { 7, 1, 9, 4, 3, 2, 8 }, general.Rows.Cast<DataGridViewRow>().Select(row => ((Cyclist)row.Cells[2].Tag).GetId()));
             Assert.Equal(new object[] { "83:20:00", "+0:45", "+2:00", "+5:00", "+10:00", "+16:40", "+25:00" }, Column(view, "generalGrid", 5));
             // Youth and teams measure from their own leader, not the general's.
             Assert.Equal(new object[] { "83:36:40", "+8:20" }, Column(view, "fourthRankingGrid", 5));

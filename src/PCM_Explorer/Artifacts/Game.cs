@@ -49,7 +49,7 @@ namespace PCM_Explorer.Artifacts
             return this._cyclists.Values;
         }
 
-        /// <summary>Riders by their name key (Cyclist.nxu()).</summary>
+        /// <summary>Riders by their name key (Cyclist.GetNameKey()).</summary>
         public Dictionary<string, Cyclist> GetCyclistsByKey()
         {
             return this._cyclistsByKey;

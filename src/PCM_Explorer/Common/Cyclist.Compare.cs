@@ -23,13 +23,13 @@ namespace PCM_Explorer.Common
 
         /// <summary>
         /// The rider's results, each once by race, kind, year and stage: his imported results
-        /// (nrm()), then from the loaded races his ranks in classifications 1 to 4 (in the race's
+        /// (GetResults()), then from the loaded races his ranks in classifications 1 to 4 (in the race's
         /// year), his stage wins in stage races (kind 5; a one-day race's winner has its general
         /// result) and his editions in the roll of honour (kind 1, first).
         /// </summary>
         public List<Palmares> Results()
         {
-            List<Palmares> results = new List<Palmares>(nrm());
+            List<Palmares> results = new List<Palmares>(GetResults());
             foreach (Race race in RaceData.Current.GetRaces().Values)
             {
                 int year = race.StartDate().Year;

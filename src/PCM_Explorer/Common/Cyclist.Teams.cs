@@ -28,56 +28,55 @@ namespace PCM_Explorer.Common
         private readonly List<Season> _seasons = new List<Season>();
 
         /// <summary>The rider's catalog entry; a rider without stored values is not listed.</summary>
-        public oe nqt() { return this._entry; }
+        public oe GetCatalogEntry() { return this._entry; }
 
         /// <summary>The status, also the POS column.</summary>
-        public int nss() { return this._status; }
-        public void nss(int aValue) { this._status = aValue; }
-        public int GetSta() { return nss(); }
+        public int GetSta() { return this._status; }
+        public void SetSta(int aValue) { this._status = aValue; }
 
         /// <summary>The form level, shown as a picture.</summary>
         public int Form() { return this._form; }
         public void Form(int aValue) { this._form = aValue; }
 
         /// <summary>The score the dashboard orders by.</summary>
-        public double nwm() { return this._score; }
-        public void nwm(double aValue) { this._score = aValue; }
+        public double GetScore() { return this._score; }
+        public void SetScore(double aValue) { this._score = aValue; }
 
         /// <summary>The total that, divided by the status, stands in for a zero score.</summary>
-        public int nex() { return this._total; }
-        public void nex(int aValue) { this._total = aValue; }
+        public int GetTotal() { return this._total; }
+        public void SetTotal(int aValue) { this._total = aValue; }
 
         /// <summary>The cadence (CAD), none when not measured.</summary>
-        public int? nwn() { return this._cadence; }
-        public void nwn(int? aValue) { this._cadence = aValue; }
+        public int? GetCadence() { return this._cadence; }
+        public void SetCadence(int? aValue) { this._cadence = aValue; }
 
         /// <summary>Where the rider comes from (FROM).</summary>
-        public string lsd() { return this._origin; }
-        public void lsd(string aValue) { this._origin = aValue; }
+        public string GetOrigin() { return this._origin; }
+        public void SetOrigin(string aValue) { this._origin = aValue; }
 
         /// <summary>The personal sponsor (SPONSOR).</summary>
-        public string nyo() { return this._sponsor; }
-        public void nyo(string aValue) { this._sponsor = aValue; }
+        public string GetSponsor() { return this._sponsor; }
+        public void SetSponsor(string aValue) { this._sponsor = aValue; }
 
         /// <summary>The three power values (PWR 1, 2, 3).</summary>
-        public int nwh() { return this._power1; }
-        public void nwh(int aValue) { this._power1 = aValue; }
-        public int lqa() { return this._power2; }
-        public void lqa(int aValue) { this._power2 = aValue; }
-        public int lpr() { return this._power3; }
-        public void lpr(int aValue) { this._power3 = aValue; }
+        public int GetPower1() { return this._power1; }
+        public void SetPower1(int aValue) { this._power1 = aValue; }
+        public int GetPower2() { return this._power2; }
+        public void SetPower2(int aValue) { this._power2 = aValue; }
+        public int GetPower3() { return this._power3; }
+        public void SetPower3(int aValue) { this._power3 = aValue; }
 
         /// <summary>The build state of the rider's bike ("Built" when complete).</summary>
-        public string nwf() { return this._build; }
-        public void nwf(string aValue) { this._build = aValue; }
+        public string GetBuild() { return this._build; }
+        public void SetBuild(string aValue) { this._build = aValue; }
 
         /// <summary>What was built ("Bicycle" for a whole bike).</summary>
-        public string nwd() { return this._kind; }
-        public void nwd(string aValue) { this._kind = aValue; }
+        public string GetBuildKind() { return this._kind; }
+        public void SetBuildKind(string aValue) { this._kind = aValue; }
 
         /// <summary>When the values were last updated (UTC).</summary>
-        public DateTime mxn() { return this._updated; }
-        public void mxn(DateTime aValue) { this._updated = aValue; }
+        public DateTime GetUpdated() { return this._updated; }
+        public void SetUpdated(DateTime aValue) { this._updated = aValue; }
 
         /// <summary>The rider's seasons.</summary>
         public List<Season> Seasons() { return this._seasons; }
@@ -105,16 +104,6 @@ namespace PCM_Explorer.Common
         {
             Season season = GetCurrentSeason();
             return season == null ? 0 : season.Points;
-        }
-
-        public string GetName()
-        {
-            return nxi();
-        }
-
-        public string GetShortName()
-        {
-            return nxy();
         }
 
         /// <summary>The age in whole years at the in-game date.</summary>

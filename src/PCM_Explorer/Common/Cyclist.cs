@@ -8,8 +8,7 @@ using System.Linq;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// One rider of the loaded game. The obfuscated members come in pairs: the overload that takes
-    /// a value sets what the overload without arguments reads.
+    /// One rider of the loaded game.
     /// </summary>
     [Serializable]
     public sealed partial class Cyclist
@@ -40,18 +39,18 @@ namespace PCM_Explorer.Common
         private readonly List<int> _ntk = new List<int>();
         private readonly List<int> _ntx = new List<int>();
 
-        public int lpa() { return this._id; }
-        public void lpa(int aValue) { this._id = aValue; }
+        public int GetId() { return this._id; }
+        public void SetId(int aValue) { this._id = aValue; }
 
         /// <summary>The player id of the career database; the first mapping wins.</summary>
-        public void lpc(int aValue) { this._playerId = aValue; }
+        public void SetPlayerId(int aValue) { this._playerId = aValue; }
 
         /// <summary>True for a rider whose data the game stores apart (retired riders).</summary>
-        public bool nxd() { return this._stored; }
-        public void lpa(bool aValue) { this._stored = aValue; }
+        public bool IsStored() { return this._stored; }
+        public void SetStored(bool aValue) { this._stored = aValue; }
 
-        public void lpl(int aValue) { this._height = aValue; }
-        public void lpk(int aValue) { this._weight = aValue; }
+        public void SetHeight(int aValue) { this._height = aValue; }
+        public void SetWeight(int aValue) { this._weight = aValue; }
 
         public bool lpu() { return this._lpu; }
         public void lpu(bool aValue) { this._lpu = aValue; }
@@ -64,52 +63,50 @@ namespace PCM_Explorer.Common
         public void lpt(bool aValue) { this._lpt = aValue; }
 
         public RiderType GetRiderType() { return this._type; }
-        public void lpa(RiderType aValue) { this._type = aValue; }
+        public void SetRiderType(RiderType aValue) { this._type = aValue; }
 
         public Team GetTeam() { return this._team; }
-        public void lpa(Team aValue) { this._team = aValue; }
+        public void SetTeam(Team aValue) { this._team = aValue; }
 
-        public string nsn() { return this._fullName; }
-        public string GetFullName() { return nsn(); }
-        public void lpb(string aValue) { this._fullName = aValue; }
+        public string GetFullName() { return this._fullName; }
+        public void SetFullName(string aValue) { this._fullName = aValue; }
 
-        public string ntf() { return this._firstName; }
-        public void lpc(string aValue) { this._firstName = aValue; }
+        public string GetFirstName() { return this._firstName; }
+        public void SetFirstName(string aValue) { this._firstName = aValue; }
 
-        public string ntu() { return this._lastName; }
-        public void lpd(string aValue) { this._lastName = aValue; }
+        public string GetLastName() { return this._lastName; }
+        public void SetLastName(string aValue) { this._lastName = aValue; }
 
-        public Region nrd() { return this._region; }
-        public void lpa(Region aValue) { this._region = aValue; }
+        public Region GetRegion() { return this._region; }
+        public void SetRegion(Region aValue) { this._region = aValue; }
 
         public Country GetCountry() { return this._country; }
-        public Country nrf() { return GetCountry(); }
 
         /// <summary>The id of the rider's team, none without a team.</summary>
-        public int? nre() { return this._team == null ? (int?)null : this._team.Id; }
+        public int? GetTeamId() { return this._team == null ? (int?)null : this._team.Id; }
 
         /// <summary>The team's name, empty without a team.</summary>
-        public string nxr() { return this._team == null ? string.Empty : this._team.Name; }
+        public string GetTeamName() { return this._team == null ? string.Empty : this._team.Name; }
 
         /// <summary>The team's short name, empty without a team.</summary>
-        public string nxs() { return this._team == null ? string.Empty : this._team.ShortName; }
-        public void lpa(Country aValue) { this._country = aValue; }
+        public string GetTeamShortName() { return this._team == null ? string.Empty : this._team.ShortName; }
+        public void SetCountry(Country aValue) { this._country = aValue; }
 
-        public void lpe(DateTime aValue) { this._birthDate = aValue; }
+        public void SetBirthDate(DateTime aValue) { this._birthDate = aValue; }
 
         public int CareerRaceDays() { return this._raceDays; }
-        public void lrd(int aValue) { this._raceDays = aValue; }
+        public void SetCareerRaceDays(int aValue) { this._raceDays = aValue; }
 
         /// <summary>The name shown in the name columns and links.</summary>
-        public string nxi()
+        public string GetName()
         {
-            return nsn();
+            return GetFullName();
         }
 
         /// <summary>The key of the game's GetCyclistsByKey() dictionary: the normalised, lowercased full name.</summary>
-        public string nxu()
+        public string GetNameKey()
         {
-            return CleanupTasks.NameKey(nsn().ToLower());
+            return CleanupTasks.NameKey(GetFullName().ToLower());
         }
 
         /// <summary>The kinds of rider pictures.</summary>
@@ -118,7 +115,8 @@ namespace PCM_Explorer.Common
             Default,
             Photo,
             AddPlaceholder,
-            Portrait
+            Portrait,
+            Profile
         }
 
         /// <summary>
@@ -135,11 +133,11 @@ namespace PCM_Explorer.Common
             return (Bitmap)ImageLoader.gth(kind.ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
         }
 
-        public List<Palmares> nrm() { return this._results; }
-        public List<CyclistHistory> nrn() { return this._histories; }
+        public List<Palmares> GetResults() { return this._results; }
+        public List<CyclistHistory> GetHistories() { return this._histories; }
 
         /// <summary>The history entry of a season, or null when there is none.</summary>
-        public CyclistHistory nsm(int year)
+        public CyclistHistory GetHistory(int year)
         {
             return this._histories.FirstOrDefault(h => h.Year() == year);
         }

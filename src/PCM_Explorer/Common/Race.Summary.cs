@@ -80,7 +80,7 @@ namespace PCM_Explorer.Common
             string general = StringLookup.faq(-544083574);
             return RaceData.Current.GetCyclistsById().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.GetPlayerTeam())
                 .Select(c => new { Rider = c, Position = GetPosition(general, c) })
-                .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.nsn()).Select(x => x.Rider).Take(n).ToList();
+                .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.GetFullName()).Select(x => x.Rider).Take(n).ToList();
         }
 
         /// <summary>The date of the first stage; DateTime.MinValue for a race without stages.</summary>
