@@ -11,9 +11,9 @@ using System.Text;
 /// </summary>
 public static partial class CleanupTasks
 {
-    /// <summary>Labels registered while data is imported, with their images in gqc.</summary>
-    public static List<string> gqb = new List<string>();
-    public static List<Image> gqc = new List<Image>();
+    /// <summary>Labels registered while data is imported, with their images in LabelImages.</summary>
+    public static List<string> Labels = new List<string>();
+    public static List<Image> LabelImages = new List<Image>();
 
     public static Game Current
     {

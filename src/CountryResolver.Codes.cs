@@ -8,7 +8,7 @@ public static partial class CountryResolver
     /// Creates CountryCodes and fills it from the alias table CountryCodes.txt embedded in the
     /// program: one "name;code" line each, where the code is a game country id or a region id.
     /// </summary>
-    private static void fbr()
+    private static void LoadCodes()
     {
         CountryCodes = new Dictionary<string, int>();
         using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("CountryCodes.txt"))

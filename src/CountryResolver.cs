@@ -8,7 +8,7 @@ public static partial class CountryResolver
 
     static CountryResolver()
     {
-        fbr();
+        LoadCodes();
     }
 
     /// <summary>Find the country matching an XML name or, failing that, a file name</summary>

@@ -18,11 +18,11 @@ public sealed partial class CyclistDashboard : UserControl
         CleanupTasks.SetTooltip(TopLinkIcon, StringTable.faq(-544000205));
         CleanupTasks.SetTooltip(BottomLinkIcon, StringTable.faq(-544000205));
 
-        // Only riders with a GetTeamId() value, no GetCadence() value and pnc() other than oe.soa.sok are
+        // Only riders with a GetTeamId() value, no GetCadence() value and GetState() other than CatalogEntry.EntryState.Unlisted are
         // listed. The tiebreak uses GetScore() if it is nonzero, otherwise GetTotal()/GetSta() guarded against
         // zero. For example, GetScore() 0, GetTotal() 90 and GetSta() 3 ranks at 30.
         var riders = RaceData.Current.GetCyclists()
-            .Where(c => c.GetTeamId().HasValue && !c.GetCadence().HasValue && c.GetCatalogEntry().pnc() != oe.soa.sok)
+            .Where(c => c.GetTeamId().HasValue && !c.GetCadence().HasValue && c.GetCatalogEntry().GetState() != CatalogEntry.EntryState.Unlisted)
             .OrderByDescending(c => c.GetTeamId().Value)
             .ThenByDescending(c => c.GetScore() != 0D ? c.GetScore() : c.GetSta() > 0 ? c.GetTotal() / c.GetSta() : 0)
             .ToList();
@@ -51,8 +51,8 @@ public sealed partial class CyclistDashboard : UserControl
             );
             // The string must match the column's Name in the designer, which is not always the
             // field name.
-            ridersGrid.beq("riderNameColumn", rider);
-            ridersGrid.beq("riderTeamColumn", rider.GetTeamId());
+            ridersGrid.TagCell("riderNameColumn", rider);
+            ridersGrid.TagCell("riderTeamColumn", rider.GetTeamId());
         }
 
         // Rows with an empty GetTeamShortName() are skipped, and at most 30 are kept, highest GetScore() first.
@@ -80,8 +80,8 @@ public sealed partial class CyclistDashboard : UserControl
                 row.GetSta(),
                 RaceData.GetStatus(row, false, false)
             );
-            topRidersGrid.beq("topNameColumn", row);
-            topRidersGrid.beq("topTeamColumn", row.GetTeamId());
+            topRidersGrid.TagCell("topNameColumn", row);
+            topRidersGrid.TagCell("topTeamColumn", row.GetTeamId());
         }
 
         // updated bikes
@@ -121,7 +121,7 @@ public sealed partial class CyclistDashboard : UserControl
                 StringTable.faq(-543974201) + staff.GetSalary().ToString(StringTable.faq(-543987339)),
                 staff.GetName()
             );
-            staffGrid.beq("POS", staff);
+            staffGrid.TagCell("POS", staff);
         }
     }
 

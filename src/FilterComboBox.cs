@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 /// <summary>
-/// A drop-down filter. Combo and exCombo are the same ComboBox.
+/// A drop-down filter.
 /// </summary>
 public sealed class FilterComboBox : UserControl
 {
@@ -16,11 +16,6 @@ public sealed class FilterComboBox : UserControl
     }
 
     public ComboBox Combo
-    {
-        get { return combo; }
-    }
-
-    public ComboBox exCombo
     {
         get { return combo; }
     }

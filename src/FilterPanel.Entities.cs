@@ -11,7 +11,7 @@ public sealed partial class FilterPanel
     private PictureBox entityFlag;
 
     /// <summary>The caption, with the race's name and its country's flag.</summary>
-    public void ell(Race race, string text)
+    public void SetRace(Race race, string text)
     {
         ShowEntity(text, race.GetName(), race.Flag());
     }

@@ -38,7 +38,7 @@ public static partial class GameLoader
             while (reader.Read())
             {
                 Cyclist rider = game.GetCyclistsById()[reader.GetInt32(0)];
-                rider.GetCatalogEntry().pnc(reader.GetInt32(1) == 1 ? oe.soa.sol : oe.soa.sok);
+                rider.GetCatalogEntry().SetState(reader.GetInt32(1) == 1 ? CatalogEntry.EntryState.Listed : CatalogEntry.EntryState.Unlisted);
                 rider.SetSta(reader.GetInt32(2));
                 rider.Form(reader.GetInt32(3));
                 rider.SetScore(reader.GetDouble(4));

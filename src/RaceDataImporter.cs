@@ -40,8 +40,8 @@ public sealed class RaceDataImporter
         using (SQLiteConnection connection = new SQLiteConnection(StringLookup.faq(-544196894) + databasePath))
         {
             connection.Open();
-            CleanupTasks.gqb.Add(StringLookup.faq(-544196963));
-            CleanupTasks.gqc.Add(ImageLoader.gth(StringLookup.faq(-544196942)));
+            CleanupTasks.Labels.Add(StringLookup.faq(-544196963));
+            CleanupTasks.LabelImages.Add(ImageLoader.Load(StringLookup.faq(-544196942)));
 
             using (SQLiteCommand teamCommand = new SQLiteCommand(teamQuery, connection))
             {

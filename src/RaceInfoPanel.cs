@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// The race's card in its summary: logo, name, class, country and dates; its details (the invited
-/// teams) are shown or hidden by ktr.
+/// teams) are shown or hidden by ToggleDetails.
 /// </summary>
 public sealed class RaceInfoPanel : UserControl
 {
@@ -39,7 +39,7 @@ public sealed class RaceInfoPanel : UserControl
     }
 
     /// <summary>Fills the panel from the race.</summary>
-    public void ktq(Race race)
+    public void ShowRace(Race race)
     {
         logo.Image = race.GetLogo();
         infoLabel.Text = race.GetName() + Environment.NewLine + race.GetClassName() + Environment.NewLine
@@ -48,7 +48,7 @@ public sealed class RaceInfoPanel : UserControl
     }
 
     /// <summary>Shows the details when they are hidden, hides them when they are shown.</summary>
-    public void ktr()
+    public void ToggleDetails()
     {
         detailsLabel.Visible = !detailsLabel.Visible;
     }

@@ -51,27 +51,27 @@ public sealed class RaceListView : UserControl
         InitializeComponent();
         exPanelTop.SetText(StringTable.Get(-543984655));
         exPanelBig.SetTitle(StringTable.Get(-543982900));
-        exNotation.exCombo.SelectedIndexChanged += OnFilterChanged;
-        exNotation.exCombo.Items.Add(StringTable.Get(-543982884));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543958005));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543957987));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543982864));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543957971));
-        exNotation.exCombo.Items.Add(StringTable.Get(-544197538));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543949487));
-        exNotation.exCombo.Items.Add(StringTable.Get(-544091988));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543982972));
-        exNotation.exCombo.Items.Add(StringTable.Get(-543982949));
-        exNotation.exCombo.SelectedIndex = 0;
-        exOutputAuto.exCombo.SelectedIndexChanged += OnFilterChanged;
-        exOutputAuto.exCombo.Items.Add(StringTable.Get(-543983847));
+        exNotation.Combo.SelectedIndexChanged += OnFilterChanged;
+        exNotation.Combo.Items.Add(StringTable.Get(-543982884));
+        exNotation.Combo.Items.Add(StringTable.Get(-543958005));
+        exNotation.Combo.Items.Add(StringTable.Get(-543957987));
+        exNotation.Combo.Items.Add(StringTable.Get(-543982864));
+        exNotation.Combo.Items.Add(StringTable.Get(-543957971));
+        exNotation.Combo.Items.Add(StringTable.Get(-544197538));
+        exNotation.Combo.Items.Add(StringTable.Get(-543949487));
+        exNotation.Combo.Items.Add(StringTable.Get(-544091988));
+        exNotation.Combo.Items.Add(StringTable.Get(-543982972));
+        exNotation.Combo.Items.Add(StringTable.Get(-543982949));
+        exNotation.Combo.SelectedIndex = 0;
+        exOutputAuto.Combo.SelectedIndexChanged += OnFilterChanged;
+        exOutputAuto.Combo.Items.Add(StringTable.Get(-543983847));
         // Items after index 0 are country names sorted by name. MatchesFilters compares the
         // selected text with the race's country name, so each item must be exactly that name.
         foreach (Country country in RaceData.Current.GetCountries().Values.OrderBy((Country c) => c.GetName()))
         {
-            exOutputAuto.exCombo.Items.Add(country.GetName());
+            exOutputAuto.Combo.Items.Add(country.GetName());
         }
-        exOutputAuto.exCombo.SelectedIndex = 0;
+        exOutputAuto.Combo.SelectedIndex = 0;
         RefreshRaces();
         // Set only after the first RefreshRaces, so setup fills the grid exactly once.
         IsLoaded = true;
@@ -130,7 +130,7 @@ public sealed class RaceListView : UserControl
 
         // Case numbers must match the order of the items added in the constructor. Index 0 is
         // never checked here because MatchesFilters skips it.
-        switch (exNotation.exCombo.SelectedIndex)
+        switch (exNotation.Combo.SelectedIndex)
         {
             case 1:
                 if (race.IsGrandTour())
@@ -477,8 +477,8 @@ public sealed class RaceListView : UserControl
         // The name match ignores case. An empty box or index 0 in either combo disables that
         // filter.
         if ((exResultsLetters.Text == string.Empty || race.GetName().ToLower().Contains(exResultsLetters.Text.ToLower())) &&
-            (exOutputAuto.exCombo.SelectedIndex == 0 || race.GetCountry().GetName() == exOutputAuto.exCombo.Text) &&
-            (exNotation.exCombo.SelectedIndex == 0 || MatchesRaceType(race))) return true;
+            (exOutputAuto.Combo.SelectedIndex == 0 || race.GetCountry().GetName() == exOutputAuto.Combo.Text) &&
+            (exNotation.Combo.SelectedIndex == 0 || MatchesRaceType(race))) return true;
 
         return false;
     }

@@ -33,9 +33,9 @@ public sealed class RaceSummaryView : UserControl
     {
         InitializeComponent();
         CurrentRace = race;
-        bannerPanel.ell(race, StringLookup.faq(-543984655));
+        bannerPanel.SetRace(race, StringLookup.faq(-543984655));
         headerPanel.SetTitle(StringLookup.faq(-544030726));
-        raceInfoPanel.ktq(race);
+        raceInfoPanel.ShowRace(race);
         if (race.IsOneDay())
         {
             raceInfoLabel.Visible = false;
@@ -47,7 +47,7 @@ public sealed class RaceSummaryView : UserControl
         List<Rank> generalRanking = race.GetClassification(StringLookup.faq(-544083574));
         // The general ranking must have at least one entry here. Unlike the second and third
         // cards, the leader card is never hidden.
-        ImageLoader.gth(generalRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544038551))), leaderPicture);
+        ImageLoader.ShowFitted(generalRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544038551))), leaderPicture);
         leaderNameLink.Text = generalRanking[0].Rider().GetFirstName() + Environment.NewLine + generalRanking[0].Rider().GetLastName();
         leaderNameLink.Tag = generalRanking[0].Rider();
         leaderTeamLink.Text = generalRanking[0].Rider().GetTeamName();
@@ -59,7 +59,7 @@ public sealed class RaceSummaryView : UserControl
         // is left empty as well.
         if (secondRanking.Count > 0)
         {
-            ImageLoader.gth(secondRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083560))), secondPicture);
+            ImageLoader.ShowFitted(secondRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083560))), secondPicture);
             secondNameLink.Text = secondRanking[0].Rider().GetFirstName() + Environment.NewLine + secondRanking[0].Rider().GetLastName();
             secondNameLink.Tag = secondRanking[0].Rider();
             secondTeamLink.Text = secondRanking[0].Rider().GetTeamName();
@@ -74,7 +74,7 @@ public sealed class RaceSummaryView : UserControl
         List<Rank> thirdRanking = race.GetClassification(StringLookup.faq(-544083545));
         if (thirdRanking.Count > 0)
         {
-            ImageLoader.gth(thirdRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083545))), thirdPicture);
+            ImageLoader.ShowFitted(thirdRanking[0].Rider().GetImage(Cyclist.CyclistImageKind.Profile, race.GetJersey(StringLookup.faq(-544083545))), thirdPicture);
             thirdNameLink.Text = thirdRanking[0].Rider().GetFirstName() + Environment.NewLine + thirdRanking[0].Rider().GetLastName();
             thirdNameLink.Tag = thirdRanking[0].Rider();
             thirdTeamLink.Text = thirdRanking[0].Rider().GetTeamName();
@@ -88,11 +88,11 @@ public sealed class RaceSummaryView : UserControl
         }
 
         // A rank of -1 from GetPosition for the general ranking key is shown as fixed text instead of the
-        // nhb output.
+        // OrdinalLabel output.
         foreach (Cyclist cyclist in race.PlayerTeamRiders(5))
         {
             int riderRank = race.GetPosition(StringLookup.faq(-544083574), cyclist);
-            string rankText = CleanupTasks.nhb(riderRank);
+            string rankText = Palmares.OrdinalLabel(riderRank);
             if (riderRank == -1)
             {
                 rankText = StringLookup.faq(-543949829);
@@ -168,7 +168,7 @@ public sealed class RaceSummaryView : UserControl
             count += 1;
         }
 
-        // A palmares entry with no rider still takes a row. It shows fixed text and the gpg image
+        // A palmares entry with no rider still takes a row. It shows fixed text and the blank image
         // and gets no Tag, so there is nothing to link to.
         foreach (Palmares palmares in race.GetRollOfHonour(false).Take(5))
         {
@@ -179,7 +179,7 @@ public sealed class RaceSummaryView : UserControl
             }
             else
             {
-                palmaresGrid.Rows.Add(new object[] { palmares.Year(), StringLookup.faq(-544081962), CleanupTasks.gpg });
+                palmaresGrid.Rows.Add(new object[] { palmares.Year(), StringLookup.faq(-544081962), RaceData.EmptyImage });
             }
         }
 
@@ -208,23 +208,23 @@ public sealed class RaceSummaryView : UserControl
                 // default 8.25pt font. Only the name cell gets a scaled font.
                 stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.GetTeamImage(), winner.GetShortName() });
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Tag = winner;
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.gwy(9.75F));
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
             }
             else
             {
-                // With no winner, the flag cell gets the gpg image and the winner cell shows GetNoWinnerText()
+                // With no winner, the flag cell gets the blank image and the winner cell shows GetNoWinnerText()
                 // text. That cell gets its own scaled font in place of the column default and has
                 // no Tag.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), CleanupTasks.gpg, stageFile.GetNoWinnerText() });
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Style.Font = new System.Drawing.Font(StringLookup.faq(-543953070), FontScaler.gwy(10F));
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.gwy(9.75F));
+                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), RaceData.EmptyImage, stageFile.GetNoWinnerText() });
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Style.Font = new System.Drawing.Font(StringLookup.faq(-543953070), FontScaler.Scale(10F));
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
             }
             count += 1;
         }
     }
     private void toggleInfoButton_Click(object sender, EventArgs e)
     {
-        raceInfoPanel.ktr();
+        raceInfoPanel.ToggleDetails();
     }
 
     protected override void Dispose(bool disposing)
@@ -238,7 +238,7 @@ public sealed class RaceSummaryView : UserControl
 
     /// <summary>
     /// AutoScaleMode is None, so the layout stays at a fixed 1920×1080. The constructor scales its
-    /// fonts through FontScaler.gwy instead. Column Name values set here are the keys the
+    /// fonts through FontScaler.Scale instead. Column Name values set here are the keys the
     /// constructor uses to find cells.
     /// </summary>
     private void InitializeComponent()

@@ -40,7 +40,7 @@ public sealed class ResultsGrid : DataGridView
     }
 
     /// <summary>Tags the named cell of the row just added.</summary>
-    public void beq(string columnName, object tag)
+    public void TagCell(string columnName, object tag)
     {
         Rows[Rows.Count - 1].Cells[columnName].Tag = tag;
     }

@@ -60,7 +60,7 @@ public class RaceSummaryTests
             // Stage 3 has no winner: the no-winner text, the blank picture and no link target.
             DataGridViewRow third = Field<ResultsGrid>(view, "stagesGrid").Rows[2];
             Assert.Equal(PCMCEStageFile.NoWinnerText, third.Cells[6].Value);
-            Assert.Same(CleanupTasks.gpg, third.Cells[5].Value);
+            Assert.Same(RaceData.EmptyImage, third.Cells[5].Value);
             Assert.Null(third.Cells[6].Tag);
             Assert.Same(game.GetCyclistsById()[3], Field<ResultsGrid>(view, "stagesGrid").Rows[0].Cells[6].Tag);
         }
@@ -117,8 +117,8 @@ public class RaceSummaryTests
         // The season's races either rider rode, by date, with both results.
         string none = StringLookup.faq(-543949829);
         Assert.Equal(new object[] { "Ronde van Vlaanderen", "Paris-Roubaix", "Brabantse Pijl", "Tour de Bretagne", "Belgian Championship", "Tour de France" }, Column(view, "racesGrid", 2));
-        Assert.Equal(new object[] { CleanupTasks.nhb(1), CleanupTasks.nhb(2), CleanupTasks.nhb(2), none, CleanupTasks.nhb(3), CleanupTasks.nhb(5) }, Column(view, "racesGrid", 0));
-        Assert.Equal(new object[] { none, none, none, CleanupTasks.nhb(1), none, CleanupTasks.nhb(6) }, Column(view, "racesGrid", 3));
+        Assert.Equal(new object[] { Palmares.OrdinalLabel(1), Palmares.OrdinalLabel(2), Palmares.OrdinalLabel(2), none, Palmares.OrdinalLabel(3), Palmares.OrdinalLabel(5) }, Column(view, "racesGrid", 0));
+        Assert.Equal(new object[] { none, none, none, Palmares.OrdinalLabel(1), none, Palmares.OrdinalLabel(6) }, Column(view, "racesGrid", 3));
     }
 
     [Fact]

@@ -19,7 +19,7 @@ namespace PCM_Explorer.Common
         public string GetName() { return this._name; }
 
         /// <summary>The flag, by the country's file name.</summary>
-        public Image GetFlag() { return ImageLoader.gth(this._fileName); }
+        public Image GetFlag() { return ImageLoader.Load(this._fileName); }
         public void SetId(int aValue) { this._id = aValue; }
         public void SetName(string aValue) { this._name = aValue; }
         public void SetFileName(string aValue) { this._fileName = aValue; }

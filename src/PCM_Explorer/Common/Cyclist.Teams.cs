@@ -11,7 +11,7 @@ namespace PCM_Explorer.Common
     /// </summary>
     public sealed partial class Cyclist
     {
-        private readonly oe _entry = new oe();
+        private readonly CatalogEntry _entry = new CatalogEntry();
         private int _status;
         private int _form;
         private double _score;
@@ -28,7 +28,7 @@ namespace PCM_Explorer.Common
         private readonly List<Season> _seasons = new List<Season>();
 
         /// <summary>The rider's catalog entry; a rider without stored values is not listed.</summary>
-        public oe GetCatalogEntry() { return this._entry; }
+        public CatalogEntry GetCatalogEntry() { return this._entry; }
 
         /// <summary>The status, also the POS column.</summary>
         public int GetSta() { return this._status; }

@@ -130,7 +130,7 @@ namespace PCM_Explorer.Common
         /// <summary>The picture named by the kind, the rider id and the jersey key.</summary>
         private Bitmap Picture(string kind, string jerseyKey)
         {
-            return (Bitmap)ImageLoader.gth(kind.ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
+            return (Bitmap)ImageLoader.Load(kind.ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
         }
 
         public List<Palmares> GetResults() { return this._results; }

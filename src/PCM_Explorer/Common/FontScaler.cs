@@ -11,7 +11,7 @@ namespace PCM_Explorer.Common
     {
         private static float factor;
 
-        public static float gwy(float size)
+        public static float Scale(float size)
         {
             if (factor == 0)
             {

@@ -9,7 +9,7 @@ namespace PCM_Explorer.Common
     {
         public static Image GetIcon(string name, Size size)
         {
-            return ImageLoader.Fit(ImageLoader.gth(name), size);
+            return ImageLoader.Fit(ImageLoader.Load(name), size);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace PCM_Explorer.Common
         /// <summary>The images folder; set when a career database is loaded.</summary>
         public static string Folder = "images";
 
-        public static Image gth(string name)
+        public static Image Load(string name)
         {
             string path = Path.Combine(Folder, name + ".png");
             if (File.Exists(path))
@@ -39,7 +39,7 @@ namespace PCM_Explorer.Common
         }
 
         /// <summary>Shows the image fitted to the picture box.</summary>
-        public static void gth(Image image, System.Windows.Forms.PictureBox box)
+        public static void ShowFitted(Image image, System.Windows.Forms.PictureBox box)
         {
             box.Image = Fit(image, box.Size);
         }

@@ -32,7 +32,7 @@ namespace PCM_Explorer.Common
         public int GetId() { return this.Id; }
         public string GetName() { return this.Name; }
         public string GetClassName() { return this.ClassName; }
-        public Image GetLogo() { return ImageLoader.gth("race" + this.Id); }
+        public Image GetLogo() { return ImageLoader.Load("race" + this.Id); }
 
         /// <summary>The picture name of the leader's jersey.</summary>
         public string GetLeaderJersey() { return this.LeaderJersey; }

@@ -41,7 +41,7 @@ namespace PCM_Explorer.Common
         /// <summary>A race result (a position, -1 when none) as text: the summary's no-rank text for -1.</summary>
         public static string FormatResult(int rank)
         {
-            return rank == -1 ? StringLookup.faq(-543949829) : CleanupTasks.nhb(rank);
+            return rank == -1 ? StringLookup.faq(-543949829) : Palmares.OrdinalLabel(rank);
         }
     }
 }

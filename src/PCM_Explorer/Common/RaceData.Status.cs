@@ -10,13 +10,13 @@ namespace PCM_Explorer.Common
         /// <summary>The picture of a status, in its small variant when small is set.</summary>
         public static Image GetStatus(int status, bool small)
         {
-            return ImageLoader.gth("status" + status + (small ? "_small" : string.Empty));
+            return ImageLoader.Load("status" + status + (small ? "_small" : string.Empty));
         }
 
         /// <summary>The picture of the rider's form, in its small and/or dark variant.</summary>
         public static Image GetStatus(Cyclist rider, bool small, bool dark)
         {
-            return ImageLoader.gth("form" + rider.Form() + (small ? "_small" : string.Empty) + (dark ? "_dark" : string.Empty));
+            return ImageLoader.Load("form" + rider.Form() + (small ? "_small" : string.Empty) + (dark ? "_dark" : string.Empty));
         }
     }
 }

@@ -27,7 +27,7 @@ namespace PCM_Explorer.Common
         /// <summary>A jersey's picture, in its small variant when small is set.</summary>
         public static Image GetImage(string jersey, bool small)
         {
-            return ImageLoader.gth(jersey + (small ? "_small" : string.Empty));
+            return ImageLoader.Load(jersey + (small ? "_small" : string.Empty));
         }
     }
 }

@@ -20,10 +20,10 @@ namespace PCM_Explorer.Common
         public const string NoWinnerText = "-";
 
         /// <summary>The picture of the stage's type.</summary>
-        public Image GetTypeImage() { return ImageLoader.gth("stage_" + this.Type); }
+        public Image GetTypeImage() { return ImageLoader.Load("stage_" + this.Type); }
 
         /// <summary>The stage's profile picture, by the stage's name.</summary>
-        public Image GetProfileImage() { return ImageLoader.gth("profile_" + this.Name); }
+        public Image GetProfileImage() { return ImageLoader.Load("profile_" + this.Name); }
 
         /// <summary>The name, cut to maxLength characters.</summary>
         public string ShortName(int maxLength)

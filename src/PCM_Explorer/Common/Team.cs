@@ -20,6 +20,6 @@ namespace PCM_Explorer.Common
         public Country GetCountry() { return this.Country; }
 
         /// <summary>The team's colours.</summary>
-        public Image GetColorBright() { return ImageLoader.gth("team" + this.Id); }
+        public Image GetColorBright() { return ImageLoader.Load("team" + this.Id); }
     }
 }
