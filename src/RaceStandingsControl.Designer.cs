@@ -10,8 +10,8 @@ public sealed class RaceStandingsControl : UserControl
 {
     #region Fields
 
-    private List<Team> __list2__;
-    private List<Cyclist> __list__;
+    private List<Team> teams;
+    private List<Cyclist> rankedRiders;
     private IContainer components;
     private SidePanel pn_Side;
     private HeaderPanel pn_Header;
@@ -83,42 +83,42 @@ public sealed class RaceStandingsControl : UserControl
         pn_Header.SetTitle(StringTable.Get(-544048307));
 
         // Get Cyclists
-        __list__ = RaceData.Current.GetCyclists().Where(x => x != null && x.GetTeam() != null && x.GetTeam().GetTier() <= 3).OrderByDescending(x => x.GetPnt()).ToList();
+        rankedRiders = RaceData.Current.GetCyclists().Where(x => x != null && x.GetTeam() != null && x.GetTeam().GetTier() <= 3).OrderByDescending(x => x.GetPnt()).ToList();
 
         // Get Top On Pnt
-        int loop = 0; var __trackers__ = new List<CyclistCard> { tbl_1, tbl_2, tbl_3, tbl_5, tbl_4 };
+        int loop = 0; var cards = new List<CyclistCard> { tbl_1, tbl_2, tbl_3, tbl_5, tbl_4 };
 
-        foreach (Cyclist cycl_ in __list__.Take(5))
+        foreach (Cyclist cycl_ in rankedRiders.Take(5))
         {
-            __trackers__[loop].Visible = true; __trackers__[loop].ShowCyclist(cycl_, false); loop++;
+            cards[loop].Visible = true; cards[loop].ShowCyclist(cycl_, false); loop++;
         }
 
-        foreach (Cyclist cycl_ in __list__.Skip(5).Take(13))
+        foreach (Cyclist cycl_ in rankedRiders.Skip(5).Take(13))
         {
-            string cycl_2009 = string.Empty, cycl_2023 = string.Empty; Image im_age_2009 = RaceData.EmptyImage, im_age_2023 = RaceData.EmptyImage; Team team_2009 = null, team_2023 = null;
+            string formerTeamName = string.Empty, currentTeamName = string.Empty; Image formerTeamImage = RaceData.EmptyImage, currentTeamImage = RaceData.EmptyImage; Team formerTeam = null, currentTeam = null;
 
             if (cycl_.GetFormerSeason() != null)
             {
-                cycl_2009 = cycl_.GetFormerSeason().GetTeam().GetShort(false, 15); im_age_2009 = cycl_.GetFormerSeason().GetTeam().GetColorBright(); team_2009 = cycl_.GetFormerSeason().GetTeam();
+                formerTeamName = cycl_.GetFormerSeason().GetTeam().GetShort(false, 15); formerTeamImage = cycl_.GetFormerSeason().GetTeam().GetColorBright(); formerTeam = cycl_.GetFormerSeason().GetTeam();
             }
 
             if (cycl_.GetCurrentSeason() != null)
             {
-                cycl_2023 = cycl_.GetCurrentSeason().GetTeam().GetShort(false, 15); im_age_2023 = cycl_.GetCurrentSeason().GetTeam().GetColorBright(); team_2023 = cycl_.GetCurrentSeason().GetTeam();
+                currentTeamName = cycl_.GetCurrentSeason().GetTeam().GetShort(false, 15); currentTeamImage = cycl_.GetCurrentSeason().GetTeam().GetColorBright(); currentTeam = cycl_.GetCurrentSeason().GetTeam();
             }
 
-            dgv_Top.Rows.Add(new object[] { cycl_.GetCountry().GetFlag(), cycl_.GetName(), cycl_.GetAge().ToString() + " yr.", RaceData.GetStatus(cycl_.GetSta(), false), RaceData.GetStatus(cycl_, false, false), im_age_2009, cycl_2009, IconLoader.GetIcon("silk_nd", new Size(18, 18)), im_age_2023, cycl_2023 });
-            dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_1"].Tag = cycl_; dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_2"].Tag = team_2009; dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_3"].Tag = team_2023;
+            dgv_Top.Rows.Add(new object[] { cycl_.GetCountry().GetFlag(), cycl_.GetName(), cycl_.GetAge().ToString() + " yr.", RaceData.GetStatus(cycl_.GetSta(), false), RaceData.GetStatus(cycl_, false, false), formerTeamImage, formerTeamName, IconLoader.GetIcon("silk_nd", new Size(18, 18)), currentTeamImage, currentTeamName });
+            dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_1"].Tag = cycl_; dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_2"].Tag = formerTeam; dgv_Top.Rows[dgv_Top.Rows.Count - 1].Cells["cl_3"].Tag = currentTeam;
         }
 
         // Get Teams From Data
-        __list2__ = RaceData.Current.GetTeams().Values.Where(x => x != null && (x.CountCyclist() == 8 || x.GetAffiliation() > 0)).OrderBy(x => x.GetTier()).ThenBy(z => z.GetName()).ToList();
+        teams = RaceData.Current.GetTeams().Values.Where(x => x != null && (x.CountCyclist() == 8 || x.GetAffiliation() > 0)).OrderBy(x => x.GetTier()).ThenBy(z => z.GetName()).ToList();
 
         // Fill With Teams
-        foreach (Team tm_ in __list2__) cb_Team.Combo.Items.Add(tm_.GetOldCode()); 
+        foreach (Team tm_ in teams) cb_Team.Combo.Items.Add(tm_.GetOldCode()); 
 
         // Select One
-        cb_Team.Combo.SelectedIndex = Math.Max(0, __list2__.IndexOf(RaceData.Current.GetWatchlistTeam())); 
+        cb_Team.Combo.SelectedIndex = Math.Max(0, teams.IndexOf(RaceData.Current.GetWatchlistTeam())); 
 
         // Update
         RefreshTeamDetails();
@@ -139,7 +139,7 @@ public sealed class RaceStandingsControl : UserControl
     public void RefreshTeamDetails()
     {
         // Lists
-        Team mine = __list2__.ElementAt(cb_Team.Combo.SelectedIndex); dgv_Active.Rows.Clear(); dgv_Inactive.Rows.Clear(); string s_Diff = string.Empty;
+        Team mine = teams.ElementAt(cb_Team.Combo.SelectedIndex); dgv_Active.Rows.Clear(); dgv_Inactive.Rows.Clear(); string s_Diff = string.Empty;
 
         foreach (Cyclist cycl_ in mine.GetActualList())
         {
@@ -153,9 +153,9 @@ public sealed class RaceStandingsControl : UserControl
             dgv_Inactive.Rows[dgv_Inactive.Rows.Count - 1].Cells["cl_5"].Tag = cycl_;
         }
 
-        var __list_ = mine.GetActivityList(); var __previous_ = mine.GetActivityListPrevious();
+        var active = mine.GetActivityList(); var activePrevious = mine.GetActivityListPrevious();
 
-        pn_Activity_Count.Text = __list_.Count.ToString(); int diff = __list_.Count - __previous_.Count; s_Diff = diff.ToString();
+        pn_Activity_Count.Text = active.Count.ToString(); int diff = active.Count - activePrevious.Count; s_Diff = diff.ToString();
 
         if (diff > 0) s_Diff = "+" + s_Diff;
 
