@@ -31,7 +31,7 @@ public static partial class GameLoader
             ReadRetiredInfo(connection, game);
             ReadHistories(connection, game);
             ReadTeamDetails(connection, game);
-            ReadSummary(connection, game);
+            ReadResultDetails(connection, game);
             ReadFacts(connection, game);
         }
         RaceData.Current = game;

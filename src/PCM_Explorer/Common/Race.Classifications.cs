@@ -6,7 +6,7 @@ using System.Linq;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// What the race summary and the rider comparison read from a race. A classification is named
+    /// A race's classifications, jerseys, dates and team riders. A classification is named
     /// by the label Palmares prints for its result kind (1 general, 2 to 4 the secondary ones) or
     /// by the team classification's label; the label is matched to its kind through the same
     /// hidden-string ids.

@@ -5,7 +5,7 @@ using System.Linq;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// What the rider comparison reads from a rider. His counts come from his results (see
+    /// A rider's results and what the rider comparison counts from them. His counts come from his results (see
     /// Results): the season is the current year, the period the years from the career's first
     /// season (Game.GetFirstSeason()) on, the career every year. The UCI points and the support marks are
     /// stored data.

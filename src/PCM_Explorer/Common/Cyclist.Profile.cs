@@ -6,8 +6,8 @@ using System.Linq;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// What the home dashboard and the team standings read from a rider: his stored dashboard
-    /// values, his seasons, and the names, age and medals of his cards and rows.
+    /// A rider's profile, as the home dashboard and the team standings show it: his stored
+    /// dashboard values, his seasons, and the names, age and medals of his cards and rows.
     /// </summary>
     public sealed partial class Cyclist
     {

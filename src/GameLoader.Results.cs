@@ -8,7 +8,7 @@ using System.Data.SQLite;
 /// </summary>
 public static partial class GameLoader
 {
-    private static void ReadSummary(SQLiteConnection connection, Game game)
+    private static void ReadResultDetails(SQLiteConnection connection, Game game)
     {
         using (SQLiteDataReader reader = Query(connection, "SELECT race_id, kind, jersey FROM race_jersey"))
         {

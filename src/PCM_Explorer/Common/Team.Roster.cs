@@ -4,7 +4,7 @@ using System.Linq;
 namespace PCM_Explorer.Common
 {
     /// <summary>
-    /// What the home dashboard and the team standings read from a team: its sponsor and staff, and
+    /// A team's sponsor and staff, and
     /// its riders of the current and the former season (RaceData.Current's riders' seasons).
     /// </summary>
     public sealed partial class Team
