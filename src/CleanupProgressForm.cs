@@ -77,12 +77,12 @@ public sealed class CleanupProgressForm : Form
     {
         get
         {
-            var myClassStyle = base.CreateParams;
+            var createParams = base.CreateParams;
             // CS_DROPSHADOW gives the borderless window a shadow. The class style is read when the
             // window handle is created.
-            myClassStyle.ClassStyle = myClassStyle.ClassStyle | CS_DROPSHADOW;
+            createParams.ClassStyle = createParams.ClassStyle | CS_DROPSHADOW;
 
-            return myClassStyle;
+            return createParams;
         }
     }
 
@@ -95,7 +95,7 @@ public sealed class CleanupProgressForm : Form
         }
     }
 
-    private void ButtonCloseMainWindowY_Click(object sender, EventArgs e)
+    private void ButtonCloseMainWindow_Click(object sender, EventArgs e)
     {
         Close();
     }
@@ -140,31 +140,31 @@ public sealed class CleanupProgressForm : Form
             this.backgroundWorker1.ReportProgress(1);
         }
         
-        if (this.CheckBoxGarminSensorLocation.Checked == true)
+        if (this.CheckBoxGarminSensorLocation.Checked)
         {
             CleanupTasks.DataBase_GarminForerunnerSensorLocation(1);
             this.backgroundWorker1.ReportProgress(2);
         }
 
-        if(this.CheckBoxGarminTired.Checked == true)
+        if(this.CheckBoxGarminTired.Checked)
         {
             CleanupTasks.DataBase_UpdateSensorTirednessRecoveryBasedOnIFIT(true);
             this.backgroundWorker1.ReportProgress(3);
         }
         
-        if(this.CheckBoxTemperatureCorrection.Checked == true)
+        if(this.CheckBoxTemperatureCorrection.Checked)
         {
             CleanupTasks.DataBaseTemperatureUpdateFromWeather(false);
             this.backgroundWorker1.ReportProgress(4);
         }
 
-        if (this.CheckBoxFixCadenceOffset.Checked == true)
+        if (this.CheckBoxFixCadenceOffset.Checked)
         {
             CleanupTasks.DataBaseFixCadenceReading(true);
             this.backgroundWorker1.ReportProgress(5);
         }
 
-        if ( this.CheckboxRemoveFitnessTracksPeaks.Checked == true)
+        if (this.CheckboxRemoveFitnessTracksPeaks.Checked)
         {
             CleanupTasks.DataBaseRemoveFitnessPeaksFromFinishTime();
         }
@@ -187,7 +187,7 @@ public sealed class CleanupProgressForm : Form
 
         // The home view opens only when the eighth option is ticked. That option never gets a done
         // icon.
-        if (this.CheckBoxRunAutoSensors.Checked == true)
+        if (this.CheckBoxRunAutoSensors.Checked)
         {
             ViewHost.Add(new CyclistDashboard(), true);
         }
@@ -377,7 +377,7 @@ public sealed class CleanupProgressForm : Form
         this.ButtonCloseMainWindow.TabIndex = 23;
         this.ButtonCloseMainWindow.Text = StringLookup.Get(-544046199);
         this.ButtonCloseMainWindow.UseVisualStyleBackColor = false;
-        this.ButtonCloseMainWindow.Click += new System.EventHandler(this.ButtonCloseMainWindowY_Click);
+        this.ButtonCloseMainWindow.Click += new System.EventHandler(this.ButtonCloseMainWindow_Click);
         // 
         // ButtonDive
         // 

@@ -60,28 +60,28 @@ public sealed partial class CyclistDashboard : UserControl
             .Where(c => c.GetTeamShortName().Length > 0)
             .OrderByDescending(c => c.GetScore()).Take(30)
             .ToList();
-        foreach (var row in topRiders)
+        foreach (var topRider in topRiders)
         {
             topRidersGrid.Rows.Add(
-                row.GetCountry().GetFlag(),
-                row.GetCountry().GetName(),
-                row.GetName(),
-                row.GetOrigin() + "/",
-                row.GetSponsor(),
-                row.GetTeamShortName(),
-                row.GetPower1(),
-                row.GetPower2(),
-                row.GetPower3(),
-                row.GetCadence(),
-                row.lps(),
-                row.lpu(),
-                row.GetBuild(),
-                RaceData.GetStatus(row.GetSta(), false),
-                row.GetSta(),
-                RaceData.GetStatus(row, false, false)
+                topRider.GetCountry().GetFlag(),
+                topRider.GetCountry().GetName(),
+                topRider.GetName(),
+                topRider.GetOrigin() + "/",
+                topRider.GetSponsor(),
+                topRider.GetTeamShortName(),
+                topRider.GetPower1(),
+                topRider.GetPower2(),
+                topRider.GetPower3(),
+                topRider.GetCadence(),
+                topRider.lps(),
+                topRider.lpu(),
+                topRider.GetBuild(),
+                RaceData.GetStatus(topRider.GetSta(), false),
+                topRider.GetSta(),
+                RaceData.GetStatus(topRider, false, false)
             );
-            topRidersGrid.TagCell("topNameColumn", row);
-            topRidersGrid.TagCell("topTeamColumn", row.GetTeamId());
+            topRidersGrid.TagCell("topNameColumn", topRider);
+            topRidersGrid.TagCell("topTeamColumn", topRider.GetTeamId());
         }
 
         // updated bikes

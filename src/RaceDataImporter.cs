@@ -16,7 +16,7 @@ public sealed class RaceDataImporter
     public Dictionary<int, Cyclist> CyclistsById;
     public Dictionary<Cyclist, int> IdsByCyclist;
     public List<Palmares> Results;
-    public int LowestResultId = 3000;
+    public int LowestResultYear = 3000;
 
     public RaceDataImporter()
     {
@@ -221,13 +221,12 @@ public sealed class RaceDataImporter
                                 {
                                     seenResults.Add(resultKey);
                                     Race race = game.GetRaces()[raceId];
-                                    Palmares entry = new Palmares();
-                                    entry.Position(position);
-                                    entry.ResultKind(resultKind);
-                                    entry.RaceEntry(race);
-                                    entry.Year(year);
-                                    entry.StageNumber(stage);
-                                    Palmares result = entry;
+                                    Palmares result = new Palmares();
+                                    result.Position(position);
+                                    result.ResultKind(resultKind);
+                                    result.RaceEntry(race);
+                                    result.Year(year);
+                                    result.StageNumber(stage);
                                     rider.GetResults().Add(result);
                                     race.GetResults().Add(result);
                                     result.Rider(rider);
@@ -259,9 +258,9 @@ public sealed class RaceDataImporter
                                     // After the loop this holds the smallest Year among the added
                                     // results. It stays 3000 when nothing is added or every added
                                     // year is later.
-                                    if (result.Year() < LowestResultId)
+                                    if (result.Year() < LowestResultYear)
                                     {
-                                        LowestResultId = result.Year();
+                                        LowestResultYear = result.Year();
                                     }
                                 }
                             }
@@ -324,17 +323,14 @@ public sealed class RaceDataImporter
                         {
                             if (CyclistsById.ContainsKey(riderId))
                             {
-                                Cyclist rankedRider;
                                 Palmares ranking = new Palmares();
                                 ranking.Position(position);
                                 ranking.ResultKind(resultKind);
                                 ranking.Year(year);
-                                Palmares rankingEntry = ranking;
-                                if (rankingEntry.Year() >= game.GetFirstSeason() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
+                                if (ranking.Year() >= game.GetFirstSeason() || !PCM_Explorer.Properties.Settings.Default.hideOldPalmares)
                                 {
-                                    game.GetRankings().Add(rankingEntry);
-                                    rankedRider = CyclistsById[riderId];
-                                    rankingEntry.Rider(rankedRider);
+                                    game.GetRankings().Add(ranking);
+                                    ranking.Rider(CyclistsById[riderId]);
                                 }
                             }
                         }

@@ -67,7 +67,7 @@ public sealed class RaceListView : UserControl
         exOutputAuto.Combo.Items.Add(StringTable.Get(-543983847));
         // Items after index 0 are country names sorted by name. MatchesFilters compares the
         // selected text with the race's country name, so each item must be exactly that name.
-        foreach (Country country in RaceData.Current.GetCountries().Values.OrderBy((Country c) => c.GetName()))
+        foreach (Country country in RaceData.Current.GetCountries().Values.OrderBy(c => c.GetName()))
         {
             exOutputAuto.Combo.Items.Add(country.GetName());
         }
@@ -99,7 +99,7 @@ public sealed class RaceListView : UserControl
     {
         exViewport.Rows.Clear();
         // Rows are ordered by country id, highest first, then by race name within each country.
-        foreach (Race race in RaceData.Current.GetRaces().Values.Where(MatchesFilters).OrderByDescending((Race r) => r.GetCountry().GetId()).ThenBy((Race r) => r.GetName())
+        foreach (Race race in RaceData.Current.GetRaces().Values.Where(MatchesFilters).OrderByDescending(r => r.GetCountry().GetId()).ThenBy(r => r.GetName())
                      .ToList())
         {
             // The winner for the current game date's year. It is null when no winner is found, and
@@ -111,7 +111,7 @@ public sealed class RaceListView : UserControl
             if (winner != null)
             {
                 winnerName = winner.GetFullName();
-                winnerImage = (Bitmap)winner.GetImage(Cyclist.CyclistImageKind.Portrait, string.Empty);
+                winnerImage = winner.GetImage(Cyclist.CyclistImageKind.Portrait, string.Empty);
             }
 
             // The 13 values must keep the same order as the 13 columns passed to Columns.AddRange.
@@ -476,11 +476,9 @@ public sealed class RaceListView : UserControl
     {
         // The name match ignores case. An empty box or index 0 in either combo disables that
         // filter.
-        if ((exResultsLetters.Text == string.Empty || race.GetName().ToLower().Contains(exResultsLetters.Text.ToLower())) &&
+        return ((exResultsLetters.Text == string.Empty || race.GetName().ToLower().Contains(exResultsLetters.Text.ToLower())) &&
             (exOutputAuto.Combo.SelectedIndex == 0 || race.GetCountry().GetName() == exOutputAuto.Combo.Text) &&
-            (exNotation.Combo.SelectedIndex == 0 || MatchesRaceType(race))) return true;
-
-        return false;
+            (exNotation.Combo.SelectedIndex == 0 || MatchesRaceType(race)));
     }
 }
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -8,6 +7,8 @@ namespace PCM___23
 {
 	public sealed class MessageDialog : Form
 	{
+		private const int CS_DROPSHADOW = 0x20000;
+
 		private IContainer components;
 
 		private StatPanel messagePanel;
@@ -29,14 +30,13 @@ namespace PCM___23
 			this.messageLabel.Text = message;
 		}
 
-		[DebuggerHidden]
 		protected override CreateParams CreateParams
 		{
 			get
 			{
 				CreateParams createParams = base.CreateParams;
-				// Adds CS_DROPSHADOW (0x20000) so the borderless window still casts a shadow.
-				createParams.ClassStyle |= 131072;
+				// The borderless window still casts a shadow.
+				createParams.ClassStyle |= CS_DROPSHADOW;
 				return createParams;
 			}
 		}
@@ -51,15 +51,11 @@ namespace PCM___23
 			}
 		}
 
-		[DebuggerHidden]
-		[DebuggerStepThrough]
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
 			base.Close();
 		}
 
-		[DebuggerHidden]
-		[DebuggerStepThrough]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -69,10 +65,9 @@ namespace PCM___23
 			base.Dispose(disposing);
 		}
 
-		[DebuggerStepThrough]
 		private void InitializeComponent()
 		{
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(MessageDialog));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(MessageDialog));
 			this.messagePanel = new StatPanel();
 			this.IconPicture = new PictureBox();
 			this.messageLabel = new Label();
@@ -94,7 +89,7 @@ namespace PCM___23
 			this.messagePanel.TabIndex = 255;
 			this.IconPicture.BackColor = Color.Transparent;
 			this.IconPicture.Cursor = Cursors.Default;
-			this.IconPicture.Image = (Image)componentResourceManager.GetObject(StringTable.faq(-543955359));
+			this.IconPicture.Image = (Image)resources.GetObject(StringTable.faq(-543955359));
 			this.IconPicture.Location = new Point(6, 9);
 			this.IconPicture.Margin = new Padding(3, 7, 3, 3);
 			this.IconPicture.Name = StringTable.faq(-543955335);
@@ -115,14 +110,14 @@ namespace PCM___23
 			this.messageLabel.TabIndex = 58;
 			this.messageLabel.Text = StringTable.faq(-544031180);
 			this.messageLabel.TextAlign = ContentAlignment.MiddleCenter;
-			this.logoPicture.Image = (Image)componentResourceManager.GetObject(StringTable.faq(-543955233));
+			this.logoPicture.Image = (Image)resources.GetObject(StringTable.faq(-543955233));
 			this.logoPicture.Location = new Point(12, 12);
 			this.logoPicture.Name = StringTable.faq(-543955209);
 			this.logoPicture.Size = new Size(64, 64);
 			this.logoPicture.SizeMode = PictureBoxSizeMode.Zoom;
 			this.logoPicture.TabIndex = 256;
 			this.logoPicture.TabStop = false;
-			this.cornerPicture.Image = (Image)componentResourceManager.GetObject(StringTable.faq(-543955445));
+			this.cornerPicture.Image = (Image)resources.GetObject(StringTable.faq(-543955445));
 			this.cornerPicture.Location = new Point(778, 174);
 			this.cornerPicture.Name = StringTable.faq(-543955421);
 			this.cornerPicture.Size = new Size(64, 64);
@@ -136,7 +131,7 @@ namespace PCM___23
 			this.closeButton.FlatStyle = FlatStyle.Flat;
 			this.closeButton.Font = new Font(StringTable.faq(-544082744), 10.5f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.closeButton.ForeColor = Color.White;
-			this.closeButton.Image = (Image)componentResourceManager.GetObject(StringTable.faq(-543980797));
+			this.closeButton.Image = (Image)resources.GetObject(StringTable.faq(-543980797));
 			this.closeButton.ImageAlign = ContentAlignment.MiddleRight;
 			this.closeButton.Location = new Point(455, 174);
 			this.closeButton.Name = StringTable.faq(-543980777);

@@ -289,11 +289,11 @@ namespace PCM_Explorer.Common
             }
             else if (RaceEntry().GetLevel() == 1)
             {
-                Points((double)(Position() * 3));
+                Points(Position() * 3);
             }
             else
             {
-                Points((double)(Position() * 4));
+                Points(Position() * 4);
             }
 
             // Only Flandrien and Puncher riders are adjusted; other types keep the base value.
@@ -543,11 +543,11 @@ namespace PCM_Explorer.Common
         {
             if (Year() == CleanupTasks.Current.GetCurrentDate().Year - 1)
             {
-                return (double)(Points() + 1.0);
+                return Points() + 1.0;
             }
             else if (Year() == CleanupTasks.Current.GetCurrentDate().Year - 2)
             {
-                return (double)(Points() + 5.0);
+                return Points() + 5.0;
             }
             else
             {

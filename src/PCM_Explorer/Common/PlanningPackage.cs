@@ -69,27 +69,27 @@ namespace PCM_Explorer.Common
         /// The sort is ascending and stable, so rank 1 comes first and ties keep their list order.
         /// An unhandled filter gives an empty list.
         /// </summary>
-        public List<PlanningCyclist> CyclistsByFilter(LeaderFilter aList)
+        public List<PlanningCyclist> CyclistsByFilter(LeaderFilter aFilter)
         {
             List<PlanningCyclist> ranked = new List<PlanningCyclist>();
 
-            if (aList == LeaderFilter.Stagerace)
+            if (aFilter == LeaderFilter.Stagerace)
             {
                 ranked = lstLeaders.Where(p => p.rankStagerace > 0).OrderBy(p => p.rankStagerace).ToList();
             }
-            else if (aList == LeaderFilter.Hilly)
+            else if (aFilter == LeaderFilter.Hilly)
             {
                 ranked = lstLeaders.Where(p => p.rankHill > 0).OrderBy(p => p.rankHill).ToList();
             }
-            else if (aList == LeaderFilter.Cobble)
+            else if (aFilter == LeaderFilter.Cobble)
             {
                 ranked = lstLeaders.Where(p => p.rankCobble > 0).OrderBy(p => p.rankCobble).ToList();
             }
-            else if (aList == LeaderFilter.Sprinter)
+            else if (aFilter == LeaderFilter.Sprinter)
             {
                 ranked = lstLeaders.Where(p => p.rankSprint > 0).OrderBy(p => p.rankSprint).ToList();
             }
-            else if (aList == LeaderFilter.TT)
+            else if (aFilter == LeaderFilter.TT)
             {
                 ranked = lstLeaders.Where(p => p.rankTT > 0).OrderBy(p => p.rankTT).ToList();
             }

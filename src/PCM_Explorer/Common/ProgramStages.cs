@@ -10,14 +10,11 @@ namespace PCM_Explorer.Common
         private List<int> _position;
         private List<Race> _races;
 
-        /// <summary>
-        /// Both lists start empty. The second call takes the List&lt;Race&gt; overload of
-        /// StageNumbers, which sets the list returned by StageRaces.
-        /// </summary>
+        /// <summary>Both lists start empty.</summary>
         public ProgramStages()
         {
             this.StageNumbers(new List<int>());
-            this.StageNumbers(new List<Race>());
+            this.StageRaces(new List<Race>());
         }
 
         public List<int> StageNumbers()
@@ -35,7 +32,7 @@ namespace PCM_Explorer.Common
             return this._races;
         }
 
-        public void StageNumbers(List<Race> aValue)
+        public void StageRaces(List<Race> aValue)
         {
             this._races = aValue;
         }
