@@ -12,25 +12,17 @@ public sealed class CyclistCompareView : UserControl
     {
         this.InitializeComponent();
     }
-    public CyclistCompareView(Cyclist cyclist, Cyclist cyclist2)
+    public CyclistCompareView(Cyclist firstCyclist, Cyclist secondCyclist)
     {
         this.InitializeComponent();
-        this.FirstCyclist = cyclist;
-        this.SecondCyclist = cyclist2;
-        FilterPanel obj = this.filterPanel;
-        string text = "DETAIL DE L'ANNEE";
-        obj.SetCyclist(this.FirstCyclist, text);
-        HeaderPanel obj2 = this.headerPanel;
-        string text2 = "RECAPITULATIF DES PERFORMANCES";
-        obj2.SetTitle(text2);
-        CyclistDetailPanel obj3 = this.firstDetailPanel;
-        Cyclist cyclist3 = cyclist;
-        obj3.ShowCyclist(cyclist3, Cyclist.CyclistImageKind.Default, string.Empty);
-        CyclistDetailPanel obj4 = this.secondDetailPanel;
-        Cyclist cyclist4 = cyclist2;
-        obj4.ShowCyclist(cyclist4, Cyclist.CyclistImageKind.Default, string.Empty);
+        this.FirstCyclist = firstCyclist;
+        this.SecondCyclist = secondCyclist;
+        this.filterPanel.SetCyclist(this.FirstCyclist, "DETAIL DE L'ANNEE");
+        this.headerPanel.SetTitle("RECAPITULATIF DES PERFORMANCES");
+        this.firstDetailPanel.ShowCyclist(firstCyclist, Cyclist.CyclistImageKind.Default, string.Empty);
+        this.secondDetailPanel.ShowCyclist(secondCyclist, Cyclist.CyclistImageKind.Default, string.Empty);
         this.periodRow1First.Text = this.FirstCyclist.PeriodVictories().ToString();
-        if (RaceData.Current.pcmversion != default)
+        if (RaceData.Current.pcmversion != 0)
         {
             this.periodRow2First.Text = this.FirstCyclist.PeriodStageVictories().ToString();
         }
@@ -46,72 +38,72 @@ public sealed class CyclistCompareView : UserControl
         this.seasonRow5First.Text = this.FirstCyclist.SeasonTopFive().ToString();
         this.seasonRow6First.Text = this.FirstCyclist.SeasonTopTen().ToString();
         this.seasonRow7First.Text = this.FirstCyclist.SeasonAbandons().ToString();
-        this.periodRow1Second.Text = cyclist2.PeriodVictories().ToString();
-        if (RaceData.Current.pcmversion != default)
+        this.periodRow1Second.Text = secondCyclist.PeriodVictories().ToString();
+        if (RaceData.Current.pcmversion != 0)
         {
-            this.periodRow2Second.Text = cyclist2.PeriodStageVictories().ToString();
+            this.periodRow2Second.Text = secondCyclist.PeriodStageVictories().ToString();
         }
-        this.periodRow3Second.Text = cyclist2.PeriodPodiums().ToString();
-        this.periodRow4Second.Text = cyclist2.PeriodClassicVictories().ToString();
-        this.periodRow5Second.Text = cyclist2.PeriodTopFive().ToString();
-        this.periodRow6Second.Text = cyclist2.PeriodTopTen().ToString();
-        this.periodRow7Second.Text = cyclist2.PeriodAbandons().ToString();
-        this.seasonRow2Second.Text = cyclist2.SeasonStageVictories().ToString();
-        this.seasonRow3Second.Text = cyclist2.SeasonPodiums().ToString();
-        this.seasonRow4Second.Text = cyclist2.SeasonClassicVictories().ToString();
-        this.seasonRow1Second.Text = cyclist2.SeasonVictories().ToString();
-        this.seasonRow5Second.Text = cyclist2.SeasonTopFive().ToString();
-        this.seasonRow6Second.Text = cyclist2.SeasonTopTen().ToString();
-        this.seasonRow7Second.Text = cyclist2.SeasonAbandons().ToString();
+        this.periodRow3Second.Text = secondCyclist.PeriodPodiums().ToString();
+        this.periodRow4Second.Text = secondCyclist.PeriodClassicVictories().ToString();
+        this.periodRow5Second.Text = secondCyclist.PeriodTopFive().ToString();
+        this.periodRow6Second.Text = secondCyclist.PeriodTopTen().ToString();
+        this.periodRow7Second.Text = secondCyclist.PeriodAbandons().ToString();
+        this.seasonRow2Second.Text = secondCyclist.SeasonStageVictories().ToString();
+        this.seasonRow3Second.Text = secondCyclist.SeasonPodiums().ToString();
+        this.seasonRow4Second.Text = secondCyclist.SeasonClassicVictories().ToString();
+        this.seasonRow1Second.Text = secondCyclist.SeasonVictories().ToString();
+        this.seasonRow5Second.Text = secondCyclist.SeasonTopFive().ToString();
+        this.seasonRow6Second.Text = secondCyclist.SeasonTopTen().ToString();
+        this.seasonRow7Second.Text = secondCyclist.SeasonAbandons().ToString();
         this.careerRow1First.Text = this.FirstCyclist.CareerRaceDays().ToString();
         this.careerRow2First.Text = this.FirstCyclist.CareerVictories(0).ToString();
         this.careerRow3First.Text = this.FirstCyclist.CareerPodiums().ToString();
         this.careerRow4First.Text = this.FirstCyclist.CareerStageVictories().ToString();
         this.careerRow5First.Text = this.FirstCyclist.CareerClassicVictories().ToString();
         this.careerRow6First.Text = this.FirstCyclist.CareerTopTen().ToString();
-        this.careerRow1Second.Text = cyclist2.CareerRaceDays().ToString();
-        this.careerRow2Second.Text = cyclist2.CareerVictories(0).ToString();
-        this.careerRow3Second.Text = cyclist2.CareerPodiums().ToString();
-        this.careerRow4Second.Text = cyclist2.CareerStageVictories().ToString();
-        this.careerRow5Second.Text = cyclist2.CareerClassicVictories().ToString();
-        this.careerRow6Second.Text = cyclist2.CareerTopTen().ToString();
-        Dictionary<string, double> dictionary = null;
-        Dictionary<string, double> dictionary2 = null;
-        Image image;
+        this.careerRow1Second.Text = secondCyclist.CareerRaceDays().ToString();
+        this.careerRow2Second.Text = secondCyclist.CareerVictories(0).ToString();
+        this.careerRow3Second.Text = secondCyclist.CareerPodiums().ToString();
+        this.careerRow4Second.Text = secondCyclist.CareerStageVictories().ToString();
+        this.careerRow5Second.Text = secondCyclist.CareerClassicVictories().ToString();
+        this.careerRow6Second.Text = secondCyclist.CareerTopTen().ToString();
+        Dictionary<string, double> firstPoints = null;
+        Dictionary<string, double> secondPoints = null;
+        Image firstRankImage;
         if (this.FirstCyclist.IsUciRanked())
         {
-            image = RaceData.RankImage(this.FirstCyclist.UciRank(), this.FirstCyclist.IsUciRankProvisional());
-            dictionary = this.FirstCyclist.UciPointsByCategory(false);
+            firstRankImage = RaceData.RankImage(this.FirstCyclist.UciRank(), this.FirstCyclist.IsUciRankProvisional());
+            firstPoints = this.FirstCyclist.UciPointsByCategory(false);
         }
         else
         {
-            image = RaceData.RankImage(this.FirstCyclist.UciRank(), false);
-            dictionary = this.FirstCyclist.EstimatedPointsByCategory(false);
+            firstRankImage = RaceData.RankImage(this.FirstCyclist.UciRank(), false);
+            firstPoints = this.FirstCyclist.EstimatedPointsByCategory(false);
             this.firstUnrankedLabel.Visible = true;
             this.firstUnrankedLabel.Text = this.firstUnrankedLabel.Text.Replace("≥", this.FirstCyclist.UciDayLabel());
         }
-        Image image2;
-        if (cyclist2.IsUciRanked())
+        Image secondRankImage;
+        if (secondCyclist.IsUciRanked())
         {
-            image2 = RaceData.RankImage(cyclist2.UciRank(), cyclist2.IsUciRankProvisional());
-            dictionary2 = cyclist2.UciPointsByCategory(false);
+            secondRankImage = RaceData.RankImage(secondCyclist.UciRank(), secondCyclist.IsUciRankProvisional());
+            secondPoints = secondCyclist.UciPointsByCategory(false);
         }
         else
         {
-            image2 = RaceData.RankImage(cyclist2.UciRank(), false);
-            dictionary2 = cyclist2.EstimatedPointsByCategory(false);
+            secondRankImage = RaceData.RankImage(secondCyclist.UciRank(), false);
+            secondPoints = secondCyclist.EstimatedPointsByCategory(false);
             this.secondUnrankedLabel.Visible = true;
-            this.secondUnrankedLabel.Text = this.secondUnrankedLabel.Text.Replace("≥", cyclist2.UciDayLabel());
+            this.secondUnrankedLabel.Text = this.secondUnrankedLabel.Text.Replace("≥", secondCyclist.UciDayLabel());
         }
-        this.rankingsGrid.Rows.Add(new object[] { image, "POINTS UCI", image2 });
+        this.rankingsGrid.Rows.Add(new object[] { firstRankImage, "POINTS UCI", secondRankImage });
         this.rankingsGrid.TagLastRow(1.0);
-        foreach (KeyValuePair<string, double> keyValuePair in dictionary)
+        foreach (KeyValuePair<string, double> category in firstPoints)
         {
             this.rankingsGrid.Rows.Add(new object[]
             {
-            RaceData.RankImage(this.FirstCyclist.CategoryRank(keyValuePair.Key), keyValuePair.Value),
-            keyValuePair.Key,
-            RaceData.RankImage(cyclist2.CategoryRank(keyValuePair.Key), dictionary2[keyValuePair.Key])
+            RaceData.RankImage(this.FirstCyclist.CategoryRank(category.Key), category.Value),
+            category.Key,
+            RaceData.RankImage(secondCyclist.CategoryRank(category.Key), secondPoints[category.Key])
             });
         }
         if (this.FirstCyclist.Evaluation() != null)
@@ -126,131 +118,129 @@ public sealed class CyclistCompareView : UserControl
             this.supportRow2First.Text = "-";
         }
         this.supportRow3First.Text = this.FirstCyclist.SupportRaces().ToString();
-        if (cyclist2.Evaluation() != null)
+        if (secondCyclist.Evaluation() != null)
         {
-            this.supportRow1Second.Text = "MOYENNE : " + cyclist2.Evaluation().Average().ToString("0.#");
-            this.supportRow1Second.Tag = cyclist2.Evaluation().Average();
-            this.supportRow2Second.Text = cyclist2.Evaluation().Total().ToString();
+            this.supportRow1Second.Text = "MOYENNE : " + secondCyclist.Evaluation().Average().ToString("0.#");
+            this.supportRow1Second.Tag = secondCyclist.Evaluation().Average();
+            this.supportRow2Second.Text = secondCyclist.Evaluation().Total().ToString();
         }
         else
         {
             this.supportRow1Second.Text = "-";
             this.supportRow2Second.Text = "-";
         }
-        this.supportRow3Second.Text = cyclist2.SupportRaces().ToString();
-        foreach (Race race in (from x in Enumerable.OrderBy(Enumerable.Where(RaceData.Current.GetRaces().Values, (Race ra) => ra.StartDate().Year == RaceData.Year && (this.FirstCyclist.HasRaced(ra.Id) || cyclist2.HasRaced(ra.Id))), (Race ra) => ra.StartDate())
-                                select x).ToList<Race>())
+        this.supportRow3Second.Text = secondCyclist.SupportRaces().ToString();
+        foreach (Race race in RaceData.Current.GetRaces().Values.Where(ra => ra.StartDate().Year == RaceData.Year && (this.FirstCyclist.HasRaced(ra.Id) || secondCyclist.HasRaced(ra.Id))).OrderBy(ra => ra.StartDate()).ToList())
         {
             this.racesGrid.Rows.Add(new object[]
             {
             RaceData.FormatResult(race.Result("Classement", this.FirstCyclist)),
             race.Flag(),
             race.ShortName(30),
-            RaceData.FormatResult(race.Result("Classement", cyclist2))
+            RaceData.FormatResult(race.Result("Classement", secondCyclist))
             });
             this.racesGrid.Rows[this.racesGrid.Rows.Count - 1].Cells["jdr"].Tag = race;
         }
-        List<Race> list = new List<Race>();
-        foreach (CombinedPalmares combinedPalmares2 in this.FirstCyclist.Palmares(0))
+        List<Race> shownRaces = new List<Race>();
+        foreach (CombinedPalmares palmares in this.FirstCyclist.Palmares(0))
         {
-            if (!list.Contains(combinedPalmares2.GetRace()))
+            if (!shownRaces.Contains(palmares.GetRace()))
             {
-                list.Add(combinedPalmares2.GetRace());
+                shownRaces.Add(palmares.GetRace());
                 this.firstTitlesGrid.Rows.Add(new object[]
                 {
-                combinedPalmares2.GetRace().Flag(),
-                combinedPalmares2.GetRace().ShortName(30),
-                combinedPalmares2.GetResult()
+                palmares.GetRace().Flag(),
+                palmares.GetRace().ShortName(30),
+                palmares.GetResult()
                 });
-                this.firstTitlesGrid.TagLastRow(combinedPalmares2.GetRace());
+                this.firstTitlesGrid.TagLastRow(palmares.GetRace());
             }
             if (this.firstTitlesGrid.Rows.Count == 6)
             {
                 break;
             }
         }
-        list = new List<Race>();
-        foreach (CombinedPalmares combinedPalmares2 in cyclist2.Palmares(0))
+        shownRaces = new List<Race>();
+        foreach (CombinedPalmares palmares in secondCyclist.Palmares(0))
         {
-            if (!list.Contains(combinedPalmares2.GetRace()))
+            if (!shownRaces.Contains(palmares.GetRace()))
             {
-                list.Add(combinedPalmares2.GetRace());
+                shownRaces.Add(palmares.GetRace());
                 this.secondTitlesGrid.Rows.Add(new object[]
                 {
-                combinedPalmares2.GetRace().Flag(),
-                combinedPalmares2.GetRace().ShortName(30),
-                combinedPalmares2.GetResult()
+                palmares.GetRace().Flag(),
+                palmares.GetRace().ShortName(30),
+                palmares.GetResult()
                 });
-                this.secondTitlesGrid.TagLastRow(combinedPalmares2.GetRace());
+                this.secondTitlesGrid.TagLastRow(palmares.GetRace());
             }
             if (this.secondTitlesGrid.Rows.Count == 6)
             {
                 break;
             }
         }
-        foreach (object obj5 in this.Controls)
+        foreach (Control control in this.Controls)
         {
-            Control control = (Control)obj5;
             if (control.Name.StartsWith("jat"))
             {
                 Panel panel = (Panel)control;
-                Label label = null;
-                Label label2 = null;
-                int num = 0;
-                int num2 = 0;
-                foreach (Control control2 in panel.Controls)
+                Label firstLabel = null;
+                Label secondLabel = null;
+                int firstValue = 0;
+                int secondValue = 0;
+                foreach (Control child in panel.Controls)
                 {
-                    if (control2.Name.StartsWith("jaw"))
+                    if (child.Name.StartsWith("jaw"))
                     {
-                        Label label3 = (Label)control2;
-                        if (label3.Name.EndsWith("_"))
+                        Label valueLabel = (Label)child;
+                        if (valueLabel.Name.EndsWith("_"))
                         {
-                            label2 = label3;
-                            if (label3.Tag != null)
+                            secondLabel = valueLabel;
+                            if (valueLabel.Tag != null)
                             {
-                                num2 = Convert.ToInt32(label3.Tag);
+                                secondValue = Convert.ToInt32(valueLabel.Tag);
                             }
                             else
                             {
-                                num2 = Convert.ToInt32(label3.Text.Replace('-', '0'));
+                                secondValue = Convert.ToInt32(valueLabel.Text.Replace('-', '0'));
                             }
                         }
                         else
                         {
-                            label = label3;
-                            if (label3.Tag != null)
+                            firstLabel = valueLabel;
+                            if (valueLabel.Tag != null)
                             {
-                                num = Convert.ToInt32(label3.Tag);
+                                firstValue = Convert.ToInt32(valueLabel.Tag);
                             }
                             else
                             {
-                                num = Convert.ToInt32(label3.Text);
+                                firstValue = Convert.ToInt32(valueLabel.Text);
                             }
                         }
                     }
                 }
-                this.HighlightBetter(label, label2, num, num2);
+                this.HighlightBetter(firstLabel, secondLabel, firstValue, secondValue);
             }
         }
     }
-    private void HighlightBetter(Label label, Label label2, int num, int num2)
+    private void HighlightBetter(Label firstLabel, Label secondLabel, int firstValue, int secondValue)
     {
-        if (num > num2)
+        if (firstValue > secondValue)
         {
-            label.BackColor = Color.LimeGreen;
-            label2.BackColor = Color.Transparent;
+            firstLabel.BackColor = Color.LimeGreen;
+            secondLabel.BackColor = Color.Transparent;
             return;
         }
-        if (num < num2)
+        if (firstValue < secondValue)
         {
-            label.BackColor = Color.Transparent;
-            label2.BackColor = Color.LimeGreen;
+            firstLabel.BackColor = Color.Transparent;
+            secondLabel.BackColor = Color.LimeGreen;
             return;
         }
-        if (num == num2)
+        if (firstValue == secondValue)
         {
-            label.BackColor = Color.LightSeaGreen;
-            label2.BackColor = Color.LightSeaGreen;
+            firstLabel.BackColor = Color.LightSeaGreen;
+            secondLabel.BackColor = Color.LightSeaGreen;
         }
     }
     private void FirstDetailsButton_Click(object sender, EventArgs e)

@@ -139,21 +139,21 @@ public sealed class RaceStandingsControl : UserControl
     public void RefreshTeamDetails()
     {
         // Lists
-        Team mine = teams.ElementAt(cb_Team.Combo.SelectedIndex); dgv_Active.Rows.Clear(); dgv_Inactive.Rows.Clear(); string s_Diff = string.Empty;
+        Team selectedTeam = teams.ElementAt(cb_Team.Combo.SelectedIndex); dgv_Active.Rows.Clear(); dgv_Inactive.Rows.Clear(); string s_Diff = string.Empty;
 
-        foreach (Cyclist cycl_ in mine.GetActualList())
+        foreach (Cyclist cycl_ in selectedTeam.GetActualList())
         {
             dgv_Active.Rows.Add(new object[] { cycl_.GetCountry().GetFlag(), cycl_.GetName(), cycl_.GetAge().ToString() + " yr.", RaceData.GetStatus(cycl_.GetSta(), false), RaceData.GetStatus(cycl_, false, false) });
             dgv_Active.Rows[dgv_Active.Rows.Count - 1].Cells["cl_4"].Tag = cycl_;
         }
 
-        foreach (Cyclist cycl_ in mine.GetActualListInactive())
+        foreach (Cyclist cycl_ in selectedTeam.GetActualListInactive())
         {
             dgv_Inactive.Rows.Add(new object[] { cycl_.GetCountry().GetFlag(), cycl_.GetName(), cycl_.GetAge().ToString() + " yr.", RaceData.GetStatus(cycl_.GetSta(), false), RaceData.GetStatus(cycl_, false, false) });
             dgv_Inactive.Rows[dgv_Inactive.Rows.Count - 1].Cells["cl_5"].Tag = cycl_;
         }
 
-        var active = mine.GetActivityList(); var activePrevious = mine.GetActivityListPrevious();
+        var active = selectedTeam.GetActivityList(); var activePrevious = selectedTeam.GetActivityListPrevious();
 
         pn_Activity_Count.Text = active.Count.ToString(); int diff = active.Count - activePrevious.Count; s_Diff = diff.ToString();
 
@@ -163,7 +163,7 @@ public sealed class RaceStandingsControl : UserControl
 
         pn_ActivityDiff.Text = s_Diff;
 
-        int total = mine.GetRoster(true).Count, totalPrevious = mine.GetRoster(false).Count;
+        int total = selectedTeam.GetRoster(true).Count, totalPrevious = selectedTeam.GetRoster(false).Count;
 
         pn_Total_Count.Text = total.ToString(); diff = total - totalPrevious; s_Diff = diff.ToString();
 
@@ -171,19 +171,19 @@ public sealed class RaceStandingsControl : UserControl
 
         else if (diff == 0) s_Diff = "+" + s_Diff;
 
-        pn_TotalDiff.Text = s_Diff; lb_RdrSkills.Set(mine.GetRiderSkills(), true);
+        pn_TotalDiff.Text = s_Diff; lb_RdrSkills.Set(selectedTeam.GetRiderSkills(), true);
 
-        double skills = mine.GetSkillAverage() - mine.GetSkillAveragePrevious(); s_Diff = skills.ToString(StringTable.Get(-543963213)) + StringTable.Get(-544011535);
+        double skillsDiff = selectedTeam.GetSkillAverage() - selectedTeam.GetSkillAveragePrevious(); s_Diff = skillsDiff.ToString(StringTable.Get(-543963213)) + StringTable.Get(-544011535);
 
-        if (skills > 0) s_Diff = "+" + s_Diff;
+        if (skillsDiff > 0) s_Diff = "+" + s_Diff;
 
         pn_SkillsDiff.Text = s_Diff;
 
-        double value = mine.GetATeamValueTotal(false); double n = value - mine.GetATeamValuePrevious(false); pn_AValue.Text = "$ " + value.ToString("#,0"); s_Diff = "$ " + n.ToString("#,0");
+        double value = selectedTeam.GetATeamValueTotal(false); double valueDiff = value - selectedTeam.GetATeamValuePrevious(false); pn_AValue.Text = "$ " + value.ToString("#,0"); s_Diff = "$ " + valueDiff.ToString("#,0");
 
-        if (n > 0) s_Diff = "+$ " + n.ToString("#,0");
+        if (valueDiff > 0) s_Diff = "+$ " + valueDiff.ToString("#,0");
 
-        else if (n < 0) s_Diff = "-$ " + (-n).ToString("#,0");
+        else if (valueDiff < 0) s_Diff = "-$ " + (-valueDiff).ToString("#,0");
 
         pn_AValueDiff.Text = s_Diff;
     }

@@ -102,41 +102,41 @@ public sealed class RaceSummaryView : UserControl
             // InitializeComponent, or the lookup fails.
             ridersGrid.Rows[ridersGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038542)].Tag = cyclist;
         }
-        Int32 count = 1;
+        int rowNumber = 1;
         // The first row's Time is captured once and passed to GapText for every row, so all gaps
         // use the top entry as their base. If Time itself is -1, the next row's value becomes
         // the base instead.
-        Int32 baseTime = -1;
+        int baseTime = -1;
         foreach (Rank rank in generalRanking.Take(7))
         {
             if (baseTime == -1)
             {
                 baseTime = rank.Time;
             }
-            generalGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamName(), rank.GapText(baseTime) });
+            generalGrid.Rows.Add(new object[] { rowNumber.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamName(), rank.GapText(baseTime) });
             generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038651)].Tag = rank.Rider();
             generalGrid.Rows[generalGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038632)].Tag = rank.Rider().GetTeamId();
-            count += 1;
+            rowNumber += 1;
         }
-        // Position numbering restarts for each grid. The points grids use Points and need no base
+        // Row numbering restarts for each grid. The points grids use Points and need no base
         // value.
-        count = 1;
+        rowNumber = 1;
         foreach (Rank rank in secondRanking.Take(3))
         {
-            secondRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
+            secondRankingGrid.Rows.Add(new object[] { rowNumber.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
             secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038609)].Tag = rank.Rider();
             secondRankingGrid.Rows[secondRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038461)].Tag = rank.Rider().GetTeamId();
-            count += 1;
+            rowNumber += 1;
         }
-        count = 1;
+        rowNumber = 1;
         foreach (Rank rank in thirdRanking.Take(3))
         {
-            thirdRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
+            thirdRankingGrid.Rows.Add(new object[] { rowNumber.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.Points });
             thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038441)].Tag = rank.Rider();
             thirdRankingGrid.Rows[thirdRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038419)].Tag = rank.Rider().GetTeamId();
-            count += 1;
+            rowNumber += 1;
         }
-        count = 1;
+        rowNumber = 1;
         List<Rank> fourthRanking = race.GetClassification(StringLookup.faq(-544083532));
         // This reset is required. Without it, the fourth ranking's gaps would be measured from the
         // general leader's Time.
@@ -147,12 +147,12 @@ public sealed class RaceSummaryView : UserControl
             {
                 baseTime = rank.Time;
             }
-            fourthRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.GapText(baseTime) });
+            fourthRankingGrid.Rows.Add(new object[] { rowNumber.ToString(), rank.Rider().GetCountry().GetFlag(), rank.Rider().GetName(), rank.Rider().GetTeamImage(), rank.Rider().GetTeamShortName(), rank.GapText(baseTime) });
             fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038525)].Tag = rank.Rider();
             fourthRankingGrid.Rows[fourthRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038508)].Tag = rank.Rider().GetTeamId();
-            count += 1;
+            rowNumber += 1;
         }
-        count = 1;
+        rowNumber = 1;
 
         // Reset again so the team gaps use the top team's value, not the fourth ranking's.
         baseTime = -1;
@@ -163,9 +163,9 @@ public sealed class RaceSummaryView : UserControl
                 baseTime = rank.Time;
             }
             // This grid holds the rank's team, not a rider. Only the name cell gets a Tag.
-            teamRankingGrid.Rows.Add(new object[] { count.ToString(), rank.Team.GetCountry().GetFlag(), rank.Team.GetName(), rank.Team.GetColorBright(), rank.GapText(baseTime) });
+            teamRankingGrid.Rows.Add(new object[] { rowNumber.ToString(), rank.Team.GetCountry().GetFlag(), rank.Team.GetName(), rank.Team.GetColorBright(), rank.GapText(baseTime) });
             teamRankingGrid.Rows[teamRankingGrid.Rows.Count - 1].Cells[StringLookup.faq(-544038487)].Tag = rank.Team;
-            count += 1;
+            rowNumber += 1;
         }
 
         // A palmares entry with no rider still takes a row. It shows fixed text and the blank image
@@ -192,7 +192,7 @@ public sealed class RaceSummaryView : UserControl
             stagesGrid.RowTemplate.DividerHeight = 3;
         }
 
-        count = 1;
+        rowNumber = 1;
         foreach (Stage stage in race.GetStages())
         {
             PCMCEStageFile stageFile = stage.GetFile(0);
@@ -206,20 +206,20 @@ public sealed class RaceSummaryView : UserControl
             {
                 // With a winner, the winner cell is tagged with the cyclist and keeps the column's
                 // default 8.25pt font. Only the name cell gets a scaled font.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.GetTeamImage(), winner.GetShortName() });
+                stagesGrid.Rows.Add(new object[] { rowNumber.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), winner.GetTeamImage(), winner.GetShortName() });
                 stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Tag = winner;
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
             }
             else
             {
                 // With no winner, the flag cell gets the blank image and the winner cell shows GetNoWinnerText()
                 // text. That cell gets its own scaled font in place of the column default and has
                 // no Tag.
-                stagesGrid.Rows.Add(new object[] { count.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), RaceData.EmptyImage, stageFile.GetNoWinnerText() });
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Style.Font = new System.Drawing.Font(StringLookup.faq(-543953070), FontScaler.Scale(10F));
-                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new System.Drawing.Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
+                stagesGrid.Rows.Add(new object[] { rowNumber.ToString(), stageFile.GetTypeImage(), stageFile.GetProfileImage(), stageDate, stageFile.ShortName(30), RaceData.EmptyImage, stageFile.GetNoWinnerText() });
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544037298)].Style.Font = new Font(StringLookup.faq(-543953070), FontScaler.Scale(10F));
+                stagesGrid.Rows[stagesGrid.Rows.Count - 1].Cells[StringLookup.faq(-544024426)].Style.Font = new Font(StringLookup.faq(-544082744), FontScaler.Scale(9.75F));
             }
-            count += 1;
+            rowNumber += 1;
         }
     }
     private void toggleInfoButton_Click(object sender, EventArgs e)
