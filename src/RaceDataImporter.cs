@@ -410,7 +410,7 @@ public sealed class RaceDataImporter
     /// <summary>
     /// Branches are tested in order and the first match wins. For example, a race with IsClassic() true
     /// and GetCompetition() 20 counts only in lri. Kind 5 counts only for GetCompetition() 1 and 2 and in the last
-    /// branch, and that last branch raises lrj without calling lps.
+    /// branch, and that last branch raises lrj without calling SetCareerBigWin.
     /// </summary>
     private void CountCareerWin(Palmares result)
     {
@@ -419,12 +419,12 @@ public sealed class RaceDataImporter
             if (result.ResultKind() == 1)
             {
                 result.Rider().lrf(result.Rider().lrf() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.ResultKind() == 5)
             {
                 result.Rider().lrg(result.Rider().lrg() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
         }
         else if (result.RaceEntry().GetCompetition() == 2)
@@ -432,12 +432,12 @@ public sealed class RaceDataImporter
             if (result.ResultKind() == 1)
             {
                 result.Rider().lrf(result.Rider().lrf() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.ResultKind() == 5)
             {
                 result.Rider().lrg(result.Rider().lrg() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
         }
         else
@@ -445,42 +445,42 @@ public sealed class RaceDataImporter
             if (result.RaceEntry().GetCompetition() == 6 && result.ResultKind() == 1)
             {
                 result.Rider().lrh(result.Rider().lrh() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().IsClassic() && result.ResultKind() == 1)
             {
                 result.Rider().lri(result.Rider().lri() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 20 && result.ResultKind() == 1)
             {
                 result.Rider().lrk(result.Rider().lrk() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 21 && result.ResultKind() == 1)
             {
                 result.Rider().lrl(result.Rider().lrl() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 33 && result.ResultKind() == 1)
             {
                 result.Rider().lrm(result.Rider().lrm() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 34 && result.ResultKind() == 1)
             {
                 result.Rider().lrn(result.Rider().lrn() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 22 && result.ResultKind() == 1)
             {
                 result.Rider().lro(result.Rider().lro() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 23 && result.ResultKind() == 1)
             {
                 result.Rider().lrp(result.Rider().lrp() + 1);
-                result.Rider().lps(true);
+                result.Rider().SetCareerBigWin(true);
             }
             else if (result.ResultKind() == 1 || result.ResultKind() == 5)
             {
@@ -501,12 +501,12 @@ public sealed class RaceDataImporter
             if (result.ResultKind() == 1)
             {
                 result.Rider().lrq(result.Rider().lrq() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.ResultKind() == 5)
             {
                 result.Rider().lrr(result.Rider().lrr() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
         }
         else if (result.RaceEntry().GetCompetition() == 2)
@@ -514,12 +514,12 @@ public sealed class RaceDataImporter
             if (result.ResultKind() == 1)
             {
                 result.Rider().lrs(result.Rider().lrs() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.ResultKind() == 5)
             {
                 result.Rider().lrt(result.Rider().lrt() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
         }
         else
@@ -527,32 +527,32 @@ public sealed class RaceDataImporter
             if (result.RaceEntry().GetCompetition() == 6 && result.ResultKind() == 1)
             {
                 result.Rider().lru(result.Rider().lru() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 7 && result.ResultKind() == 1)
             {
                 result.Rider().lrv(result.Rider().lrv() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 20 && result.ResultKind() == 1)
             {
                 result.Rider().lrx(result.Rider().lrx() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 21 && result.ResultKind() == 1)
             {
                 result.Rider().lry(result.Rider().lry() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 22 && result.ResultKind() == 1)
             {
                 result.Rider().lrz(result.Rider().lrz() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.RaceEntry().GetCompetition() == 23 && result.ResultKind() == 1)
             {
                 result.Rider().lsa(result.Rider().lsa() + 1);
-                result.Rider().lpt(true);
+                result.Rider().SetSeasonBigWin(true);
             }
             else if (result.ResultKind() == 1 || result.ResultKind() == 5)
             {

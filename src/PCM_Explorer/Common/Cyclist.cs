@@ -19,8 +19,8 @@ namespace PCM_Explorer.Common
         private int _height;
         private int _weight;
         private bool _lpu;
-        private bool _lps;
-        private bool _lpt;
+        private bool _careerBigWin;
+        private bool _seasonBigWin;
         private RiderType _type;
         private Team _team;
         private string _fullName = string.Empty;
@@ -56,11 +56,11 @@ namespace PCM_Explorer.Common
         public void lpu(bool aValue) { this._lpu = aValue; }
 
         /// <summary>Set when a career win counts as a big win.</summary>
-        public bool lps() { return this._lps; }
-        public void lps(bool aValue) { this._lps = aValue; }
+        public bool HasCareerBigWin() { return this._careerBigWin; }
+        public void SetCareerBigWin(bool aValue) { this._careerBigWin = aValue; }
 
         /// <summary>Set when a season win counts as a big win.</summary>
-        public void lpt(bool aValue) { this._lpt = aValue; }
+        public void SetSeasonBigWin(bool aValue) { this._seasonBigWin = aValue; }
 
         public RiderType GetRiderType() { return this._type; }
         public void SetRiderType(RiderType aValue) { this._type = aValue; }
