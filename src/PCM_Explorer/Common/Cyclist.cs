@@ -132,17 +132,12 @@ namespace PCM_Explorer.Common
         }
 
         /// <summary>
-        /// The rider's picture of a kind, in the jersey named by jerseyKey when it is not empty.
+        /// The rider's picture of a kind, in the jersey named by jerseyKey when it is not empty: the
+        /// picture named by the kind, the rider id and the jersey key.
         /// </summary>
         public Bitmap GetImage(CyclistImageKind kind, string jerseyKey)
         {
-            return Picture(kind.ToString(), jerseyKey);
-        }
-
-        /// <summary>The picture named by the kind, the rider id and the jersey key.</summary>
-        private Bitmap Picture(string kind, string jerseyKey)
-        {
-            return (Bitmap)ImageLoader.Load(kind.ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
+            return (Bitmap)ImageLoader.Load(kind.ToString().ToLower() + this._id + (jerseyKey.Length > 0 ? "_" + jerseyKey : string.Empty));
         }
 
         public List<Palmares> GetResults() { return this._results; }
