@@ -42,7 +42,7 @@ public static partial class CleanupTasks
     /// </summary>
     public static ICollection<string> Nationalities()
     {
-        return Current.GetCyclistsById().Values.Where(c => c.GetTeam() == Current.GetPlayerTeam() && c.GetCountry() != null)
+        return Current.GetCyclists().Where(c => c.GetTeam() == Current.GetPlayerTeam() && c.GetCountry() != null)
             .Select(c => c.GetCountry().Continent).Distinct().ToList();
     }
 }

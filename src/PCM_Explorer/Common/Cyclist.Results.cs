@@ -135,7 +135,7 @@ namespace PCM_Explorer.Common
         /// <summary>Every UCI category any rider has points in (stored or estimated).</summary>
         private static List<string> UciCategories()
         {
-            return RaceData.Current.GetCyclistsById().Values.SelectMany(c => c.UciPoints.Keys.Concat(c.EstimatedPoints.Keys)).Distinct().OrderBy(k => k).ToList();
+            return RaceData.Current.GetCyclists().SelectMany(c => c.UciPoints.Keys.Concat(c.EstimatedPoints.Keys)).Distinct().OrderBy(k => k).ToList();
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace PCM_Explorer.Common
                 return 0;
             }
             double total = this.UciPoints.Values.Sum();
-            return 1 + RaceData.Current.GetCyclistsById().Values.Count(c => c.UciPoints.Values.Sum() > total);
+            return 1 + RaceData.Current.GetCyclists().Count(c => c.UciPoints.Values.Sum() > total);
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace PCM_Explorer.Common
             {
                 return 0;
             }
-            return 1 + RaceData.Current.GetCyclistsById().Values.Count(c => c.UciPoints.ContainsKey(category) && c.UciPoints[category] > this.UciPoints[category]);
+            return 1 + RaceData.Current.GetCyclists().Count(c => c.UciPoints.ContainsKey(category) && c.UciPoints[category] > this.UciPoints[category]);
         }
 
         /// <summary>The marks of the support races, null when there are none.</summary>

@@ -78,7 +78,7 @@ namespace PCM_Explorer.Common
         public IEnumerable<Cyclist> PlayerTeamRiders(int n)
         {
             string general = StringLookup.faq(-544083574);
-            return RaceData.Current.GetCyclistsById().Values.Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.GetPlayerTeam())
+            return RaceData.Current.GetCyclists().Where(c => c.GetTeam() != null && c.GetTeam() == RaceData.Current.GetPlayerTeam())
                 .Select(c => new { Rider = c, Position = GetPosition(general, c) })
                 .OrderBy(x => x.Position == -1 ? int.MaxValue : x.Position).ThenBy(x => x.Rider.GetFullName()).Select(x => x.Rider).Take(n).ToList();
         }
